@@ -1,0 +1,36 @@
+using LANNOTRO.Models;
+using System.Web.Mvc;
+using DevExpress.Web.Mvc;
+
+namespace LANNOTRO.Controllers
+{
+    public class EntityAttributeController : Controller
+    {
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public PartialViewResult GetEntityAttribute()
+        {
+            return PartialView("GetEntityAttribute", ReferenceNoEntityModel.GetEntityReferenceNoEntity());
+        }
+        [HttpPost]
+        public ActionResult CreateEntityAttribute([ModelBinder(typeof(DevExpressEditorsBinder))] ReferenceNoEntityModel model)
+        {
+            return PartialView("GetEntityAttribute");
+        }
+
+        [HttpPost]
+        public ActionResult UpdateEntityAttribute([ModelBinder(typeof(DevExpressEditorsBinder))] ReferenceNoEntityModel model)
+        {
+            return PartialView("GetEntityAttribute");
+        }
+
+        [HttpPost]
+        public ActionResult DeleteEntityAttribute([ModelBinder(typeof(DevExpressEditorsBinder))] ReferenceNoEntityModel model)
+        {
+            return PartialView("GetEntityAttribute");
+        }
+
+    }
+}

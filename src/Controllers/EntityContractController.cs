@@ -1,0 +1,41 @@
+using LANNOTRO.Models;
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+namespace LANNOTRO.Controllers
+{
+    public class EntityContractController : Controller
+    {
+        // GET: EntityContract
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public PartialViewResult GetEntityContract()
+        {
+            return PartialView("EntityContract", Models.EntityContractModel.GetEntityContract());
+        }
+
+        [HttpPost]
+        public ActionResult CreateEntityContract([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] EntityContractModel model)
+        {
+
+            return PartialView("EntityContract");
+
+        }
+
+        [HttpPost]
+        public ActionResult UpdateEntityContract([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] EntityContractModel model)
+        {
+            return PartialView("EntityContract");
+        }
+
+
+        [HttpPost]
+        public ActionResult DeleteEntityContract([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] EntityContractModel model)
+        {
+            return PartialView("EntityContract");
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Web.Mvc;
+
+namespace LANNOTRO.Controllers
+{
+    public class PageNotFoundController : Controller
+    {
+        /// <summary>
+        /// Redirect to Page Not Found View
+        /// </summary>
+        /// <returns>Page Not Found View</returns>
+        [Authorize]
+        public ActionResult Index()
+        {
+            return View();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using LANNOTRO.Models;
+using LANNOTRO.Utility;
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+
+namespace LANNOTRO.Controllers
+{
+    public class TradeAccountingController : Controller
+    {
+        public ActionResult Index()
+        {
+            ViewData["GetLANNOTROReference"] = DropDownModel.GetLANNOTRO_Ref_Numbers(isAllRequired: false);
+
+            if (Request.Form["TA_LANNOTRO_Ref_Number"] != null)
+            {
+                return RedirectToAction("Index", "Trade", new { refValue = Encryption.Encrypt(Request.Form["TA_LANNOTRO_Ref_Number"].ToString()), from = "Accounting" });
+            }
+
+            return View();
+        }
+    }
+}

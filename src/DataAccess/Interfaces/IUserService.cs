@@ -1,0 +1,7 @@
+namespace LANNOTRO.DataAccess.Interfaces
+{
+    public interface IUserService
+    {
+        bool ValidateCredentials(string userId, string password);
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LANNOTRO.Utility;
+
+namespace LANNOTRO.Models
+{
+    public class SubContractString : Disposable
+    {
+        public string LANNOTRO_RefrenceNo { get; set; }
+
+        public string Entity_Id { get; set; }
+
+        public IList<ContractStringModel> ContractEntitys { get; set; }
+
+
+        public int AddContractString()
+        {
+            try
+            {
+                int success = 0;
+                using (LANNOTRO_DB_Entities db = new LANNOTRO_DB_Entities())
+                {
+                    // One record is added and saved per item in ContractEntitys, so an empty list
+                    // saves nothing and returns 0.
+                    for (int i = 0; i < ContractEntitys.Count(); i++)
+                    {
+                        LANNOTRO_tbl_Contract_String_T model = new LANNOTRO_tbl_Contract_String_T();
+                        db.LANNOTRO_tbl_Contract_String_T.AddObject(model);
+                        // Each save commits separately; the returned value is the count from the
+                        // last save only, not a running total.
+                        success = db.SaveChanges();
+                    }
+                }
+                return success;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+    }
+}
