@@ -8,9 +8,11 @@ using LANNOTRO.Data;
 using LANNOTRO.DataAccess.Implementations;
 using LANNOTRO.DataAccess.Interfaces;
 using LANNOTRO.Utilities;
+using LANNOTRO.Utility;
 
 namespace LANNOTRO.Controllers
 {
+    [Microsoft.AspNetCore.Authorization.AllowAnonymous]
     public class LoginController : Controller
     {
         private readonly IUserRepository _repository;

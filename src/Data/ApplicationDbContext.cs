@@ -1,5 +1,12 @@
 using Microsoft.EntityFrameworkCore;
 using LANNOTRO.Models;
+using Company = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Company_M;
+using Currency = LANNOTRO.Models.LANNOTRO_tbl_Currency_M;
+using BankType = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Bank_Type_H;
+using CounterPartyRole = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Counter_Party_Role_H;
+using CompanyCounterpartyCounter = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Company_Counterparty_Counter;
+using LANNOTRO_tbl_Counter_Party_Branch_Mapping = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Counter_Party_Branch_Mapping;
+using LANNOTRO_tbl_Counter_Party_Role_Mapping = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Counter_Party_Role_Mapping;
 
 namespace LANNOTRO.Data
 {
@@ -57,6 +64,9 @@ namespace LANNOTRO.Data
 
         public DbSet<PortModel> LANNOTRO_tbl_Port_M {  get; set; } = null!;
         public DbSet<DeskModel> LANNOTRO_tbl_Desk_M { get; set; } = null!;
+        public DbSet<DeskModel> Desks { get; set; } = null!;
+        public DbSet<PortModel> Ports { get; set; } = null!;
+        public DbSet<GoodsModel> Goods { get; set; } = null!;
 
         // Defines keyless entities and table mappings.
         protected override void OnModelCreating(ModelBuilder modelBuilder)
@@ -77,6 +87,22 @@ namespace LANNOTRO.Data
             modelBuilder.Entity<LANNOTRO_tbl_Continent_M>().ToTable("LANNOTRO_tbl_Continent_M");
             // Same OUTPUT-clause setting as the trade flow header table.
             modelBuilder.Entity<TradeFlowDetail>().ToTable("LANNOTRO_tbl_Trade_Flow_D", tb => tb.UseSqlOutputClause(false));
+
+            // Sets whose names are not their tables.
+            modelBuilder.Entity<Currency>().ToTable("LANNOTRO_tbl_Currency_M");
+            modelBuilder.Entity<BankType>().ToTable("LANNOTRO_tbl_Bank_Type_H");
+            modelBuilder.Entity<CounterPartyRole>().ToTable("LANNOTRO_tbl_Counter_Party_Role_H");
+            // UserModel owns the user table; this read-only twin is queried as a view of it.
+            modelBuilder.Entity<SEC_tbl_User_M>().ToView("SEC_tbl_User_M");
+            // The model holds the types of its sets only: types reached through the navigations of
+            // the scaffolded and EF4 classes are left out, as their tables are mapped here by other types.
+            var setTypes = GetType().GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
+                .Select(p => p.PropertyType.GetGenericArguments()[0]).ToHashSet();
+            foreach (var type in modelBuilder.Model.GetEntityTypes().Select(e => e.ClrType).Where(t => !setTypes.Contains(t)).ToList())
+            {
+                modelBuilder.Ignore(type);
+            }
 
 
         }

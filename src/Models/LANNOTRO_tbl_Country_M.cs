@@ -5,7 +5,7 @@ namespace LANNOTRO.Models
     /// <summary>
     /// Full country row with audit columns; Continent_Id links to the continent master.
     /// </summary>
-    public class LANNOTRO_tbl_Country_M
+    public partial class LANNOTRO_tbl_Country_M
     {
         [Key]
         public int Country_Id { get; set; }

@@ -1,4 +1,5 @@
 using LANNOTRO.Utilities;
+using LANNOTRO.Utility;
 
 namespace LANNOTRO.Models;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Net.Mail;
-using System.Web.Configuration;
 
 namespace LANNOTRO.Utility
 {
@@ -47,6 +46,7 @@ namespace LANNOTRO.Utility
                     smtp.Credentials = new System.Net.NetworkCredential(SenderEmail, SenderPassword);
 
                     smtp.Port = int.Parse(ConfigurationManager.AppSettings["senderPort"]);
+                    if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["mailPickupDirectory"])) { smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory; smtp.EnableSsl = false; smtp.PickupDirectoryLocation = Directory.CreateDirectory(ConfigurationManager.AppSettings["mailPickupDirectory"]).FullName; }
                     //Mailing code 
                     smtp.Send(mail);
                     return true;
@@ -96,6 +96,7 @@ namespace LANNOTRO.Utility
                     smtp.UseDefaultCredentials = false;
 
                     smtp.Port = int.Parse(ConfigurationManager.AppSettings["senderPort"]);
+                    if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["mailPickupDirectory"])) { smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory; smtp.EnableSsl = false; smtp.PickupDirectoryLocation = Directory.CreateDirectory(ConfigurationManager.AppSettings["mailPickupDirectory"]).FullName; }
                     //Mailing code 
                     smtp.Send(mail);
                     return true;

@@ -4,6 +4,7 @@ using Microsoft.EntityFrameworkCore.Migrations.Operations.Builders;
 using Microsoft.Extensions.Configuration;
 using LANNOTRO.Models;
 using LANNOTRO.Models.Scaffolded;
+using SqlServer;
 
 
 namespace LANNOTRO.Data.Scaffolded;

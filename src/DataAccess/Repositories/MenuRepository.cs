@@ -57,6 +57,17 @@ namespace LANNOTRO.DataAccess.Repositories
             };
         }
         /// <summary>
+        /// True when the country of the user's role has full access (LANNOTRO_tbl_Country_M.HasFullAccess).
+        /// </summary>
+        public bool HasFullAccess(string userId)
+        {
+            int roleId = GetUserRole(userId);
+            return (from r in _context.Roles
+                    join c in _context.LANNOTRO_tbl_Country_M on r.Country_Id equals c.Country_Id
+                    where r.Role_Id == roleId
+                    select c.HasFullAccess).FirstOrDefault() == true;
+        }
+        /// <summary>
         /// Returns 0 when the user is missing or has no Role_Id.
         /// </summary>
         public int GetUserRole(string userId = "")

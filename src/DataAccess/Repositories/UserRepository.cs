@@ -5,7 +5,6 @@ namespace LANNOTRO.DataAccess.Repositories
     using LANNOTRO.Data;
     using LANNOTRO.DataAccess.Interfaces;
     using LANNOTRO.Models;
-    using NonSpWorkAgent = LANNOTRO.NonDBModels.WorkingAgent;
     public class UserRepository : IUserRepository
     {
         private readonly ApplicationDbContext _context;

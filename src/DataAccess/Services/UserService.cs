@@ -1,7 +1,7 @@
 using LANNOTRO.DataAccess.Interfaces;
 using LANNOTRO.Models;
 using LANNOTRO.Utilities;
-using NonSpWorkAgent = LANNOTRO.NonDBModels.WorkingAgent;
+using LANNOTRO.Utility;
 // This namespace contains user-related login flow
 
 namespace LANNOTRO.DataAccess.Services

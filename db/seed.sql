@@ -1,0 +1,161 @@
+-- Rows the program needs to start: the administrator and its role, the menus and forms of every
+-- screen with the administrator's role given full access to them, and the continents that the
+-- country screen's dropdown lists. Loaded by db/setup.sh after schema.sql and procedures/*.sql.
+
+SET NAMES utf8mb4;
+
+INSERT INTO LANNOTRO_tbl_Continent_M (Continent_Id, Continent_Name, Added_By, Added_DateTime, IsActive, IsDeleted) VALUES
+(1, 'Africa', 'admin', NOW(), 1, 0),
+(2, 'Antarctica', 'admin', NOW(), 1, 0),
+(3, 'Asia', 'admin', NOW(), 1, 0),
+(4, 'Europe', 'admin', NOW(), 1, 0),
+(5, 'North America', 'admin', NOW(), 1, 0),
+(6, 'Oceania', 'admin', NOW(), 1, 0),
+(7, 'South America', 'admin', NOW(), 1, 0);
+
+-- The administrator's role belongs to this country; HasFullAccess lets its users see every entity.
+INSERT INTO LANNOTRO_tbl_Country_M (Country_Id, Continent_Id, Country_Name, SunISOCode, SAP_ISO_Code, HasFullAccess,
+                                Added_By, Added_DateTime, IsActive, IsDeleted) VALUES
+(1, 3, 'Singapore', 'SG', 'SG', 1, 'admin', NOW(), 1, 0);
+
+INSERT INTO SEC_tbl_Role_M (Role_Id, Role_Name, Country_Id, Added_By, Added_DateTime, IsActive, IsDeleted) VALUES
+(1, 'Admin', 1, 'admin', NOW(), 1, 0);
+
+-- Password is Admin@Pass#2026, stored as Utility/Encryption.Encrypt gives it.
+INSERT INTO SEC_tbl_User_M (User_Id, User_Name, Password, Email_Id, Added_By, Added_DateTime, IsActive, IsDeleted,
+                            Role_Id, ExpiryDate, WrongPasswordCounter) VALUES
+('admin', 'Administrator', 'CQ6Yz/ptu5d0MUtBoOzNCimdv8OxXxgykHzAWEmveRE=', 'admin@localhost', 'admin', NOW(), 1, 0, 1,
+ DATE_ADD(CURDATE(), INTERVAL 1 YEAR), 0);
+
+INSERT INTO SEC_tbl_User_Role_Mapping (User_Id, Role_Id, Added_By, Added_DateTime, IsActive) VALUES
+('admin', 1, 'admin', NOW(), 1);
+
+INSERT INTO LANNOTRO_tbl_Country_User_Mapping (User_Id, Country_Id) VALUES ('admin', 1);
+
+INSERT INTO SEC_tbl_Menu_H (Menu_Id, Menu_Name, Parent_Menu_Id, Menu_Level, Sequence, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Home', NULL, 1, 1, 'admin', NOW(), 1),
+(2, 'Masters', NULL, 1, 2, 'admin', NOW(), 1),
+(3, 'Trade', NULL, 1, 3, 'admin', NOW(), 1),
+(4, 'Treasury', NULL, 1, 4, 'admin', NOW(), 1),
+(5, 'Reports', NULL, 1, 5, 'admin', NOW(), 1),
+(6, 'Administration', NULL, 1, 6, 'admin', NOW(), 1);
+
+-- One form per screen. Form ids that the code names (Contract 3, Trade 7, User 78, Contract String
+-- 147, Invoice 160 and its list 161, Debit Credit Note 162, Trade Finalize 187) keep those ids.
+INSERT INTO SEC_tbl_Form_H (Form_Id, Form_Name, Form_URL, Menu_Id, Sequence, Added_By, Added_DateTime, IsActive,
+                            DisableViewFlag, DisableInsertFlag, DisableUpdateFlag, DisableDeleteFlag) VALUES
+(201, 'Home', 'Home', 1, 1, 'admin', NOW(), 1, 0, 0, 0, 0),
+(202, 'Country', 'Country', 2, 1, 'admin', NOW(), 1, 0, 0, 0, 0),
+(203, 'Currency', 'Currency', 2, 2, 'admin', NOW(), 1, 0, 0, 0, 0),
+(204, 'Desk', 'Desk', 2, 3, 'admin', NOW(), 1, 0, 0, 0, 0),
+(205, 'Goods', 'Goods', 2, 4, 'admin', NOW(), 1, 0, 0, 0, 0),
+(206, 'Port', 'Port', 2, 5, 'admin', NOW(), 1, 0, 0, 0, 0),
+(207, 'Instrument', 'Instrument', 2, 6, 'admin', NOW(), 1, 0, 0, 0, 0),
+(208, 'Counterparty', 'CounterParty', 2, 7, 'admin', NOW(), 1, 0, 0, 0, 0),
+(209, 'Legal Entity', 'LegalEntity', 2, 8, 'admin', NOW(), 1, 0, 0, 0, 0),
+(210, 'Attribute', 'Attribute', 2, 9, 'admin', NOW(), 1, 0, 0, 0, 0),
+(211, 'Entity Attribute', 'EntityAttribute', 2, 10, 'admin', NOW(), 1, 0, 0, 0, 0),
+(212, 'Entity Contract', 'EntityContract', 2, 11, 'admin', NOW(), 1, 0, 0, 0, 0),
+(213, 'Bank Payment Instruction', 'BankPaymentInstruction', 2, 12, 'admin', NOW(), 1, 0, 0, 0, 0),
+(214, 'Payment Instruction', 'PaymentInstruction', 2, 13, 'admin', NOW(), 1, 0, 0, 0, 0),
+(215, 'Trade Strategy', 'TradeStrategy', 2, 14, 'admin', NOW(), 1, 0, 0, 0, 0),
+(216, 'Trade Sub Strategy', 'TradeSubStrategy', 2, 15, 'admin', NOW(), 1, 0, 0, 0, 0),
+(217, 'Strategy Code', 'StrategyCode', 2, 16, 'admin', NOW(), 1, 0, 0, 0, 0),
+(218, 'Bloomberg Strategy', 'BloombergStrategy', 2, 17, 'admin', NOW(), 1, 0, 0, 0, 0),
+(219, 'PNL Account', 'PNLAccount', 2, 18, 'admin', NOW(), 1, 0, 0, 0, 0),
+(220, 'PGU', 'PGU', 2, 19, 'admin', NOW(), 1, 0, 0, 0, 0),
+(221, 'Old PC New PGU Mapping', 'OldPCNewPGUMapping', 2, 20, 'admin', NOW(), 1, 0, 0, 0, 0),
+(222, 'Regional BU', 'RegionalBU', 2, 21, 'admin', NOW(), 1, 0, 0, 0, 0),
+(223, 'TDS Rate', 'TDSRate', 2, 22, 'admin', NOW(), 1, 0, 0, 0, 0),
+(224, 'Fx Rate Maintenance', 'FxRateMaintenance', 2, 23, 'admin', NOW(), 1, 0, 0, 0, 0),
+(225, 'Customer Bank Documents', 'DocumentCustBank', 2, 24, 'admin', NOW(), 1, 0, 0, 0, 0),
+(226, 'Guarantee Documents', 'GuaranteeDocument', 2, 25, 'admin', NOW(), 1, 0, 0, 0, 0),
+(227, 'Trade Flow', 'TradeFlow', 3, 1, 'admin', NOW(), 1, 0, 0, 0, 0),
+(7, 'Trade', 'Trade', 3, 2, 'admin', NOW(), 1, 0, 0, 0, 0),
+(228, 'Trade Documentation', 'TradeDocumentation', 3, 3, 'admin', NOW(), 1, 0, 0, 0, 0),
+(187, 'Trade Finalize', 'TradeFinalize', 3, 4, 'admin', NOW(), 1, 0, 0, 0, 0),
+(147, 'Contract String', 'ContractString', 3, 5, 'admin', NOW(), 1, 0, 0, 0, 0),
+(3, 'Contract', 'Contract', 3, 6, 'admin', NOW(), 1, 0, 0, 0, 0),
+(160, 'Invoice', 'Invoice', 3, 7, 'admin', NOW(), 1, 0, 0, 0, 0),
+(161, 'Invoice List', 'Invoice/InvoiceListIndex', 3, 8, 'admin', NOW(), 1, 0, 0, 0, 0),
+(162, 'Debit Credit Note', 'Debit_Credit_Note', 3, 9, 'admin', NOW(), 1, 0, 0, 0, 0),
+(229, 'Post Trade', 'PostTrade', 3, 10, 'admin', NOW(), 1, 0, 0, 0, 0),
+(230, 'Trade Accounting', 'TradeAccounting', 3, 11, 'admin', NOW(), 1, 0, 0, 0, 0),
+(231, 'Submit Data', 'SubmitData', 3, 12, 'admin', NOW(), 1, 0, 0, 0, 0),
+(232, 'Bloomberg', 'Bloomberg', 4, 1, 'admin', NOW(), 1, 0, 0, 0, 0),
+(233, 'Manipulate Bloomberg Data', 'ManipulateBloombergData', 4, 2, 'admin', NOW(), 1, 0, 0, 0, 0),
+(234, 'Options', 'Options', 4, 3, 'admin', NOW(), 1, 0, 0, 0, 0),
+(235, 'Manipulate Option Data', 'ManipulateOptionData', 4, 4, 'admin', NOW(), 1, 0, 0, 0, 0),
+(236, 'INTRAS', 'INTRAS', 4, 5, 'admin', NOW(), 1, 0, 0, 0, 0),
+(237, 'MTM', 'MTM', 4, 6, 'admin', NOW(), 1, 0, 0, 0, 0),
+(238, 'MTM Data', 'MTMData', 4, 7, 'admin', NOW(), 1, 0, 0, 0, 0),
+(239, 'Hedging', 'Hedging', 4, 8, 'admin', NOW(), 1, 0, 0, 0, 0),
+(240, 'Deposit', 'Deposit', 4, 9, 'admin', NOW(), 1, 0, 0, 0, 0),
+(241, 'Discount', 'Discount', 4, 10, 'admin', NOW(), 1, 0, 0, 0, 0),
+(242, 'Fx Opportunity Posting', 'BloombergPosting/FxOpportunity', 4, 11, 'admin', NOW(), 1, 0, 0, 0, 0),
+(243, 'Fx Directional Posting', 'BloombergPosting/FxDirectional', 4, 12, 'admin', NOW(), 1, 0, 0, 0, 0),
+(244, 'Fx JV SG Vegoil Posting', 'BloombergPosting/FxJVSGVegoil', 4, 13, 'admin', NOW(), 1, 0, 0, 0, 0),
+(245, 'Fx Option Posting', 'BloombergPosting/FxOption', 4, 14, 'admin', NOW(), 1, 0, 0, 0, 0),
+(246, 'Fx Option Opportunity Posting', 'BloombergPosting/FxOptionOpportunity', 4, 15, 'admin', NOW(), 1, 0, 0, 0, 0),
+(247, 'Fx Option Opportunity Maturity Posting', 'BloombergPosting/FxOptionOpportunityMaturity', 4, 16, 'admin', NOW(), 1, 0, 0, 0, 0),
+(248, 'Reports', 'Reports', 5, 1, 'admin', NOW(), 1, 0, 0, 0, 0),
+(78, 'User', 'User', 6, 1, 'admin', NOW(), 1, 0, 0, 0, 0),
+(79, 'User Role', 'UserRole', 6, 2, 'admin', NOW(), 1, 0, 0, 0, 0),
+(80, 'Access Control', 'UserRole/AccessControl', 6, 3, 'admin', NOW(), 1, 0, 0, 0, 0),
+(249, 'Logo Upload', 'LogoUpload', 6, 4, 'admin', NOW(), 1, 0, 0, 0, 0),
+(250, 'User Manual', 'UserManual', 6, 5, 'admin', NOW(), 1, 0, 0, 0, 0),
+(251, 'Application Status', 'Login/ApplicationStatus', 6, 6, 'admin', NOW(), 1, 0, 0, 0, 0);
+
+-- Modules (sections of a form) whose ids the code checks.
+INSERT INTO LANNOTRO_tbl_Form_Module (Module_Id, Module_Name, Form_Id, IsActive, Added_By, Added_DateTime,
+                                      DisableViewFlag, DisableInsertFlag, DisableUpdateFlag, DisableDeleteFlag) VALUES
+(2, 'Contract', 147, 1, 'admin', NOW(), 0, 0, 0, 0),
+(3, 'Invoice', 147, 1, 'admin', NOW(), 0, 0, 0, 0),
+(4, 'Debit Credit Note', 147, 1, 'admin', NOW(), 0, 0, 0, 0),
+(24, 'Print', 147, 1, 'admin', NOW(), 0, 0, 0, 0),
+(26, 'Notification Send', 147, 1, 'admin', NOW(), 0, 0, 0, 0),
+(5, 'Trade Flow', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(7, 'Shipment', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(8, 'Accounting', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(9, 'Bloomberg', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(10, 'Payment Processing', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(11, 'Posting', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(12, 'Print', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(13, 'Copy', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(14, 'Clone', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(15, 'Void', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(16, 'Finalize', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(21, 'Controller Activate', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(22, 'Manager Recommend', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(23, 'Confirmation Print', 7, 1, 'admin', NOW(), 0, 0, 0, 0),
+(17, 'Invoice Finalize', 160, 1, 'admin', NOW(), 0, 0, 0, 0),
+(18, 'Debit Credit Note Finalize', 162, 1, 'admin', NOW(), 0, 0, 0, 0);
+
+-- The Admin role opens every form and has every right on each form and module.
+INSERT INTO SEC_tbl_Form_Role_Mapping (Form_Id, Role_Id, Added_By, Added_DateTime, IsActive)
+SELECT Form_Id, 1, 'admin', NOW(), 1 FROM SEC_tbl_Form_H;
+
+INSERT INTO LANNOTRO_tbl_Form_Module_Role_Mapping (Role_Id, Section_Id, Section_Type, IsActive, InsertFlag, UpdateFlag,
+                                                DeleteFlag, ReadFlag, Added_By, Added_DateTime)
+SELECT 1, Form_Id, 'form', 1, 1, 1, 1, 1, 'admin', NOW() FROM SEC_tbl_Form_H
+UNION ALL
+SELECT 1, Module_Id, 'module', 1, 1, 1, 1, 1, 'admin', NOW() FROM LANNOTRO_tbl_Form_Module;
+
+INSERT INTO SEC_tbl_Field_Level_Access_Mapping (Role_ID, ManipulateOrigination, ManipulateDistribution, ManipulateShipment,
+       ManipulateString, ManipulateAccounting, ManipulateDocuments, CanCopy, CanClone, CanVoid, CanSignoff, CanFinalize,
+       CanSettle, CanActivate, CanPost, Dr_Cr_Note, CanInvoice, CanContract, CanInvoiceFinalize, Added_By, Added_DateTime)
+VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 'admin', NOW());
+
+-- core screens (issue 4): the goods, ports and desks that the trade flow screen's dropdowns list
+-- (Lookup/GetGoods, GetPorts, GetDesks).
+INSERT INTO LANNOTRO_tbl_Goods_M (Goods_Id, Goods_Name, Goods_Desc, Sun_Code, IsActive, Added_By, Added_DateTime, IsDeleted, SAP_Code) VALUES
+(1, 'Sugar', 'Raw sugar', 'SUG', 1, 'admin', NOW(), 0, 'SUG'),
+(2, 'Palm Oil', 'Crude palm oil', 'CPO', 1, 'admin', NOW(), 0, 'CPO');
+
+INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
+(1, 'Singapore', 1, 'SGSIN', 1, 'admin', NOW(), 0),
+(2, 'Jurong', 1, 'SGJUR', 1, 'admin', NOW(), 0);
+
+INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
+(1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
+(2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
