@@ -4,6 +4,7 @@ using LANNOTRO.DataAccess.Interfaces;
 using LANNOTRO.Models;
 using LANNOTRO.Utilities;
 using LANNOTRO.Utility;
+using Result = LANNOTRO.Utilities.Result;
 
 /// <summary>
 /// Repository for the currency master list; rows are soft-deleted and every read and duplicate

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using DevExpress.Web.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
@@ -12,7 +12,7 @@ namespace LANNOTRO.Controllers
     /// CRUD endpoints for attributes. Every post returns the refreshed attribute grid partial, with
     /// the outcome passed through TempData or ViewData.
     /// </summary>
-    public class AttributeController : Controller
+    public class AttributeController : BaseController
     {
 
         /// <summary>

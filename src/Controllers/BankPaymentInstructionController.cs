@@ -3,13 +3,14 @@ using LANNOTRO.Utility;
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using DevExpress.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class BankPaymentInstructionController : Controller
+    public class BankPaymentInstructionController : BaseController
     {
         // GET: /BankPaymentInstruction/
         [HitCount]

@@ -2,17 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Utility;
 using LANNOTRO.Models;
 using System.Configuration;
-using System.Web.Security;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class BloombergController : Controller
+    public class BloombergController : BaseController
     {
         [HitCount]
         public ActionResult Index()

@@ -5,20 +5,20 @@ using System.Linq;
 using System.Security.Principal;
 using System.Text;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 
 using LANNOTRO.Models;
-using LANNOTRO.ViewModels;
 using LANNOTRO.Utility;
+using Message = LANNOTRO.Utility.Message;
 using LANNOTRO.SAPServiceReference;
 
 namespace LANNOTRO.Controllers
 {
     [AuthorizeAttribute]
     [HandleError]
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
 
         public string GetJournalDataDirectionalIntraAccount(string bloombergtradeNo, string Entity, string sourceType, bool isReversed)

@@ -1,6 +1,7 @@
 using LANNOTRO.Models;
 using LANNOTRO.SAPServiceReference;
 using LANNOTRO.Utility;
+using Message = LANNOTRO.Utility.Message;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -10,12 +11,12 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Filters;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// Builds and sends one finance document per posting leg of a Bloomberg trade to the SAP

@@ -3,27 +3,25 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Data;
 using LANNOTRO.Utility;
+using Message = LANNOTRO.Utility.Message;
 using LANNOTRO.Models;
-using LANNOTRO.DataLayer;
 using LANNOTRO.SAPServiceReference;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.ServiceModel.Security;
-using System.Web.UI;
 using System.Xml.Serialization;
-using System.Web.UI.WebControls;
 using DevExpress.Web.Mvc;
 using System.Security.Cryptography;
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// Builds and sends one ledger journal document per currency pass for the given trade, or a

@@ -2,8 +2,8 @@ using OfficeOpenXml;
 using LANNOTRO.Filters;
 using LANNOTRO.Models;
 using LANNOTRO.SAPServiceReference;
-using LANNOTRO.UIModels;
 using LANNOTRO.Utility;
+using Message = LANNOTRO.Utility.Message;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -15,11 +15,11 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// Builds a two-line finance document for one option trade, sends it to SAP and logs the

@@ -1,17 +1,12 @@
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Security;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
-using System.Web.Http;
 using LANNOTRO.Helpers;
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         public ActionResult FxJVSGVegoilPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {

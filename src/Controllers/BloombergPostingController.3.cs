@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using System.Runtime.Serialization.Json;
 using System.Net.NetworkInformation;
@@ -10,7 +10,7 @@ using System.ServiceModel;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         #region Option Opportunity Maturity
 

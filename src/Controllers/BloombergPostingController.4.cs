@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Configuration;
 using LANNOTRO.Models;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Data;
 
 
@@ -23,7 +23,7 @@ namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// This builds four journal lines per trade number in the comma-separated list, in order 1
@@ -602,7 +602,7 @@ namespace LANNOTRO.Controllers
                     // A connection is opened and an UPDATE is run for every line, so one ticket
                     // causes four round trips. Each line's journal type is written before the next
                     // line is built.
-                    using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
+                    using (MySqlConnection connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
                     {
                         connection.Open();
 
@@ -633,7 +633,7 @@ namespace LANNOTRO.Controllers
                                 break;
                         }
 
-                        using (SqlCommand cmd = new SqlCommand(string.Format(query, columnName), connection))
+                        using (MySqlCommand cmd = new MySqlCommand(string.Format(query, columnName), connection))
                         {
                             cmd.Parameters.AddWithValue("@JournalType", sunpostRow.JournalType);
                             cmd.Parameters.AddWithValue("@TicketNumber", TicketNo);

@@ -4,26 +4,23 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Configuration;
 using System.Xml.Serialization;
 using System.Data.Entity.Validation;
 using DevExpress.Web.Mvc;
 using DevExpress.Data.Filtering;
 using DevExpress.Web;
-using DMS.Utility;
-using System.DirectoryServices;
 using System.Data.Entity;
 using System.Security.Principal;
-using System.Web.Security;
 using LANNOTRO.Controllers;
 using DevExpress.Data;
 #endregion
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// Builds the four journal lines of every ticket in tradeNos, in input order, and records
@@ -538,7 +535,7 @@ namespace LANNOTRO.Controllers
                     // connection per line. So four updates per ticket are committed before the
                     // method returns, and they are not rolled back if a later line or ticket
                     // throws.
-                    using (SqlConnection myConnection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
+                    using (MySqlConnection myConnection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
                     {
                         myConnection.Open();
                         string updateTransRef = @"
@@ -566,7 +563,7 @@ namespace LANNOTRO.Controllers
                                 break;
                         }
 
-                        using (SqlCommand transRefCommand = new SqlCommand(string.Format(updateTransRef, column), myConnection))
+                        using (MySqlCommand transRefCommand = new MySqlCommand(string.Format(updateTransRef, column), myConnection))
                         {
                             transRefCommand.Parameters.AddWithValue("@JournalType", detail.JournalType);
                             transRefCommand.Parameters.AddWithValue("@TicketNumber", TransactionNumber);
@@ -1023,7 +1020,7 @@ namespace LANNOTRO.Controllers
 
                     // Each line's journal type is committed on its own connection before the next
                     // line is built, so a later failure leaves earlier updates in place.
-                    using (SqlConnection myConnection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
+                    using (MySqlConnection myConnection = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
                     {
                         myConnection.Open();
                         string updateTransRef = @"
@@ -1050,7 +1047,7 @@ namespace LANNOTRO.Controllers
                                 break;
                         }
 
-                        using (SqlCommand transRefCommand = new SqlCommand(string.Format(updateTransRef, column), myConnection))
+                        using (MySqlCommand transRefCommand = new MySqlCommand(string.Format(updateTransRef, column), myConnection))
                         {
                             transRefCommand.Parameters.AddWithValue("@JournalType", detail.JournalType);
                             transRefCommand.Parameters.AddWithValue("@TicketNumber", TransactionNumber);

@@ -1,23 +1,21 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Utility;
 using LANNOTRO.Models;
 using DevExpress.Web.Mvc;
 using DevExpress.Web;
 using System.Configuration;
 using DevExpress.XtraReports.UI;
-using LANNOTRO.Reports;
 using System.Linq.Expressions;
-using LANNOTRO.Reports.AccountingReports;
 using System.Data;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// Builds a two-line journal (count 0 and 1) for each trade in the comma-separated list and
@@ -387,7 +385,7 @@ namespace LANNOTRO.Controllers
 
                     // A separate connection is opened for each line. Each line's journal type is
                     // stored in its own column, Journal1 or Journal2, chosen by the line index.
-                    using (SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
+                    using (MySqlConnection con = new MySqlConnection(ConfigurationManager.ConnectionStrings["conString"].ConnectionString))
                     {
                         con.Open();
                         string query = @"
@@ -416,7 +414,7 @@ namespace LANNOTRO.Controllers
                         // Format the query with the selected column name
                         query = string.Format(query, journalColumn);
 
-                        using (SqlCommand cmd = new SqlCommand(query, con))
+                        using (MySqlCommand cmd = new MySqlCommand(query, con))
                         {
                             // Add parameters
                             cmd.Parameters.AddWithValue("@JournalType", _detail.JournalType);

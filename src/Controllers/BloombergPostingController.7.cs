@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Text;
 
 using LANNOTRO.Models;
@@ -10,7 +10,7 @@ using LANNOTRO.Utility;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         /// <summary>
         /// Builds and sends one finance document per trade leg to the ledger service and returns a

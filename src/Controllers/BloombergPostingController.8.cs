@@ -4,14 +4,14 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Xml.Serialization;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         public string GetJournalDataIntraAccount(string bloombergtradeNo, string Entity, string sourceType, bool isReversed)
         {

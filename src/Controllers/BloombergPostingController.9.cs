@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Data;
 using DevExpress.Web.Mvc;
-using LANNOTRO.DBFactory;
 using LANNOTRO.Models;
 using System.Configuration;
 using LANNOTRO.Utility;
-using LANNOTRO.Enums;
+using Message = LANNOTRO.Utility.Message;
 using System.Transactions;
 using LANNOTRO.SAPServiceReference;
 using System.ServiceModel;
@@ -20,7 +19,7 @@ using System.Text;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         public string GetJournalDataDirectional(string bloombergtradeNo, string Entity, string sourceType, bool isReversed)
         {

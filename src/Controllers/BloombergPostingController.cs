@@ -1,15 +1,13 @@
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
-using System.Web.Routing;
-using LANNOTRO.Classes;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 namespace LANNOTRO.Controllers
 {
     [HandleError]
     [Authorize]
-    public partial class BloombergPostingController : Controller
+    public partial class BloombergPostingController : BaseController
     {
         public ActionResult FxOpportunity()
         {

@@ -3,12 +3,13 @@ using LANNOTRO.Utility;
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using DevExpress.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [HandleError, Authorize]
-    public class BloombergStrategyController : Controller
+    public class BloombergStrategyController : BaseController
     {
 
         [HitCount]
@@ -44,7 +45,7 @@ namespace LANNOTRO.Controllers
                     if (result == Result.Success)
                     {
                         TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.ADD_CRUD, Message.STRATEGY);
-                        AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), (int)Action.Insert, string.Format(Message.ADD_AUDIT, Message.STRATEGY, model.Strategy_Name));
+                        AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), (int)Utility.Action.Insert, string.Format(Message.ADD_AUDIT, Message.STRATEGY, model.Strategy_Name));
                     }
                     else if (result == Result.Duplicate)
                     {
@@ -76,7 +77,7 @@ namespace LANNOTRO.Controllers
                     if (result == Result.Success)
                     {
                         TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.UPDATE_CRUD, Message.STRATEGY);
-                        AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), (int)Action.Edit, string.Format(Message.EDIT_AUDIT, Message.STRATEGY, model.Strategy_Name));
+                        AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), (int)Utility.Action.Edit, string.Format(Message.EDIT_AUDIT, Message.STRATEGY, model.Strategy_Name));
                     }
                     else if (result == Result.Duplicate)
                     {
@@ -112,7 +113,7 @@ namespace LANNOTRO.Controllers
                 if (result == Result.Success)
                 {
                     TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.DELETE_CRUD, Message.STRATEGY);
-                    AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), (int)Action.Delete, string.Format(Message.DELETE_AUDIT, Message.STRATEGY, strategyName));
+                    AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), (int)Utility.Action.Delete, string.Format(Message.DELETE_AUDIT, Message.STRATEGY, strategyName));
                 }
                 else if (result == Result.Dependent)
                 {

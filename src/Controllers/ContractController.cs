@@ -2,15 +2,14 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Linq.Expressions;
 using DevExpress.Web.Mvc;
-using System.Web.UI;
 using DevExpress.XtraReports.UI;
 
 namespace LANNOTRO.Controllers
 {
-    public class ContractController : Controller
+    public class ContractController : BaseController
     {
 
         #region Contracts

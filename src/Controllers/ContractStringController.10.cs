@@ -7,11 +7,11 @@ using System.Dynamic;
 using System.IO;
 using System.Linq;
 using System.Transactions;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
 
         //04Feb2021 - generated invoice PDF from CBC-IDO Invoice template.

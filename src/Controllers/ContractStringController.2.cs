@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using DevExpress.Web.Mvc;
@@ -9,7 +9,7 @@ using System.Data.Entity.SqlServer;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         
         // GET: /ContractString/Show

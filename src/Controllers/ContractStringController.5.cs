@@ -7,12 +7,12 @@ using System.Data;
 using System.Linq;
 using System.IO;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Globalization;
 
 namespace LANNOTRO.Controllers
 {
-    public class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         /// <summary>
         /// Builds an .xlsx of the contract chain for one reference and returns it as a download.

@@ -1,4 +1,3 @@
-using Core.Common.Controllers;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Web;
@@ -6,31 +5,23 @@ using iTextSharp.text;
 using iTextSharp.text.html.simpleparser;
 using iTextSharp.text.pdf;
 using OfficeOpenXml;
-using LANNOTRO.BLL.ServiceContracts.Data;
-using LANNOTRO.BLL.ServiceContracts.Data.ProdMix;
 using LANNOTRO.Models;
-using LANNOTRO.QueryExecuter.Repositories.Contracts;
-using LANNOTRO.QueryExecuter.Repositories.Data;
-using LANNOTRO.ServiceContracts.Repositories;
 using LANNOTRO.Utility;
-using LANNOTRO.Utility.GlobalVariables;
-using LANNOTRO.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.DirectoryServices.Protocols;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     /// <summary>
     /// Controller Class for Contract String Module
     /// </summary>
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         /// <summary>
         /// Sets one ViewBag flag per known Section_Id from that mapping's ReadFlag. If a section

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System.IO;
@@ -14,7 +14,7 @@ using DevExpress.XtraReports.UI;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         /// <summary>
         /// Builds one PDF per invoice of the counterparty and mails them together. Returns false

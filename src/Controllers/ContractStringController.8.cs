@@ -3,17 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Web.Mvc;
-using System.Web.Security;
+using Microsoft.AspNetCore.Mvc;
 
 using LANNOTRO.Models;
-using LANNOTRO.App_Start.Infrastructure;
 using EmailHelper = LANNOTRO.Utility.EmailHelper;
 using System.IO;
-using LANNOTRO.DocumentUpload.ModuleWise;
 using System.Data.SqlClient;
 using System.Data;
-using System.Web.UI;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
 using System.Net.Mail;
@@ -21,7 +17,7 @@ using DevExpress.XtraReports.UI;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         private string GetPDFHtmlString(int invoiceId
             , string entityname, string headerImagePath, ref string invoiceMailBodyData)

@@ -5,16 +5,14 @@ using System.Linq;
 using System.Net.Mail;
 using System.Security.Principal;
 using System.Web;
-using System.Web.Http;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
-using LANNOTRO.ViewModel;
 using static System.Tuple;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         #region BRALADEX
         private string GetPDFHtmlStringForBRALADEX(int invoiceId, string entityname, string headerImagePath, ref string invoiceMailBodyData)

@@ -3,19 +3,16 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Security.Cryptography;
 using System.Net.Mail;
 using LANNOTRO.Utility;
 using LANNOTRO.Models;
-using LANNOTRO.ViewModels;
-using System.Web.Http;
-using System.Web.Mvc;
-using System.Web.Script.Serialization;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class ContractStringController : Controller
+    public partial class ContractStringController : BaseController
     {
         // GET: /ContractString/
         public ActionResult Index()

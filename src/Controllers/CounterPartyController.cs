@@ -3,13 +3,13 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class CounterPartyController : Controller
+    public class CounterPartyController : BaseController
     {
         #region Action
         /// <summary>
@@ -174,7 +174,8 @@ namespace LANNOTRO.Controllers
         }
 
         #region reference checks
-        public Action CheckReference()
+        [NonAction]
+        public System.Action CheckReference()
         {
             return CheckReference();
         }

@@ -3,7 +3,6 @@ using DevExtreme.AspNet.Data; // Required for DevExtreme DataSource operations
 using DevExtreme.AspNet.Mvc;
 using LANNOTRO.DataAccess.Interfaces;
 using LANNOTRO.Models;
-using NonSpWorkAgent = LANNOTRO.NonDBModels.WorkingAgent;
 
 namespace LANNOTRO.Controllers
 {

@@ -3,13 +3,13 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class CurrencyController : Controller
+    public class CurrencyController : BaseController
     {
         // GET: Currency
         [HitCount]

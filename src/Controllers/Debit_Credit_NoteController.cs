@@ -6,9 +6,10 @@ namespace LANNOTRO.Controllers
     using System.Globalization;
     using System.Linq;
     using System.Web;
-    using System.Web.Mvc;
+    using DevExpress.Web.Mvc;
+    using Microsoft.AspNetCore.Mvc;
 
-    public class Debit_Credit_NoteController : Controller
+    public class Debit_Credit_NoteController : BaseController
     {
         //
         // GET: /Debit_Credit_Note/

@@ -3,7 +3,7 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
@@ -12,7 +12,7 @@ namespace LANNOTRO.Controllers
     /// </summary>
     [Authorize]
     [HandleError]
-    public class DiscountController : Controller
+    public class DiscountController : BaseController
     {
         //
         // GET: /Discount/

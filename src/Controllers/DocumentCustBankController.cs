@@ -6,13 +6,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class DocumentCustBankController : Controller
+    public class DocumentCustBankController : BaseController
     {
         //
         // GET: /DocumentCustBank/

@@ -1,10 +1,10 @@
 using LANNOTRO.Models;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using DevExpress.Web.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class EntityAttributeController : Controller
+    public class EntityAttributeController : BaseController
     {
         public ActionResult Index()
         {

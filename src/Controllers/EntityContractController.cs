@@ -1,11 +1,11 @@
 using LANNOTRO.Models;
 using System;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class EntityContractController : Controller
+    public class EntityContractController : BaseController
     {
         // GET: EntityContract
         public ActionResult Index()

@@ -7,19 +7,13 @@ namespace LANNOTRO.Controllers
     /// Routes sit under the controller name, so the data endpoint is FxRateMaintenance/api/get.
     /// </summary>
     [Route("[controller]")]
-    public class FxRateMaintenanceController : Controller
+    public partial class FxRateMaintenanceController : BaseController
     {
         private readonly IFxRateRepository _repo;
 
         public FxRateMaintenanceController(IFxRateRepository repo)
         {
             _repo = repo;
-        }
-
-        [HttpGet("")]
-        public IActionResult Index()
-        {
-            return View();
         }
 
         /// <summary>

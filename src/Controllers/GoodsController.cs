@@ -5,12 +5,12 @@ namespace LANNOTRO.Controllers
     using LANNOTRO.Utility;
     using System;
     using System.Linq;
-    using System.Web.Mvc;
+    using Microsoft.AspNetCore.Mvc;
 
     /// <summary>
     /// Defines the <see cref="GoodsController" />
     /// </summary>
-    public class GoodsController : Controller
+    public class GoodsController : BaseController
     {
         #region Action Results
 

@@ -3,7 +3,7 @@ using LANNOTRO.Utility;
 using System;
 using System.IO;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
@@ -16,7 +16,7 @@ namespace LANNOTRO.Controllers
     /// </summary>
     [HandleError]
     [Authorize]
-    public class GuaranteeDocumentController : Controller
+    public class GuaranteeDocumentController : BaseController
     {
         /// <summary>
         /// Gets the index view page for Guarantee Document.

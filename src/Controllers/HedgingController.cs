@@ -2,14 +2,14 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     /// <summary>
     /// Class HedgingController
     /// </summary>
-    public class HedgingController : Controller
+    public class HedgingController : BaseController
     {
 
         /// <summary>

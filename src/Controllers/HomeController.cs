@@ -24,7 +24,7 @@ namespace LANNOTRO.Controllers
                 DateTime? toDate = null,
                 bool debug = false)
         {
-            var userId = User.Identity?.Name;
+            var userId = HttpContext.Session.GetString("UserId");
             if (!string.IsNullOrEmpty(userId) && userId.Contains("\\"))
             {
                 userId = userId.Split('\\').Last();

@@ -5,12 +5,12 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
-    public class INTRASController : Controller
+    public class INTRASController : BaseController
     {
         [HitCount]
         public ActionResult Index()

@@ -3,11 +3,11 @@ using LANNOTRO.Utility;
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class InvoiceController : Controller
+    public class InvoiceController : BaseController
     {
         public ActionResult Index()
         {

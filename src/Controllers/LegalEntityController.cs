@@ -3,11 +3,11 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class LegalEntityController : Controller
+    public class LegalEntityController : BaseController
     {
         /// <summary>
         /// This method displays the View - Index for Legal Entity 

@@ -104,7 +104,7 @@ namespace LANNOTRO.Controllers
 
                 if (decryptedPassword != input.InputPassword)
                 {
-                    userEntity.WrongPasswordCounter++;
+                    userEntity.WrongPasswordCounter = (userEntity.WrongPasswordCounter ?? 0) + 1;
                     await _repository.UpdateAsync(userEntity);
 
                     input.ErrorMessage = userEntity.WrongPasswordCounter >= 3

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System.IO;
@@ -9,7 +9,7 @@ using LANNOTRO.Common;
 namespace LANNOTRO.Controllers
 {
     [Authorize]
-    public class LogoUploadController : Controller
+    public class LogoUploadController : BaseController
     {
         public ActionResult Index()
         {

@@ -3,13 +3,13 @@ using LANNOTRO.Utility;
 using System;
 using System.Configuration;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class MTMController : Controller
+    public class MTMController : BaseController
     {
         [HitCount]
         public ActionResult Index()

@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 
@@ -9,7 +9,7 @@ namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleErrorAttribute]
-    public class MTMDataController : Controller
+    public class MTMDataController : BaseController
     {
         [HitCount]
         public ActionResult Index()

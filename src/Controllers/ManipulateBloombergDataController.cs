@@ -3,7 +3,7 @@ using LANNOTRO.Models;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
@@ -11,7 +11,7 @@ namespace LANNOTRO.Controllers
     /// Every action requires a signed-in user.
     /// </summary>
     [Authorize]
-    public class ManipulateBloombergDataController : Controller
+    public class ManipulateBloombergDataController : BaseController
     {
         // GET: ManipulateBloombergData
         public ActionResult Index()

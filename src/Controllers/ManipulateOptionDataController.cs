@@ -1,12 +1,12 @@
 using System;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using LANNOTRO.Common;
 
 namespace LANNOTRO.Controllers
 {
-    public class ManipulateOptionDataController : Controller
+    public class ManipulateOptionDataController : BaseController
     {
         // GET: ManipulateOptionData
         public ActionResult Index()

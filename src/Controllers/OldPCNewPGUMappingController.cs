@@ -2,14 +2,15 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using DevExpress.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     /// <summary>
     /// Controller of the View/Old PC New PGU Mapping.
     /// </summary>
-    public class OldPCNewPGUMappingController : Controller
+    public class OldPCNewPGUMappingController : BaseController
     {
         /// <summary>
         /// Action that navigates to the View/Old PC New PGU Mapping.

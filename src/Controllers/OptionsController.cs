@@ -3,14 +3,14 @@ using LANNOTRO.Utility;
 using System;
 using System.Configuration;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     /// <summary>
     /// Options controller
     /// </summary>
-    public class OptionsController : Controller
+    public class OptionsController : BaseController
     {
         /// <summary>
         /// To get the Options data and display it in a Grid

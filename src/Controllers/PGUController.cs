@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using DevExpress.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
@@ -10,7 +11,7 @@ namespace LANNOTRO.Controllers
     /// <summary>
     /// Controller of the View/Profit Center Strategy Mapping.
     /// </summary>
-    public class PGUController : Controller
+    public class PGUController : BaseController
     {
         /// <summary>
         /// Action that navigates to the View/Profit Center Strategy Mapping.

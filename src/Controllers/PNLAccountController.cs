@@ -3,14 +3,14 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
 
     [Authorize]
     [HandleError]
-    public class PNLAccountController : Controller
+    public class PNLAccountController : BaseController
     {
         // GET: /PNLAccount/
        [HitCount]

@@ -1,8 +1,8 @@
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class PageNotFoundController : Controller
+    public class PageNotFoundController : BaseController
     {
         /// <summary>
         /// Redirect to Page Not Found View

@@ -2,13 +2,13 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class PaymentInstructionController : Controller
+    public class PaymentInstructionController : BaseController
     {
         [HitCount]
         public ActionResult Index()

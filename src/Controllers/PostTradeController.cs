@@ -1,6 +1,6 @@
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System;
 using System.Linq;
 
@@ -8,7 +8,7 @@ namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class PostTradeController : Controller
+    public class PostTradeController : BaseController
     {
         public ActionResult Index()
         {

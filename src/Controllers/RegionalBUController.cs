@@ -1,14 +1,15 @@
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
+using Enums = LANNOTRO.Common.Enums;
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class RegionalBUController : Controller
+    public class RegionalBUController : BaseController
     {
         public ActionResult Index()
         {

@@ -2,19 +2,20 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Threading.Tasks;
-using System.Web.Http;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
-using System.Web.Hosting;
 
 namespace LANNOTRO.Controllers
 {
-    [RoutePrefix("api/SapApi")]
-    public class SapApiController : ApiController
+    /// <summary>SAP posts its invoiceStatus answer here without signing in.</summary>
+    [Route("api/SapApi"), ApiController, AllowAnonymous]
+    public class SapApiController : ControllerBase
     {
         [Route("PostSAPResponse"), HttpPost]
-        public bool PostSAPResponse(XmlElement sapResponse)
+        public bool PostSAPResponse([FromBody] XmlElement sapResponse)
         {
             try
             {
@@ -40,7 +41,8 @@ namespace LANNOTRO.Controllers
                 string innerXml = sapResponse.InnerXml.ToString();
                 string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?> <invoiceStatus>" + innerXml.Replace("xmlns:ns1=\"http://schemas.veson.com/2005/ImosAct\"", "").Replace("ns1:", "") + "</invoiceStatus>";
 
-                using (StreamWriter sw = System.IO.File.AppendText(HostingEnvironment.MapPath("~/CFSLog/SAPResponse.txt")))
+                Directory.CreateDirectory(LegacyServer.MapPathStatic("~/CFSLog/"));
+                using (StreamWriter sw = System.IO.File.AppendText(LegacyServer.MapPathStatic("~/CFSLog/SAPResponse.txt")))
                 {
                     sw.WriteLine("--------------" + DateTime.Now + "--------------");
                     sw.WriteLine(xml);

@@ -4,11 +4,11 @@ using LANNOTRO.Utility;
 using System;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class StrategyCodeController : Controller
+    public class StrategyCodeController : BaseController
     {
         public ActionResult Index()
         {

@@ -2,11 +2,11 @@ using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class SubmitDataController : Controller
+    public class SubmitDataController : BaseController
     {
         public ActionResult Index()
         {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using DevExpress.Web.Mvc;
@@ -10,11 +10,10 @@ using DevExpress.Web;
 using System.IO;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using LANNOTRO.DAL;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         public int _tradeFormId = 7;
 

@@ -3,9 +3,9 @@ using LANNOTRO.Utility;
 using System;
 using System.Data;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 namespace LANNOTRO.Controllers {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         [HttpPost, OutputCache(NoStore = true, Duration = 0, VaryByParam = "*")]
         public JsonResult OriginationOperation(Origination data, string HdTradeFlow, string whichOperation, int AdministrationalTrade)

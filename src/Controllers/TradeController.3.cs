@@ -2,19 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using DevExpress.Web.Mvc;
 using DevExpress.XtraReports.UI;
 using System.Data;
-using LANNOTRO.App_GlobalResources;
 using DevExpress.XtraPrinting;
 using System.Data.SqlTypes;
 using System.Security.Cryptography;
 namespace LANNOTRO.Controllers
 {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         #region Distribution
 

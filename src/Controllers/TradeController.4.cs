@@ -3,15 +3,14 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
-using System.Web.UI;
 using System.Security.Cryptography;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         public ActionResult GetAccountIncome(string lannotroRefNo, string entity, string transactionDate)
         {

@@ -5,11 +5,11 @@ using LANNOTRO.Utility;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
             public JsonResult UpdateVesselToTrade(string _lannotroRefNo, string vesselName)
         {

@@ -5,13 +5,12 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
-using System.Web.ModelBinding;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
     #region ---------------- TRADE CONTROLLER ---------------
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         #region AccountReversePosting
 

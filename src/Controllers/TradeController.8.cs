@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using DevExpress.Web.Mvc;
@@ -16,7 +16,7 @@ using LANNOTRO.SunSystems.Entity;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         public string AddTimeZoneToDate(DateTime date)
         {

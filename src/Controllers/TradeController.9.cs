@@ -1,11 +1,10 @@
 using System;
-using System.DirectoryServices;
 using System.Xml.Serialization;
 using DevExpress.Web.Mvc;
 using LANNOTRO.Filters;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.Linq;
 using System.Net.Mail;
 using System.Data.SqlClient;
@@ -14,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using OfficeOpenXml;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Validation;
-using LANNOTRO.Models.Trade;
 using System.Data.OleDb;
 using System.Web;
 using System.Data.Entity;
@@ -22,7 +20,7 @@ using System.Data.Entity;
 
 namespace LANNOTRO.Controllers
 {
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
 
 

@@ -1,14 +1,14 @@
 using System;
 using System.Data;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 
 namespace LANNOTRO.Controllers
 {
     [HandleError, Authorize]
-    public partial class TradeController : Controller
+    public partial class TradeController : BaseController
     {
         public ActionResult Index(string LANNOTRORefNo)
         {

@@ -6,7 +6,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
@@ -14,7 +14,7 @@ namespace LANNOTRO.Controllers
     /// Trade Documentation Controller Class
     /// </summary>
     [Authorize, HandleError]
-    public class TradeDocumentationController : Controller
+    public class TradeDocumentationController : BaseController
     {
         #region Get All Details
 
@@ -376,17 +376,12 @@ namespace LANNOTRO.Controllers
                 {
 
                     string path = DocumentDirectory.GetDirectoryPath(
-                        Convert.ToString(HttpContext.Current.Session["docName"]),
+                        Convert.ToString(LegacyHttpContext.Current.Session["docName"]),
                         e.UploadedFile.FileName, "Trade Documents",
-                        Convert.ToString(HttpContext.Current.Session["lannotroRefNo"])
+                        Convert.ToString(LegacyHttpContext.Current.Session["lannotroRefNo"])
                         );
-                    HttpContext.Current.Session["DocPathFilepath"] = path;
+                    LegacyHttpContext.Current.Session["DocPathFilepath"] = path;
                     e.UploadedFile.SaveAs(path);
-                    var urlResolver = sender as System.Web.UI.IUrlResolutionService;
-                    if (urlResolver != null)
-                    {
-                        e.CallbackData = urlResolver.ResolveClientUrl(path);
-                    }
                 }
             }
             catch (Exception ex)

@@ -1,8 +1,7 @@
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using System;
-using System.Web.Mvc;
-using LANNOTRO.ControllerHelpers;
+using Microsoft.AspNetCore.Mvc;
 using System.Linq;
 using System.Collections.Generic;
 
@@ -11,7 +10,7 @@ namespace LANNOTRO.Controllers
     /// <summary>
     /// Trade Finalize Controller allows to finalize the trade when all the corresponding actual entries are entered in each milestone
     /// </summary>
-    public class TradeFinalizeController : Controller
+    public class TradeFinalizeController : BaseController
     {
         /// <summary>
         /// Trade Finalize Intial load function

@@ -128,7 +128,7 @@ namespace LANNOTRO.Controllers
                 );
 
                 model.Updated_By =
-                    User.Identity?.Name;
+                    HttpContext.Session.GetString("UserId");
 
                 model.Updated_DateTime =
                     DateTime.Now;

@@ -1,15 +1,15 @@
 using System;
 using LANNOTRO.Utility;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Models;
 using DevExpress.Web.Mvc;
 
 namespace LANNOTRO.Controllers
 {
 	[Authorize]
-	[global::System.Web.Mvc.HandleError]
-	public class TradeSubStrategyController : Controller
+	[HandleError]
+	public class TradeSubStrategyController : BaseController
     {
         #region Index
         /// <summary>

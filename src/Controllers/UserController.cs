@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using LANNOTRO.Utility;
 using LANNOTRO.Models;
 using DevExpress.Web.Mvc;
@@ -9,7 +9,7 @@ namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class UserController : Controller
+    public class UserController : BaseController
     {
        
         #region Users and Sections
@@ -128,7 +128,7 @@ namespace LANNOTRO.Controllers
             ViewData["RoleName"] =DropDownModel.GetRolesByCountry(CountryId);
             return PartialView("RoleComboPartial",roleId);
         }
-        [AcceptVerbs(HttpVerbs.Post)]
+        [AcceptVerbs("POST")]
         public ActionResult CreateUser([ModelBinder(typeof(DevExpressEditorsBinder))] UserModel model, string countries,int CountryId)
         {
             try

@@ -1,12 +1,12 @@
 using DevExpress.Web.Mvc;
 using LANNOTRO.Utility;
 using System;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using System.IO;
 
 namespace LANNOTRO.Controllers
 {
-    public class UserManualController : Controller
+    public class UserManualController : BaseController
     {
         // GET: UserManual
         public ActionResult Index()

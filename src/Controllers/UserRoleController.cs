@@ -2,16 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 using DevExpress.Web.Mvc;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
+using LANNOTRO.Common.Enums;
 
 namespace LANNOTRO.Controllers
 {
     [Authorize]
     [HandleError]
-    public class UserRoleController : Controller
+    public class UserRoleController : BaseController
     {
         [HitCount]
         public ActionResult Index()

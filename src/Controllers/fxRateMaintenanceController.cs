@@ -6,16 +6,17 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Controllers
 {
-    public class fxRateMaintenanceController : Controller
+    public partial class FxRateMaintenanceController : BaseController
     {
 
         #region Action Results
 
         [Authorize, HandleError]
+        [HttpGet(""), HttpGet("Index")]
         public ActionResult Index()
         {
             if (Session["HasFullAccess"] == null)
@@ -33,6 +34,7 @@ namespace LANNOTRO.Controllers
             }
         }
 
+        [Route("FxRatePartial")]
         public ActionResult FxRatePartial()
         {
             return PartialView("FxRatePartial",FxRateCaptureModel.GetFxRate());
@@ -40,7 +42,7 @@ namespace LANNOTRO.Controllers
 
         }
 
-        [HttpPost]
+        [HttpPost("DownloadData")]
         public ActionResult DownloadData()
         {
             string templatePathFile = string.Empty;
@@ -65,7 +67,7 @@ namespace LANNOTRO.Controllers
 
             return View("Index");
         }
-        [HttpPost]
+        [HttpPost("ViewFxRate")]
         public ActionResult ViewFxRate()
         {
             var toMonth= Convert.ToDateTime(Request["MaturityDate"]);
@@ -76,7 +78,7 @@ namespace LANNOTRO.Controllers
         /// FX Rate Template Import an upload data
         /// </summary>
         /// <returns></returns>
-        [HttpPost]
+        [HttpPost("UploadFxData")]
         public ActionResult UploadFxData()
         {
             try

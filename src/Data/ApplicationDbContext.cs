@@ -55,6 +55,8 @@ namespace LANNOTRO.Data
         public DbSet<TradeFlow> TradeFlows { get; set; } = null!;
 
         public DbSet<LANNOTRORefNumber> RefNumbersFromSP { get; set; } = null!;
+        public DbSet<LANNOTROOpenRefNo> OpenRefNumbersFromSP { get; set; } = null!;
+        public DbSet<FxRateCapture> FxRateCapture { get; set; } = null!;
 
         public DbSet<TradeFlowDetail> TradeFlowDetails { get; set; } = null!;
         public DbSet<LANNOTRO_tbl_Counter_Party_Branch_Mapping> LANNOTRO_tbl_Counter_Party_Branch_Mapping { get; set; } = null!;
@@ -80,6 +82,7 @@ namespace LANNOTRO.Data
             modelBuilder.Entity<spGetAccessibleForms>().HasNoKey();
             modelBuilder.Entity<spGetOpenTrades>().HasNoKey();
             modelBuilder.Entity<LANNOTRORefNumber>().HasNoKey();
+            modelBuilder.Entity<LANNOTROOpenRefNo>().HasNoKey();
 
             // Turning off the OUTPUT clause makes EF Core read generated values another way; SQL
             // Server rejects a plain OUTPUT clause on a table that has triggers.
@@ -88,8 +91,9 @@ namespace LANNOTRO.Data
             // Same OUTPUT-clause setting as the trade flow header table.
             modelBuilder.Entity<TradeFlowDetail>().ToTable("LANNOTRO_tbl_Trade_Flow_D", tb => tb.UseSqlOutputClause(false));
 
-            // Sets whose names are not their tables.
-            modelBuilder.Entity<Currency>().ToTable("LANNOTRO_tbl_Currency_M");
+            // Sets whose names are not their tables, and the keys of the EF4 classes.
+            modelBuilder.Entity<Currency>().ToTable("LANNOTRO_tbl_Currency_M").HasKey(x => x.Currency_Id);
+            modelBuilder.Entity<FxRateCapture>().HasKey(x => x.Serial_Number);
             modelBuilder.Entity<BankType>().ToTable("LANNOTRO_tbl_Bank_Type_H");
             modelBuilder.Entity<CounterPartyRole>().ToTable("LANNOTRO_tbl_Counter_Party_Role_H");
             // UserModel owns the user table; this read-only twin is queried as a view of it.

@@ -1,8 +1,7 @@
 using System;
-using System.Web;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Filters;
 using LANNOTRO.Utility;
-using System.Web.Routing;
 
 namespace LANNOTRO.Filters
 {
@@ -14,13 +13,9 @@ namespace LANNOTRO.Filters
     {
         public override void OnActionExecuting(ActionExecutingContext filterContext)
         {
-            if (HttpContext.Current.Session[Message.SESSION_USERID] == null)
+            if (LegacyHttpContext.Current.Session[Message.SESSION_USERID] == null)
             {
-                // Child actions are left untouched, because a redirect cannot be issued from
-                // inside a parent view's rendering. The parent request is the one that performs
-                // the redirect.
-                if (!filterContext.IsChildAction)
-                    filterContext.Result = new RedirectToRouteResult(new RouteValueDictionary { { "controller", "Login" }, { "action", "Index" } });
+                filterContext.Result = new RedirectToRouteResult(new RouteValueDictionary { { "controller", "Login" }, { "action", "Index" } });
             }
         }
     }

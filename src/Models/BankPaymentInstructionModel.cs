@@ -3,13 +3,11 @@ namespace LANNOTRO.Models
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Web.UI.WebControls;
     using System.Data;
     using System.Data.SqlClient;
     using System.Data.Common;
     using LANNOTRO.Utility;
     using LANNOTRO;
-    using LANNOTRO.Extensions;
 
     public class BankPaymentInstructionModel
     {

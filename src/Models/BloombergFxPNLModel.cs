@@ -6,7 +6,6 @@ namespace LANNOTRO.Models
     using System.Data.SqlClient;
     using System.Data.Common;
     using LANNOTRO.Utility;
-    using LANNOTRO.Extensions;
     using LANNOTRO;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using LANNOTRO.DAO;
 using LANNOTRO.Utility;
 using System;
 using System.Collections.Generic;
@@ -46,7 +45,7 @@ namespace LANNOTRO.Models
             }
         }
 
-        public static IEnumerable<LANNOTRO.DAO.LANNOTRO_tbl_Contract_T> GetContractNoByLANNOTRORefNo(string lannotroNo)
+        public static IEnumerable<LANNOTRO_tbl_Contract_T> GetContractNoByLANNOTRORefNo(string lannotroNo)
         {
             using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
             {

@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Web;
-using System.Web.Mvc;
-using System.Web.UI.WebControls;
 
 namespace LANNOTRO.Models
 {

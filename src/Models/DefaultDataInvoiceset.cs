@@ -1,4 +1,3 @@
-using LANNOTRO.DAO;
 using LANNOTRO.Utility;
 using System;
 using System.Collections.Generic;

@@ -13,4 +13,5 @@ public class DeskViewModel
     public int GoodsId { get; set; }
     public string Goods_Name { get; set; } = string.Empty;
     public bool IsActive { get; set; }
+    public bool IsDeleted { get; set; }
 }

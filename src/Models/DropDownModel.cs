@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LANNOTRO.Interface;
 using LANNOTRO.Utility;
-using LANNOTRO.Viewmodel;
 using System.Globalization;
 using System.Data;
 using System.Configuration;
-using System.DirectoryServices;
 using System.Xml.Serialization;
 using System.ComponentModel;
+using LANNOTRO_tbl_Month_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Month_H;
+using LANNOTRO_tbl_Mode_Of_Interest_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Mode_Of_Interest_H;
 
 namespace LANNOTRO.Models
 {
@@ -22,15 +21,15 @@ namespace LANNOTRO.Models
     {
         public static string GetUserName()
         {
-            if (System.Web.HttpContext.Current.User.Identity.Name.Contains("\\"))
+            if (LANNOTRO.Utility.LegacyHttpContext.Current.User.Identity.Name.Contains("\\"))
             {
                 // Split takes index 1, so a name with several backslashes keeps only the second
                 // segment, e.g. "A\B\C" gives "B".
-                return System.Web.HttpContext.Current.User.Identity.Name.Split('\\')[1];
+                return LANNOTRO.Utility.LegacyHttpContext.Current.User.Identity.Name.Split('\\')[1];
             }
             else
             {
-                return System.Web.HttpContext.Current.User.Identity.Name;
+                return LANNOTRO.Utility.LegacyHttpContext.Current.User.Identity.Name;
             }
         }
 

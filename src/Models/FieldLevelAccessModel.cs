@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LANNOTRO.Utility;
 using System.Web;
-using System.Web.SessionState;
 
 namespace LANNOTRO.Models
 {

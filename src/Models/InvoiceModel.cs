@@ -8,7 +8,6 @@ using System.Data.Entity;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
-using System.Web.Mvc;
 
 namespace LANNOTRO.Models
 {

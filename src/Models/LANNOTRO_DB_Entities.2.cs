@@ -3,6 +3,11 @@ namespace LANNOTRO.Models
     using System;
     using System.Data.Objects;
     using System.Data.EntityClient;
+    using LANNOTRO_tbl_Journal_Type_M = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Journal_Type_M;
+    using LANNOTRO_tbl_Mode_Of_Interest_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Mode_Of_Interest_H;
+    using LANNOTRO_tbl_Month_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Month_H;
+    using LANNOTRO_tbl_MTM_Rate_T = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_MTM_Rate_T;
+    using LANNOTRO_tbl_MTM_Rate_Temp = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_MTM_Rate_Temp;
     
     public partial class LANNOTRO_DB_Entities : ObjectContext
     {
@@ -732,6 +737,22 @@ namespace LANNOTRO.Models
             // int is the provider's affected-row count, which can be -1 when the procedure
             // suppresses row counts.
             return base.ExecuteFunction("spDeleteAccounting", accounting_IdParameter, action_ByParameter, result);
+        }
+
+        public int spDeleteCounterparty(string cP_Id)
+        {
+            var cP_IdParameter = cP_Id != null ?
+                new ObjectParameter("CP_Id", cP_Id) :
+                new ObjectParameter("CP_Id", typeof(string));
+            return base.ExecuteFunction("spDeleteCounterparty", cP_IdParameter);
+        }
+
+        public int spDeleteCompanyPNLMapping(string company_Id)
+        {
+            var company_IdParameter = company_Id != null ?
+                new ObjectParameter("Company_Id", company_Id) :
+                new ObjectParameter("Company_Id", typeof(string));
+            return base.ExecuteFunction("spDeleteCompanyPNLMapping", company_IdParameter);
         }
     }
 }

@@ -4,6 +4,11 @@ namespace LANNOTRO.Models
 {
     using System.Data.Objects;
     using System.Data.EntityClient;
+    using LANNOTRO_tbl_Journal_Type_M = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Journal_Type_M;
+    using LANNOTRO_tbl_Mode_Of_Interest_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Mode_Of_Interest_H;
+    using LANNOTRO_tbl_Month_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Month_H;
+    using LANNOTRO_tbl_MTM_Rate_T = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_MTM_Rate_T;
+    using LANNOTRO_tbl_MTM_Rate_Temp = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_MTM_Rate_Temp;
     
     public partial class LANNOTRO_DB_Entities : ObjectContext
     {

@@ -2,6 +2,7 @@
 
 namespace LANNOTRO.Models
 {
+    using LANNOTRO_tbl_Month_H = LANNOTRO.Models.Scaffolded.LANNOTRO_tbl_Month_H;
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using LANNOTRO.Common;
+using Enums = LANNOTRO.Common.Enums;
 
 namespace LANNOTRO.Models
 {

@@ -6,7 +6,7 @@ namespace LANNOTRO.Models
     /// Bundles menu data for rendering navigation; Navigation, AccessibleForms and
     /// AccessibleMenuItems may be null, so check before iterating.
     /// </summary>
-    public class MenuModel
+    public partial class MenuModel
     {
         public IEnumerable<SEC_tbl_Form_H>? Navigation { get; set; }
         public IEnumerable<SEC_tbl_Menu_H> MenuItems { get; set; }

@@ -19,7 +19,7 @@ namespace LANNOTRO.Models
         /// </summary>
         public static IEnumerable<PNLSAPModel> GetPNLAccountByBookingEntity(string accountType, string company)
         {
-            using (LANNOTRO.LANNOTRO_DB_Entities pnlSAPEntities = new LANNOTRO.LANNOTRO_DB_Entities())
+            using (LANNOTRO_DB_Entities pnlSAPEntities = new LANNOTRO_DB_Entities())
             {
                 // Default country, used when company is null or empty, or when the company's
                 // country has no mapping rows.
@@ -73,7 +73,7 @@ namespace LANNOTRO.Models
         /// </summary>
         public static IEnumerable<PNLSAPModel> GetPNLAccountByBookingEntityForSAP(string accountType, string company)
         {
-            using (LANNOTRO.LANNOTRO_DB_Entities pnlSAPEntities = new LANNOTRO.LANNOTRO_DB_Entities())
+            using (LANNOTRO_DB_Entities pnlSAPEntities = new LANNOTRO_DB_Entities())
             {
                 if (accountType == "Profit and Loss")
                 {

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Web;
 using LANNOTRO.Utility;
-using LANNOTRO.Utility.Sorting;
 
 namespace LANNOTRO.Models
 {

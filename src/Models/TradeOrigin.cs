@@ -16,4 +16,8 @@ public class TradeOrigin
     public int? CP_Id { get; set; }
 
     public DateTime? Trade_Date { get; set; }
+
+    public int? Currency1_Id { get; set; }
+
+    public int? Currency2_Id { get; set; }
 }

@@ -1,7 +1,6 @@
 using DevExpress.Web.Data;
 using DevExpress.XtraPrinting;
 using LANNOTRO.Controllers;
-using LANNOTRO.UI.Reports;
 using LANNOTRO.Utility;
 using System;
 using System.Collections;
@@ -13,7 +12,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
-using System.Web.Mvc;
 using DevExpress.XtraReports.UI;
 
 namespace LANNOTRO.Models

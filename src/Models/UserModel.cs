@@ -7,7 +7,7 @@ namespace LANNOTRO.Models;
 /// User master; the key is the string User_Id.
 /// </summary>
 [Table("SEC_tbl_User_M", Schema = "dbo")]
-public class UserModel
+public partial class UserModel
 {
     [Key] [Column("User_Id")] public string UserId { get; set; }
 

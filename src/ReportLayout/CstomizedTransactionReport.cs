@@ -6,8 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Web;
-using System.Web.Security;
+using LANNOTRO.Utility;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
@@ -31,7 +30,7 @@ namespace LANNOTRO.ReportLayout
 
             // The model must already be in the session. If it is missing, the cast gives null and
             // the next line throws.
-            model = (Models.CustomizableTransactionReportModel)HttpContext.Current.Session["CustomizableTransactionReportModel"];
+            model = (Models.CustomizableTransactionReportModel)LegacyHttpContext.Current.Session["CustomizableTransactionReportModel"];
             _fromDate = model.FromDate;
             _toDate = model.ToDate;
             // A null selection joins to an empty string, and an empty string later means "no
@@ -41,11 +40,11 @@ namespace LANNOTRO.ReportLayout
             _strategySubID = string.Join(",", model.StrategySubID ?? new int[] { });
 
             // The access flag is worked out once per session and then reused from the session.
-            if (HttpContext.Current.Session["HasFullAccess"] == null)
-                HttpContext.Current.Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            if (LegacyHttpContext.Current.Session["HasFullAccess"] == null)
+                LegacyHttpContext.Current.Session["HasFullAccess"] = MenuModel.HasFullAccess("");
             // Users without full access have the company filter replaced by their own entities.
             // Any counterparty choice in the model is discarded for them.
-            if (((bool)HttpContext.Current.Session["HasFullAccess"]) == false)
+            if (((bool)LegacyHttpContext.Current.Session["HasFullAccess"]) == false)
             {
                 List<string> UserEntityNames = MenuModel.GetUserCPEntity("");
                 // TrimEnd drops a trailing comma so the list passed to the query has no empty last

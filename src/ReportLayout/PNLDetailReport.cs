@@ -3,7 +3,7 @@
 
 using System;
 using DevExpress.XtraReports.UI;
-using System.Web;
+using LANNOTRO.Utility;
 using System.Drawing.Printing;
 using System.Drawing;
 using LANNOTRO.Models;
@@ -40,7 +40,7 @@ namespace LANNOTRO.ReportLayout
             InitializeComponent();
             // The session must already hold this model. If it is missing, the cast yields null and
             // the next line throws NullReferenceException.
-            model = (CustomizablePNLDetailsReportModel)HttpContext.Current.Session["CustomizablePNLDetailsReportModel"];
+            model = (CustomizablePNLDetailsReportModel)LegacyHttpContext.Current.Session["CustomizablePNLDetailsReportModel"];
             _fromDate = model.FromDate;
             _toDate = model.ToDate;
             // A null selection becomes an empty string. The header then shows "ALL" and the fill

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Web;
+using LANNOTRO.Utility;
 
 namespace LANNOTRO.ReportLayout
 {
@@ -80,7 +80,7 @@ namespace LANNOTRO.ReportLayout
             InitializeComponent();
             // Needs a live HTTP request whose session holds a CustomizableSummaryReportModel.
             // Otherwise this throws, because the cast fails or model is null.
-            model = (CustomizableSummaryReportModel)HttpContext.Current.Session["CustomizableSummaryReportModel"];
+            model = (CustomizableSummaryReportModel)LegacyHttpContext.Current.Session["CustomizableSummaryReportModel"];
             _fromDate = model.FromDate;
             _toDate = model.ToDate;
             // A null selection becomes an empty string. Later code treats that as "no filter" and

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.DirectoryServices;
-using System.Web.Configuration;
+using System.Configuration;
 using LANNOTRO.Models;
 using System.ComponentModel;
 
@@ -56,7 +56,7 @@ namespace LANNOTRO.Utility
         {
             try
             {
-                string domainAndUsername = WebConfigurationManager.AppSettings["Domain"] + "\\" + uname;
+                string domainAndUsername = ConfigurationManager.AppSettings["Domain"] + "\\" + uname;
                 DirectoryEntry entry = new DirectoryEntry(_path, domainAndUsername, pwd);
                 object obj = entry.NativeObject;
                 DirectorySearcher search = new DirectorySearcher(entry);

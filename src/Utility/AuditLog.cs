@@ -57,5 +57,13 @@ namespace LANNOTRO.Utility
         }
 
         Component component = new Component();
+
+        /// <summary>Audit action types (SEC_tbl_Audit_Action_Type_H).</summary>
+        public enum AuditActivityType
+        {
+            Add = 1,
+            Edit = 2,
+            Delete = 3
+        }
     }
 }

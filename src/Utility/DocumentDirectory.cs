@@ -12,7 +12,7 @@ namespace LANNOTRO.Utility
         {
             var directoryPath = string.Empty;
 
-            string basePath = HttpContext.Current.Server.MapPath(ConfigurationManager.AppSettings["UploadFilePath"]);
+            string basePath = LegacyHttpContext.Current.Server.MapPath(ConfigurationManager.AppSettings["UploadFilePath"]);
             if (!string.IsNullOrEmpty(folderName))
             {
                 if (!string.IsNullOrEmpty(lannoTro_Ref_No))

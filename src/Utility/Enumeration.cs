@@ -13,7 +13,10 @@ namespace LANNOTRO.Utility
 
     public enum AuditType
     {
+        None = 0,
         Add = 1,
+        Create = 1,
+        Edit = 2,
         Update = 2,
         Delete = 3,
         View = 4,
@@ -89,5 +92,137 @@ namespace LANNOTRO.Utility
         /// </summary>
         Error = -1,
         NotAllowed = 7
+    }
+}
+
+namespace LANNOTRO.Utility
+{
+    // The audit action types below are each screen's own names for rows of
+    // SEC_tbl_Audit_Action_Type_H; their values are those of AuditType.
+
+    public enum Action
+    {
+        Insert = 1,
+        Edit = 2,
+        Delete = 3,
+        Upload = 18
+    }
+
+    public enum ActivityType
+    {
+        Add = 1,
+        Update = 2,
+        Delete = 3,
+        Upload = 18
+    }
+
+    public enum AuditActionType
+    {
+        Create = 1,
+        Edit = 2,
+        Delete = 3,
+        Upload = 18
+    }
+
+    public enum AuditEnum
+    {
+        Add = 1,
+        Edit = 2,
+        Delete = 3,
+        PstgSnstm = 21
+    }
+
+    public enum ActionType
+    {
+        Posting = 21
+    }
+
+    public enum CRUD
+    {
+        CREATE = 1,
+        UPDATE = 2,
+        DELETE = 3
+    }
+
+    public enum Module
+    {
+        Add = 1,
+        Edit = 2,
+        Delete = 3
+    }
+
+    public enum FormAction
+    {
+        Create = 1,
+        Update = 2,
+        Delete = 3,
+        Map_Role = 9
+    }
+
+    /// <summary>Form ids of SEC_tbl_Form_H for the administration screens.</summary>
+    public enum eAdmin
+    {
+        UserRole = 79,
+        AccessControl = 80
+    }
+
+    /// <summary>Module ids of LANNOTRO_tbl_Form_Module.</summary>
+    public enum CmsFormAccess
+    {
+        Payment_Processing = 10
+    }
+
+    /// <summary>Section_Type of LANNOTRO_tbl_Form_Module_Role_Mapping.</summary>
+    public enum AccessLevel
+    {
+        Module,
+        Form
+    }
+
+    public enum ErrorLoggingTypes
+    {
+        ERRORLOGGINGTYPESTABLE = 0
+    }
+}
+
+namespace LANNOTRO.Utility
+{
+    /// <summary>Rights of SEC_tbl_Field_Level_Access_Mapping that ContractStringModel.buttonEnable checks.</summary>
+    public enum FieldLevel
+    {
+        Dr_CrNote,
+        CanContract,
+        CanInvoice,
+        CanInvoiceFinalize
+    }
+}
+
+namespace LANNOTRO.Utility
+{
+    public enum UserActionType
+    {
+        Add = 1,
+        Edit = 2,
+        Delete = 3
+    }
+
+    /// <summary>Audit action type ids (SEC_tbl_Audit_Action_Type_H) as plain ints.</summary>
+    public static class LogAction
+    {
+        public const int Delete = 3;
+    }
+}
+
+namespace LANNOTRO.Utility
+{
+    public enum OperationType
+    {
+        Update = 2,
+        Delete = 3
+    }
+
+    public enum AuditActivities
+    {
+        ContractUploadedSuccessfully = 18
     }
 }

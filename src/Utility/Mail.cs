@@ -1,8 +1,5 @@
 using System;
-using System.Net.Configuration;
 using System.Security.Authentication;
-using System.Web.Configuration;
-using System.Web.Security;
 
 namespace LANNOTRO.Utility
 {

@@ -82,7 +82,7 @@ namespace LANNOTRO.Utility
                 rectangle.Top -= 90f;
                 // The bottom edge matches the footer table's top, which also sits at BottomMargin.
                 rectangle.Bottom += document.BottomMargin;
-                pdfContentByte.SetColorStroke(BaseColor.BLACK);
+                pdfContentByte.SetColorStroke(BaseColor.Black);
                 pdfContentByte.Rectangle(rectangle.Left, rectangle.Bottom, rectangle.Width, rectangle.Height);
                 pdfContentByte.Stroke();
             }

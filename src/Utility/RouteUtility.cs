@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using LANNOTRO.Models;
-using System.Web.Mvc;
+using Microsoft.AspNetCore.Mvc;
 
 namespace LANNOTRO.Utility
 {

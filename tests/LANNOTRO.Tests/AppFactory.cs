@@ -35,7 +35,7 @@ namespace LANNOTRO.Tests
         /// <summary>A user of the seeded administrator role, made anew for one test.</summary>
         public static void CreateUser(string userId, string password, DateTime? expiry = null, int? wrongPasswordCounter = 0)
         {
-            Execute("DELETE FROM SEC_tbl_UserPassword_History WHERE User_Id = @id; DELETE FROM SEC_tbl_User_Role_Mapping WHERE User_Id = @id; DELETE FROM SEC_tbl_User_M WHERE User_Id = @id;", ("@id", userId));
+            Execute("DELETE FROM SEC_tbl_UserPassword_History WHERE OriginalUserId = @id; DELETE FROM SEC_tbl_User_Role_Mapping WHERE User_Id = @id; DELETE FROM SEC_tbl_User_M WHERE User_Id = @id;", ("@id", userId));
             Execute(@"INSERT INTO SEC_tbl_User_M (User_Id, User_Name, Password, Email_Id, Role_Id, ExpiryDate, WrongPasswordCounter, IsActive, IsDeleted, Added_By, Added_DateTime, Added_MAC_Address)
                       SELECT @id, @id, @pwd, 'test@example.com', Role_Id, @expiry, @counter, 1, 0, 'test', NOW(), '' FROM SEC_tbl_User_M WHERE User_Id = 'admin';
                       INSERT INTO SEC_tbl_User_Role_Mapping (User_Id, Role_Id, IsActive, Added_By, Added_DateTime, Added_MAC_Address)

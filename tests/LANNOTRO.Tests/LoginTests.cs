@@ -57,7 +57,7 @@ namespace LANNOTRO.Tests
             AppFactory.CreateUser("t_signout", "Pass!word#2026");
             var client = await AppFactory.SignedIn(_factory, "t_signout", "Pass!word#2026");
             var response = await AppFactory.PostForm(client, "/Home", "/Login/LogOff", new());
-            Assert.Equal("/Login", response.Headers.Location.OriginalString);
+            Assert.Equal("/", response.Headers.Location.OriginalString);
             var home = await client.GetAsync("/Home");
             Assert.StartsWith("http://localhost/Login/Index?redirectUrl=", home.Headers.Location.ToString());
         }
@@ -76,7 +76,7 @@ namespace LANNOTRO.Tests
 
             var changed = await AppFactory.PostForm(client, "/Login/ChangePassword", "/Login/ChangePassword",
                 new() { ["UserId"] = "t_change", ["OldPassword"] = "Old!Pass#word1", ["NewPassword"] = "New!Pass#word2", ["ConfirmPassword"] = "New!Pass#word2" });
-            Assert.Equal("/Login", changed.Headers.Location.OriginalString);
+            Assert.Equal("/", changed.Headers.Location.OriginalString);
             Assert.Equal(HttpStatusCode.Redirect, (await AppFactory.SignIn(_factory.NewClient(), "t_change", "New!Pass#word2")).StatusCode);
             Assert.Contains("Invalid password.", await (await AppFactory.SignIn(_factory.NewClient(), "t_change", "Old!Pass#word1")).Content.ReadAsStringAsync());
         }

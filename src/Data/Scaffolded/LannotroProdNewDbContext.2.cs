@@ -2,7 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Migrations.Operations.Builders;
 using Microsoft.Extensions.Configuration;
-using LANNOTRO.Models;
+using OriginationResult = LANNOTRO.Models.OriginationResult;
 using LANNOTRO.Models.Scaffolded;
 using SqlServer;
 

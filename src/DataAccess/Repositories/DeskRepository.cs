@@ -32,12 +32,12 @@ namespace LANNOTRO.DataAccess.Repositories
                     Desk_Id      = x.Desk_Id,
                     Desk_Name    = x.Desk_Name,
                     CountryId    = x.CountryId,
-                    CountryName  = _context.LANNOTRO_tbl_Country_M
+                    Country_Name = _context.LANNOTRO_tbl_Country_M
                                         .Where(c => c.Country_Id == x.CountryId)
                                         .Select(c => c.Country_Name)
                                         .FirstOrDefault(),
                     GoodsId      = x.GoodsId,
-                    GoodsName    = _context.LANNOTRO_tbl_Goods_M
+                    Goods_Name   = _context.LANNOTRO_tbl_Goods_M
                                         .Where(g => g.GoodsId == x.GoodsId)
                                         .Select(g => g.GoodsName)
                                         .FirstOrDefault(),

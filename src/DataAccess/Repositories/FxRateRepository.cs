@@ -23,7 +23,7 @@ namespace LANNOTRO.DataAccess.Repositories
             return await _context.FxRateCapture
                 .Select(x => new FxRateViewModel
                 {
-                    SerialNumber = x.SerialNumber,
+                    SerialNumber = x.Serial_Number,
                     Date = x.Date,
                     Currency = x.Currency,
                     ConversionValue = x.ConversionValue,

@@ -20,6 +20,66 @@ namespace LANNOTRO.DataAccess.Repositories
             _context = context;
         }
        
+        /// <summary>
+        /// Headers that are not deleted, newest first, with their desk's name.
+        /// </summary>
+        public List<TradeFlowViewModel> GetTradeFlows()
+        {
+            return (from tf in _context.TradeFlows
+                    join desk in _context.Desks on tf.Desk_Id equals desk.Desk_Id into deskJoin
+                    from desk in deskJoin.DefaultIfEmpty()
+                    where tf.IsDeleted != true
+                    orderby tf.Trade_Flow_Id descending
+                    select new TradeFlowViewModel
+                    {
+                        Trade_Flow_Id = tf.Trade_Flow_Id,
+                        Trade_Flow_No = tf.Trade_Flow_No,
+                        Desk_Id = tf.Desk_Id,
+                        Desk_Name = desk.Desk_Name,
+                        Vessel = tf.Vessel,
+                        Remarks = tf.Remarks,
+                        Added_By = tf.Added_By
+                    }).ToList();
+        }
+
+        /// <summary>
+        /// Detail lines of one flow that are not deleted, with port and goods names and the
+        /// decoded quantity.
+        /// </summary>
+        public List<TradeFlowDetailViewModel> GetTradeFlowDetails(string tradeFlowNo)
+        {
+            var rows = (from d in _context.TradeFlowDetails
+                        join lp in _context.Ports on d.Loading_Port_Id equals lp.PortId into plJoin
+                        from lp in plJoin.DefaultIfEmpty()
+                        join dp in _context.Ports on d.Discharge_Port_Id equals dp.PortId into pdJoin
+                        from dp in pdJoin.DefaultIfEmpty()
+                        join g in _context.Goods on d.Goods_Id equals g.GoodsId into gJoin
+                        from g in gJoin.DefaultIfEmpty()
+                        where d.Trade_Flow_No == tradeFlowNo && d.IsDeleted != true
+                        orderby d.Id
+                        select new { d, Loading_Port_Name = lp.PortName, Discharge_Port_Name = dp.PortName, g.GoodsName })
+                       .ToList();
+
+            return rows.Select(x => new TradeFlowDetailViewModel
+            {
+                Id = x.d.Id,
+                Trade_Flow_No = x.d.Trade_Flow_No,
+                Loading_Port_Id = x.d.Loading_Port_Id,
+                Loading_Port_Name = x.Loading_Port_Name,
+                Discharge_Port_Id = x.d.Discharge_Port_Id,
+                Discharge_Port_Name = x.Discharge_Port_Name,
+                Goods_Id = x.d.Goods_Id,
+                Goods_Name = x.GoodsName,
+                Quantity = string.IsNullOrEmpty(x.d.EncodedQuantity) ? null : SafeConvertToDecimal(x.d.EncodedQuantity),
+                Remarks = x.d.Remarks
+            }).ToList();
+        }
+
+        public List<TradeFlowAllDataViewModel> GetTradeFlowFlat()
+        {
+            return GetAllTradeFlowData().ToList();
+        }
+
         public void AddTradeFlow(TradeFlow model)
         {
             // Sorting by length first makes "TF-10" come after "TF-9"; a plain string sort would
@@ -124,7 +184,7 @@ namespace LANNOTRO.DataAccess.Repositories
                 Loading_Port_Id = model.Loading_Port_Id,
                 Discharge_Port_Id = model.Discharge_Port_Id,
                 Goods_Id = model.Goods_Id,
-                EncodedQuantity = model.Quantity == null ? null : EncryptionHelper.Base64Encode(model.Quantity.Value.ToString()),
+                EncodedQuantity = model.Quantity == null ? null : EncryptionHelper.Base64Encode(model.Quantity.Value.ToString(CultureInfo.InvariantCulture)),
                 Remarks = model.Remarks,
                 Added_DateTime = DateTime.Now,
                 IsDeleted = false
@@ -146,7 +206,7 @@ namespace LANNOTRO.DataAccess.Repositories
                 detail.Loading_Port_Id = model.Loading_Port_Id;
                 detail.Discharge_Port_Id = model.Discharge_Port_Id;
                 detail.Goods_Id = model.Goods_Id;
-                detail.EncodedQuantity = model.Quantity == null ? null : EncryptionHelper.Base64Encode(model.Quantity.Value.ToString());
+                detail.EncodedQuantity = model.Quantity == null ? null : EncryptionHelper.Base64Encode(model.Quantity.Value.ToString(CultureInfo.InvariantCulture));
                 detail.Remarks = model.Remarks;
                 detail.Updated_DateTime = DateTime.Now;
 
@@ -224,7 +284,7 @@ namespace LANNOTRO.DataAccess.Repositories
                         into deskJoin
                     from desk in deskJoin.DefaultIfEmpty()
 
-                    join d in _context.TradeFlowDetails
+                    join d in _context.TradeFlowDetails.Where(x => x.IsDeleted != true)
                         on tf.Trade_Flow_No equals d.Trade_Flow_No
                         into detailsJoin
                     from d in detailsJoin.DefaultIfEmpty()
@@ -244,8 +304,9 @@ namespace LANNOTRO.DataAccess.Repositories
                         into gJoin
                     from g in gJoin.DefaultIfEmpty()
 
-                    where string.IsNullOrEmpty(tradeFlowNo)
-                          || tf.Trade_Flow_No == tradeFlowNo
+                    where (string.IsNullOrEmpty(tradeFlowNo)
+                          || tf.Trade_Flow_No == tradeFlowNo)
+                          && tf.IsDeleted != true
 
                        
                     orderby tf.Trade_Flow_Id descending

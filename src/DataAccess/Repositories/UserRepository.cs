@@ -1,6 +1,6 @@
 namespace LANNOTRO.DataAccess.Repositories
 {
-    using Microsoft.Data.SqlClient;
+    using MySqlConnector;
     using Microsoft.EntityFrameworkCore;
     using LANNOTRO.Data;
     using LANNOTRO.DataAccess.Interfaces;
@@ -64,19 +64,19 @@ namespace LANNOTRO.DataAccess.Repositories
                     cmd.CommandText = "spManipulateUser";
                     cmd.CommandType = System.Data.CommandType.StoredProcedure;
 
-                    cmd.Parameters.Add(new SqlParameter("@UserId", model.UserId));
-                    cmd.Parameters.Add(new SqlParameter("@UserName", model.UserName));
-                    cmd.Parameters.Add(new SqlParameter("@Password", (object)model.Password ?? DBNull.Value));
-                    cmd.Parameters.Add(new SqlParameter("@EmailId", model.EmailId));
-                    cmd.Parameters.Add(new SqlParameter("@Role_Id", model.RoleId));
-                    cmd.Parameters.Add(new SqlParameter("@Action_By", actionBy));
-                    cmd.Parameters.Add(new SqlParameter("@MAC_Address", mac ?? ""));
-                    cmd.Parameters.Add(new SqlParameter("@IsActive", model.IsActive));
+                    cmd.Parameters.Add(new MySqlParameter("@UserId", model.UserId));
+                    cmd.Parameters.Add(new MySqlParameter("@UserName", model.UserName));
+                    cmd.Parameters.Add(new MySqlParameter("@Password", (object)model.Password ?? DBNull.Value));
+                    cmd.Parameters.Add(new MySqlParameter("@EmailId", model.EmailId));
+                    cmd.Parameters.Add(new MySqlParameter("@Role_Id", model.RoleId));
+                    cmd.Parameters.Add(new MySqlParameter("@Action_By", actionBy));
+                    cmd.Parameters.Add(new MySqlParameter("@MAC_Address", mac ?? ""));
+                    cmd.Parameters.Add(new MySqlParameter("@IsActive", model.IsActive));
 
-                    cmd.Parameters.Add(new SqlParameter("@Country_Id", countryId));
+                    cmd.Parameters.Add(new MySqlParameter("@Country_Id", countryId));
 
 
-                    var resultParam = new SqlParameter("@Result", System.Data.SqlDbType.Bit);
+                    var resultParam = new MySqlParameter("@Result", MySqlDbType.Bit);
                     resultParam.Direction = System.Data.ParameterDirection.Output;
                     cmd.Parameters.Add(resultParam);
 
@@ -104,11 +104,11 @@ namespace LANNOTRO.DataAccess.Repositories
                 cmd.CommandText = "spChangePassword";
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
 
-                cmd.Parameters.Add(new SqlParameter("@UserId", userId));
-                cmd.Parameters.Add(new SqlParameter("@Password", newPassword));
-                cmd.Parameters.Add(new SqlParameter("@Addedby", addedBy));
+                cmd.Parameters.Add(new MySqlParameter("@UserId", userId));
+                cmd.Parameters.Add(new MySqlParameter("@Password", newPassword));
+                cmd.Parameters.Add(new MySqlParameter("@Addedby", addedBy));
 
-                var resultParam = new SqlParameter("@Result", System.Data.SqlDbType.Bit)
+                var resultParam = new MySqlParameter("@Result", MySqlDbType.Bit)
                 {
                     Direction = System.Data.ParameterDirection.Output
                 };
