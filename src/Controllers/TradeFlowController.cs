@@ -26,11 +26,6 @@ namespace LANNOTRO.Controllers
 
         public IActionResult Index()
         {
-            if (HttpContext.Session.GetString("HasFullAccess") == null)
-            {
-                HttpContext.Session.SetString("HasFullAccess", "false");
-            }
-
             return View();
         }
 
