@@ -76,6 +76,12 @@ fi
 "${ROOT_SQL[@]}" -e "SET GLOBAL log_bin_trust_function_creators = 1;
                      SET GLOBAL sql_mode = 'STRICT_TRANS_TABLES,ERROR_FOR_DIVISION_BY_ZERO,NO_AUTO_CREATE_USER,NO_ENGINE_SUBSTITUTION';"
 
+# --keep (the start command): a database that is already there stays as it is.
+if [ "${1:-}" = "--keep" ] && "${ROOT_SQL[@]}" -e "USE $DB_NAME" 2>/dev/null; then
+    echo "Database $DB_NAME is kept."
+    exit 0
+fi
+
 echo "Creating database $DB_NAME..."
 "${ROOT_SQL[@]}" <<EOF
 DROP DATABASE IF EXISTS $DB_NAME;
