@@ -122,7 +122,7 @@ public class CurrencyRepository : ICurrencyRepository
         entity.IsDeleted = true;
         // Deletion also clears IsActive, so a deleted row never counts as active.
         entity.IsActive = false;
-        entity.Removed_By = "system";
+        entity.Removed_By = _httpContextAccessor.HttpContext?.Session.GetString("UserId") ?? "System";
         entity.Removed_DateTime = DateTime.Now;
         entity.Removed_MAC_Address = _networkRepo.GetIPAddress();
 
@@ -156,27 +156,28 @@ public class CurrencyRepository : ICurrencyRepository
     {
         try
         {
-            int depositCount = _context.Set<LANNOTRO_tbl_Deposit_T>()
+            using var db = new LANNOTRO_DB_Entities();
+            int depositCount = db.LANNOTRO_tbl_Deposit_T
                 .Where(x => x.Currency_Id != null)
                 .Count(x => x.Currency_Id == currencyId);
 
-            int hedgingCount = _context.Set<LANNOTRO_tbl_Hedging_T>()
+            int hedgingCount = db.LANNOTRO_tbl_Hedging_T
                 .Where(x => x.Currency_Id != null)
                 .Count(x => x.Currency_Id == currencyId);
 
-            int tradesAccountingCount = _context.Set<LANNOTRO_tbl_Trades_Accounting_T>()
+            int tradesAccountingCount = db.LANNOTRO_tbl_Trades_Accounting_T
                 .Where(x => x.Currency_Id != null)
                 .Count(x => x.Currency_Id == currencyId);
 
-            int tradesAccountingBSCount = _context.Set<LANNOTRO_tbl_Trades_Accounting_BS_T>()
+            int tradesAccountingBSCount = db.LANNOTRO_tbl_Trades_Accounting_BS_T
                 .Where(x => x.Currency_Id != null)
                 .Count(x => x.Currency_Id == currencyId);
 
-            int tradesGuaranteeCount = _context.Set<LANNOTRO_tbl_Trades_Guarantee_T>()
+            int tradesGuaranteeCount = db.LANNOTRO_tbl_Trades_Guarantee_T
                 .Where(x => x.Currency_Id != null)
                 .Count(x => x.Currency_Id == currencyId);
 
-            int discountCount = _context.Set<LANNOTRO_tbl_Discount_T>()
+            int discountCount = db.LANNOTRO_tbl_Discount_T
                 .Where(x => x.Currency_Id != null)
                 .Count(x => x.Currency_Id == currencyId);
 

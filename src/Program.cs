@@ -76,6 +76,7 @@ app.UseAuthorization();
 app.MapControllerRoute(
     name: "default",
     pattern: "{controller=Login}/{action=Index}/{id?}");
+app.MapFallbackToController("Index", "PageNotFound");
 
 app.Run();
 

@@ -1,6 +1,8 @@
 using DevExpress.Web.Mvc;
+using LANNOTRO.DataAccess.Interfaces;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
+using Result = LANNOTRO.Utilities.Result;
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Mvc;
@@ -11,6 +13,13 @@ namespace LANNOTRO.Controllers
     [HandleError]
     public class CurrencyController : BaseController
     {
+        private readonly ICurrencyRepository _repository;
+
+        public CurrencyController(ICurrencyRepository repository)
+        {
+            _repository = repository;
+        }
+
         // GET: Currency
         [HitCount]
         public ActionResult Index()
@@ -32,17 +41,18 @@ namespace LANNOTRO.Controllers
 
         public ActionResult Currencies()
         {
-            return PartialView(CurrencyModel.GetCurrency());
+            return Json(_repository.GetCurrencies());
         }
 
         [HttpPost]
-        public ActionResult CreateCurrency([ModelBinder(typeof(DevExpressEditorsBinder))] CurrencyModel model)
+        public ActionResult CreateCurrency(string values)
         {
+            CurrencyModel model = Bind(0, values);
             try
             {
                 if (ModelState.IsValid)
                 {
-                    Result result = model.AddCurrency();
+                    Result result = _repository.AddCurrency(model);
                     if (result == Result.Success)
                     {
                         TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.ADD_CRUD, Message.CURRENCY);
@@ -65,17 +75,18 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            return PartialView("Currencies", CurrencyModel.GetCurrency());
+            return Answer();
         }
 
         [HttpPost]
-        public ActionResult UpdateCurrency([ModelBinder(typeof(DevExpressEditorsBinder))] CurrencyModel model)
+        public ActionResult UpdateCurrency(int key, string values)
         {
+            CurrencyModel model = Bind(key, values);
             try
             {
                 if (ModelState.IsValid)
                 {
-                    Result result = model.UpdateCurrency();
+                    Result result = _repository.UpdateCurrency(model);
                     if (result == Result.Success)
                     {
                         TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.UPDATE_CRUD, Message.CURRENCY);
@@ -84,6 +95,10 @@ namespace LANNOTRO.Controllers
                     else if (result == Result.Duplicate)
                     {
                         ViewData[Message.VIEWDATA_ERROR] = Message.DUPLICATE;
+                    }
+                    else if (result == Result.Dependent)
+                    {
+                        ViewData[Message.VIEWDATA_ERROR] = Message.UPDATE_NOT_POSSIBLE;
                     }
                 }
                 else
@@ -98,16 +113,17 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            return PartialView("Currencies", CurrencyModel.GetCurrency());
+            return Answer();
         }
 
         [HttpPost]
-        public ActionResult DeleteCurrency([ModelBinder(typeof(DevExpressEditorsBinder))] CurrencyModel model)
+        public ActionResult DeleteCurrency(int key)
         {
+            CurrencyModel model = Bind(key, null);
             try
             {
                 string aliasName = string.Empty;
-                Result result = model.DeleteCurrency(out aliasName);
+                Result result = _repository.DeleteCurrency(model, out aliasName);
                 if (result == Result.Success)
                 {
                     TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.DELETE_CRUD, Message.CURRENCY);
@@ -124,10 +140,30 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            return PartialView("Currencies", CurrencyModel.GetCurrency());
+            return Answer();
         }
 
+        /// <summary>
+        /// The grid's row: the stored one (key) with the fields the grid posted (values, JSON) laid over it.
+        /// </summary>
+        private CurrencyModel Bind(int key, string values)
+        {
+            CurrencyModel model = _repository.GetCurrencies().FirstOrDefault(c => c.Currency_Id == key) ?? new CurrencyModel { Currency_Id = key, IsActive = true };
+            if (!string.IsNullOrEmpty(values))
+            {
+                Newtonsoft.Json.JsonConvert.PopulateObject(values, model);
+            }
+            return model;
+        }
 
-
+        /// <summary>The grid's store reads an error status with its text, else takes the change as done.</summary>
+        private ActionResult Answer()
+        {
+            if (ViewData[Message.VIEWDATA_ERROR] != null)
+            {
+                return BadRequest(Convert.ToString(ViewData[Message.VIEWDATA_ERROR]));
+            }
+            return Json(new { message = TempData[Message.VIEWDATA_SUCCESS] });
+        }
     }
 }

@@ -1,3 +1,4 @@
+using LANNOTRO.DataAccess.Interfaces;
 using LANNOTRO.Models;
 using LANNOTRO.Utility;
 using Enums = LANNOTRO.Common.Enums;
@@ -11,6 +12,13 @@ namespace LANNOTRO.Controllers
     [HandleError]
     public class DeskController : BaseController
     {
+        private readonly IDeskRepository _repository;
+
+        public DeskController(IDeskRepository repository)
+        {
+            _repository = repository;
+        }
+
         public ActionResult Index()
         {
             if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
@@ -26,20 +34,32 @@ namespace LANNOTRO.Controllers
                 return RedirectToAction("Index", "Home");
             }
         }
-        public PartialViewResult GetDesk()
+        [HttpGet("Desk/api/get")]
+        public ActionResult GetDesk()
         {
-            BindComboBox();
-            return PartialView("Desk", Models.DeskModel.GetDesk());
+            return Json(Models.DeskModel.GetDesk(_repository));
         }
 
-        [HttpPost]
-        public ActionResult CreateDesk([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] DeskModel model)
+        [HttpGet("Desk/api/countries")]
+        public ActionResult GetCountries()
+        {
+            return Json(_repository.GetCountriesAsync().GetAwaiter().GetResult().Select(c => new { c.Country_Id, c.Country_Name }));
+        }
+
+        [HttpGet("Desk/api/goods")]
+        public ActionResult GetGoods()
+        {
+            return Json(_repository.GetGoodsAsync().GetAwaiter().GetResult().Select(g => new { g.GoodsId, g.GoodsName }));
+        }
+
+        [HttpPost("Desk/api/create")]
+        public ActionResult CreateDesk([FromBody] DeskModel model)
         {
             try
             {
                 if (ModelState.IsValid)
                 {
-                    var result = model.AddDesk();
+                    var result = model.AddDesk(_repository);
                     if (result == Result.Success)
                     {
                         TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.ADD_CRUD, Message.DESK);
@@ -61,19 +81,17 @@ namespace LANNOTRO.Controllers
                 new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
-            BindComboBox();
-            return PartialView("Desk", Models.DeskModel.GetDesk());
+            return Answer();
         }
 
-        [HttpPost]
-        public ActionResult UpdateDesk([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] DeskModel model)
+        [HttpPut("Desk/api/update")]
+        public ActionResult UpdateDesk([FromBody] DeskModel model)
         {
-            BindComboBox();
             try
             {
                 if (ModelState.IsValid)
                 {
-                    var result = model.UpdateDesk();
+                    var result = model.UpdateDesk(_repository);
                     if (result == Result.Success)
                     {
                         TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.UPDATE_CRUD, Message.DESK);
@@ -96,17 +114,17 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            return PartialView("Desk", Models.DeskModel.GetDesk());
+            return Answer();
         }
 
-        [HttpPost]
-        public ActionResult DeleteDesk([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] DeskModel model)
+        [HttpDelete("Desk/api/delete/{key}")]
+        public ActionResult DeleteDesk(int key)
         {
-            BindComboBox();
+            DeskModel model = new DeskModel { Desk_Id = key };
             try
             {
                 string Desk_Name = string.Empty;
-                var result = model.DeleteDesk(out Desk_Name);
+                var result = model.DeleteDesk(_repository, out Desk_Name);
                 if (result == Result.Success)
                 {
                     TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.DELETE_CRUD, Message.DESK);
@@ -122,9 +140,20 @@ namespace LANNOTRO.Controllers
                 new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
-            return PartialView("Desk", Models.DeskModel.GetDesk());
+            return Answer();
         }
 
+        /// <summary>The page's store shows an error status's text, else takes the change as done.</summary>
+        private ActionResult Answer()
+        {
+            if (ViewData[Message.VIEWDATA_ERROR] != null)
+            {
+                return BadRequest(Convert.ToString(ViewData[Message.VIEWDATA_ERROR]));
+            }
+            return Json(new { message = TempData[Message.VIEWDATA_SUCCESS] });
+        }
+
+        [NonAction]
         public void BindComboBox()
         {
             ViewData["DisplayCountry"] = DropDownModel.GetDisplayCountries();

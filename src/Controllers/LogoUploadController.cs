@@ -73,7 +73,7 @@ namespace LANNOTRO.Controllers
                 { TempData["Error"] = "Invalid file type. Only PNG and JPG images are allowed. Company Logo are not updated"; }
                 return RedirectToAction("Index", "LogoUpload");
             }
-            catch (Exception e) { throw e; }
+            catch (Exception) { throw; }
         }
         public List<string> SaveLogo(IEnumerable<DevExpress.Web.UploadedFile> Logo, string folderName, string LogoName, string CompanyId)
         {
@@ -115,7 +115,7 @@ namespace LANNOTRO.Controllers
             catch (Exception e)
             {
                 TempData["Error"] = "An error has been encountered. Please contact to Administrator!";
-                return null;
+                return new List<string>();
             }
         }
     }

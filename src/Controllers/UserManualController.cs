@@ -17,7 +17,7 @@ namespace LANNOTRO.Controllers
         public FileResult download(string path)
         {
             var path1 = Server.MapPath("~/File/" + Path.GetFileName(path));
-            return File(path1, "application/pdf", Server.UrlEncode(path));
+            return File(path1, "application/pdf", Server.UrlEncode(Path.GetFileName(path)));
         }
     }
 }

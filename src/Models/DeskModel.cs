@@ -7,7 +7,7 @@ namespace LANNOTRO.Models;
 /// Desk master in dbo; each desk belongs to one country and one goods item by id.
 /// </summary>
 [Table("LANNOTRO_tbl_Desk_M", Schema = "dbo")]
-public class DeskModel
+public partial class DeskModel
 {
     [Key] [Column("Desk_Id")] public int Desk_Id { get; set; }
 
