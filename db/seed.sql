@@ -159,3 +159,15 @@ INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsAct
 INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
+
+-- masters2 (issue 5): the global BUs that the regional BU screen lists, and the months of the TDS
+-- rate screen (also seeded by the treasury section; each row once).
+INSERT INTO LANNOTRO_tbl_Global_BU_M (Global_BU_Id, Global_BU_Name, Added_By, Added_DateTime)
+SELECT v.Id, v.Name, 'admin', NOW() FROM (SELECT 1 AS Id, 'Asia' AS Name UNION ALL SELECT 2, 'Europe' UNION ALL SELECT 3, 'Americas') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Global_BU_M g WHERE g.Global_BU_Id = v.Id);
+INSERT INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name)
+SELECT v.Id, v.Name FROM (SELECT 1 AS Id, 'January' AS Name UNION ALL SELECT 2, 'February' UNION ALL SELECT 3, 'March'
+       UNION ALL SELECT 4, 'April' UNION ALL SELECT 5, 'May' UNION ALL SELECT 6, 'June' UNION ALL SELECT 7, 'July'
+       UNION ALL SELECT 8, 'August' UNION ALL SELECT 9, 'September' UNION ALL SELECT 10, 'October'
+       UNION ALL SELECT 11, 'November' UNION ALL SELECT 12, 'December') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Month_H m WHERE m.Month_Id = v.Id);

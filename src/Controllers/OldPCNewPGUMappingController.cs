@@ -115,6 +115,7 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
+            FieldValues();
             return PartialView("OldPCNewPGUPartial", OldPCNewPGUMappingModel.GetOldPCNewPGU());
         }
 
@@ -148,6 +149,7 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
+            FieldValues();
             return PartialView("OldPCNewPGUPartial", OldPCNewPGUMappingModel.GetOldPCNewPGU());
         }
 

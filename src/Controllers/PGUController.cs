@@ -184,12 +184,12 @@ namespace LANNOTRO.Controllers
                     else if (result == Result.Duplicate)
                     {
                         ViewData[Message.VIEWDATA_ERROR] = Message.DUPLICATE;
-                        ViewData["Strategy"] = model;
+                        ViewData["EditableItem"] = model;
                     }
                 }
                 else
                 {
-                    ViewData["Strategy"] = model;
+                    ViewData["EditableItem"] = model;
                 }
             }
             catch (Exception ex)
@@ -226,12 +226,12 @@ namespace LANNOTRO.Controllers
                     else if (result == Result.Duplicate)
                     {
                         ViewData[Message.VIEWDATA_ERROR] = Message.DUPLICATE;
-                        ViewData["Strategy"] = model;
+                        ViewData["EditableItem"] = model;
                     }
                 }
                 else
                 {
-                    ViewData["Strategy"] = model;
+                    ViewData["EditableItem"] = model;
                 }
             }
             catch (Exception ex)
@@ -267,7 +267,7 @@ namespace LANNOTRO.Controllers
                 else if (result == Result.Dependent)
                 {
                     ViewData[Message.VIEWDATA_ERROR] = Message.DELETE_NOT_POSSIBLE;
-                    ViewData["Strategy"] = model;
+                    ViewData["EditableItem"] = model;
                 }
             }
             catch (Exception ex)

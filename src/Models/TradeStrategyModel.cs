@@ -27,12 +27,8 @@ namespace LANNOTRO.Models
             {
                 using (LANNOTRO_DB_Entities dbEntities = new LANNOTRO_DB_Entities())
                 {
-                    // The inner join drops any strategy whose StrategyCode_Id has no matching
-                    // strategy-code row, so a strategy with a null code never appears in this
-                    // list.
+                    // Strategies with no strategy code are listed too.
                     var query = (from Stra in dbEntities.LANNOTRO_tbl_Strategy_M
-                                 join StrCode in dbEntities.LANNOTRO_tbl_StrategyCode_M
-                                 on Stra.StrategyCode_Id equals StrCode.StrategyCode_Id
                                  where
                                  Stra.IsDeleted == false
                                  select new TradeStrategyModel()
