@@ -39,7 +39,7 @@ namespace LANNOTRO.Models
                 db.AddToLANNOTRO_tbl_StrategyCode_M(new LANNOTRO_tbl_StrategyCode_M
                 {
                     StrategyCode_Name = StrategyCode_Name.Trim(),
-                    StrategyCode_Desc = StrategyCode_Desc?.Trim(),
+                    StrategyCode_Desc = (StrategyCode_Desc ?? string.Empty).Trim(),
                     IsActive = IsActive,
                     IsDeleted = false,
                     Added_By = DropDownModel.GetUserName(),
@@ -59,7 +59,7 @@ namespace LANNOTRO.Models
                     return Result.Duplicate;
                 var code = db.LANNOTRO_tbl_StrategyCode_M.Where(a => a.StrategyCode_Id == StrategyCode_Id).First();
                 code.StrategyCode_Name = StrategyCode_Name.Trim();
-                code.StrategyCode_Desc = StrategyCode_Desc?.Trim();
+                code.StrategyCode_Desc = (StrategyCode_Desc ?? string.Empty).Trim();
                 code.IsActive = IsActive;
                 code.Updated_By = DropDownModel.GetUserName();
                 code.Updated_DateTime = DateTime.Now;
