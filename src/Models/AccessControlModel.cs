@@ -11,7 +11,7 @@ namespace LANNOTRO.Models
     /// Row model for one role's rights on a menu section, form or module, plus static queries and
     /// writes against the role mapping table.
     /// </summary>
-    public class AccessControlModel : Disposable
+    public partial class AccessControlModel : Disposable
     {
         public int? Sequence { get; set; }
         public int RoleId { get; set; }
@@ -80,7 +80,7 @@ namespace LANNOTRO.Models
                     LANNOTRO_tbl_Form_Module_Role_Mapping mapper = new LANNOTRO_tbl_Form_Module_Role_Mapping();
                     mapper.Role_Id = roleId;
                     mapper.Section_Id = value.SectionId;
-                    mapper.Section_Type = level.ToString();
+                    mapper.Section_Type = level.ToString().ToLower();
                     mapper.IsActive = true;
                     mapper.InsertFlag = value.InsertFlag;
                     // Insert right implies update right: InsertFlag true stores UpdateFlag true
@@ -117,7 +117,7 @@ namespace LANNOTRO.Models
                 using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
                 {
                     string userName = DropDownModel.GetUserName();
-                    string SectionType = level.ToString();
+                    string SectionType = level.ToString().ToLower();
                     // Level name as a string is the match key, so the same section id may hold
                     // separate rows per level.
                     var mapper = dbo.LANNOTRO_tbl_Form_Module_Role_Mapping.Where(w => w.Role_Id == roleId && w.Section_Id == model.SectionId && w.Section_Type == SectionType).FirstOrDefault();

@@ -7,7 +7,7 @@ using LANNOTRO.Models;
 
 namespace LANNOTRO.Models
 {
-    public class ContractModel
+    public partial class ContractModel
     {
         public int ContractID { get; set; }
         public int ContractStringID { get; set; }

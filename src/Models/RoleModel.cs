@@ -7,7 +7,7 @@ namespace LANNOTRO.Models
     /// Role master; each role carries a Country_Id.
     /// </summary>
     [Table("SEC_tbl_Role_M", Schema = "dbo")]
-    public class RoleModel
+    public partial class RoleModel
     {
         [Key]
         [Column("Role_Id")]
