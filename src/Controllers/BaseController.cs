@@ -50,6 +50,16 @@ namespace LANNOTRO.Controllers
             }
             base.OnActionExecuting(context);
         }
+
+        /// <summary>An action whose FileProcess.ExportToXLS wrote a spreadsheet answers with that file, as MVC 5's Response did.</summary>
+        public override void OnActionExecuted(ActionExecutedContext context)
+        {
+            if (context.HttpContext.Items[FileProcess.ExportItem] is FileContentResult file)
+            {
+                context.Result = file;
+            }
+            base.OnActionExecuted(context);
+        }
     }
 
     public enum JsonRequestBehavior

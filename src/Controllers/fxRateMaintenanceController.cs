@@ -54,9 +54,9 @@ namespace LANNOTRO.Controllers
                 templatePathFile = model.GetExcelTemplate();
 
                 // Get file name
-                string fileName = templatePathFile.Substring(templatePathFile.LastIndexOf('\\') + 1);
+                string fileName = Path.GetFileName(templatePathFile);
 
-                return File(templatePathFile, "application/vnd.ms-excel.sheet.macroEnabled.12", fileName);
+                return File(templatePathFile, FileProcess.XlsxContentType, fileName);
 
             }
             catch (Exception e)
