@@ -159,3 +159,20 @@ INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsAct
 INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
+
+-- treasury (issue 10): the interest modes the deposit screen lists, the currencies that the
+-- treasury screens and the fx rate template list (USD is the fx rates' document currency), and
+-- the option security types the option data screen lists. Added only when not there already.
+INSERT INTO LANNOTRO_tbl_Mode_Of_Interest_H (Mode_Interest_Name, IsActive)
+SELECT v.Name, 1 FROM (SELECT 'Monthly' AS Name UNION ALL SELECT 'Quarterly' UNION ALL SELECT 'At Maturity') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Mode_Of_Interest_H m WHERE m.Mode_Interest_Name = v.Name);
+
+INSERT INTO LANNOTRO_tbl_Currency_M (Currency_Name, Currency_FullName, Added_By, Added_DateTime, IsActive, IsDeleted)
+SELECT v.Name, v.FullName, 'admin', NOW(), 1, 0
+  FROM (SELECT 'USD' AS Name, 'US Dollar' AS FullName UNION ALL SELECT 'EUR', 'Euro' UNION ALL SELECT 'SGD', 'Singapore Dollar') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Currency_M c WHERE c.Currency_Name = v.Name);
+
+INSERT INTO LANNOTRO_tbl_Security_H (Security_Type_Code, Security_Type_Name, Added_By, Added_DateTime, IsActive)
+SELECT v.Code, v.Name, 'admin', NOW(), 1
+  FROM (SELECT 'OVML' AS Code, 'FX Vanilla Option' AS Name UNION ALL SELECT 'OVBA', 'FX Barrier Option') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Security_H s WHERE s.Security_Type_Code = v.Code);

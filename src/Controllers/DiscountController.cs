@@ -98,11 +98,11 @@ namespace LANNOTRO.Controllers
                                 break;
                             case "E":
                                 ViewData[Message.VIEWDATA_SUCCESS] = String.Format(Message.UPDATE_CRUD, Message.DISCOUNT);
-                                AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), Convert.ToInt32(true), string.Format(Message.EDIT_AUDIT, Message.DISCOUNT, model.LC_No));
+                                AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), 2, string.Format(Message.EDIT_AUDIT, Message.DISCOUNT, model.LC_No));
                                 break;
                             case "D":
                                 ViewData[Message.VIEWDATA_SUCCESS] = String.Format(Message.DELETE_CRUD, Message.DISCOUNT);
-                                AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), Convert.ToInt32(true), string.Format(Message.DELETE_AUDIT, Message.DISCOUNT, lcNo));
+                                AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), 3, string.Format(Message.DELETE_AUDIT, Message.DISCOUNT, lcNo));
                                 break;
                         }
                     }

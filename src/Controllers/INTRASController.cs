@@ -45,7 +45,7 @@ namespace LANNOTRO.Controllers
                     }
                     else
                     {
-                        ViewData[Message.VIEWDATA_ERROR] = Message.DUPLICATE;
+                        ViewData[Message.VIEWDATA_ERROR] = Message.ERROR;
                     }
                 }
                 else

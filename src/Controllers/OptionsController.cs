@@ -84,7 +84,8 @@ namespace LANNOTRO.Controllers
                 {
                     FileProcess.ExportToXLS(FileProcess.ConvertToDataTable(optList, FileType.OPTIONS), FileType.OPTIONS);
                 }
-                ViewData[Message.VIEWDATA_ERROR] = Message.NO_DATA;
+                else
+                    ViewData[Message.VIEWDATA_ERROR] = Message.NO_DATA;
             }
             catch (Exception ex)
             {

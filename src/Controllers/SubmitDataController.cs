@@ -27,7 +27,7 @@ namespace LANNOTRO.Controllers
             {
                 if (DepositModel.SubmitDataToAccounting(formId, accountingSubmitIds, monthId, yearId))
                 {
-                    string module = formId == 7 ? Message.DEPOSIT : Message.DISCOUNT;
+                    string module = formId == RouteUtility.GetFormIdByController("Deposit") ? Message.DEPOSIT : Message.DISCOUNT;
                     string period = string.Format("{0} - {1}", monthName, yearId);
                     int formId2 = RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this));
                     AuditLog.LogActivity(formId2, 20, string.Format(Message.SUBMIT_AUDIT, module, period));

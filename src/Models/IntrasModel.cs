@@ -81,12 +81,12 @@ namespace LANNOTRO.Models
                 using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
                 {
                     LANNOTRO_tbl_INTRAS_T trade = new LANNOTRO_tbl_INTRAS_T();
-                    // The row is matched on Bloomberg_Trade_No. If nothing matches, trade is null
-                    // and the assignments below throw.
+                    // The row is matched on Bloomberg_Trade_No; an unknown trade number changes nothing.
                     trade = context.LANNOTRO_tbl_INTRAS_T.Where(link => link.Bloomberg_Trade_No == model.Bloomberg_Trade_No).FirstOrDefault();
+                    if (trade == null)
+                        return false;
 
-                    // The vessel name is trimmed before it is stored, so a null name throws.
-                    trade.Vessel_Name = model.Vessel_Name.Trim();
+                    trade.Vessel_Name = model.Vessel_Name?.Trim();
                     trade.Adjusted_Qty_Px = model.Adjusted_Qty_Px;
                     trade.Pur_Ctr_Px = model.Pur_Ctr_Px;
                     trade.Adjusted_Market_Px = model.Adjusted_Market_Px;

@@ -69,6 +69,12 @@ namespace LANNOTRO.Models
                     LANNOTRO_tbl_Options_Trade_T data = entities.LANNOTRO_tbl_Options_Trade_T.Where(a => a.Option_Id == model.Option_Id).FirstOrDefault();
                     LANNOTRO_tbl_Options_Trade_Temp data1 = entities.LANNOTRO_tbl_Options_Trade_Temp.Where(a => a.Option_Id == model.Option_Id).FirstOrDefault();
                     DateTime MaturityDate = model.Maturity_Date == null ? DateTime.Now : (DateTime)model.Maturity_Date;
+                    // A trade number with the same maturity date that another option row holds is refused.
+                    if (operation != Enums.Operation.DELETE && entities.LANNOTRO_tbl_Options_Trade_T.Any(a => a.Bloomberg_Trade_No == model.Bloomberg_Trade_No
+                            && a.Maturity_Date == model.Maturity_Date && (operation == Enums.Operation.SAVE || a.Option_Id != model.Option_Id)))
+                    {
+                        return "Record Exists";
+                    }
                     switch (Convert.ToInt32(operation))
                     {
                         case (int)Enums.Operation.SAVE:
@@ -97,10 +103,20 @@ namespace LANNOTRO.Models
                             tbl1.Ticker = model.Ticker;
                             tbl1.Added_By = DropDownModel.GetUserName();
                             tbl1.Added_DateTime = DateTime.Now;
+                            // The staged row keeps the option row's Option_Id, by which both are found again.
+                            entities.SaveChanges();
+                            tbl1.Option_Id = tbl.Option_Id;
                             entities.LANNOTRO_tbl_Options_Trade_Temp.AddObject(tbl1);
                             entities.SaveChanges();
                             break;
                         case (int)Enums.Operation.MODIFY:
+                            if (data == null)
+                                return "Not Found";
+                            if (data1 == null)
+                            {
+                                data1 = new LANNOTRO_tbl_Options_Trade_Temp { Option_Id = data.Option_Id };
+                                entities.LANNOTRO_tbl_Options_Trade_Temp.AddObject(data1);
+                            }
                             data.Bloomberg_Trade_No = model.Bloomberg_Trade_No;
                             data.Security_Type_Id = model.Security_Type_Id;
                             data.Currency1 = model.Currency1;
@@ -125,8 +141,11 @@ namespace LANNOTRO.Models
                             entities.SaveChanges();
                             break;
                         case (int)Enums.Operation.DELETE:
+                            if (data == null)
+                                return "Not Found";
                             entities.LANNOTRO_tbl_Options_Trade_T.DeleteObject(data);
-                            entities.LANNOTRO_tbl_Options_Trade_Temp.DeleteObject(data1);
+                            if (data1 != null)
+                                entities.LANNOTRO_tbl_Options_Trade_Temp.DeleteObject(data1);
                             entities.SaveChanges();
                             break;
                     }
