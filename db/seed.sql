@@ -176,3 +176,11 @@ INSERT INTO LANNOTRO_tbl_Security_H (Security_Type_Code, Security_Type_Name, Add
 SELECT v.Code, v.Name, 'admin', NOW(), 1
   FROM (SELECT 'OVML' AS Code, 'FX Vanilla Option' AS Name UNION ALL SELECT 'OVBA', 'FX Barrier Option') v
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Security_H s WHERE s.Security_Type_Code = v.Code);
+
+-- The months that the submit-data screen (and the other month filters) list.
+INSERT INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name)
+SELECT v.Id, v.Name FROM (SELECT 1 AS Id, 'January' AS Name UNION ALL SELECT 2, 'February' UNION ALL SELECT 3, 'March'
+       UNION ALL SELECT 4, 'April' UNION ALL SELECT 5, 'May' UNION ALL SELECT 6, 'June' UNION ALL SELECT 7, 'July'
+       UNION ALL SELECT 8, 'August' UNION ALL SELECT 9, 'September' UNION ALL SELECT 10, 'October'
+       UNION ALL SELECT 11, 'November' UNION ALL SELECT 12, 'December') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Month_H m WHERE m.Month_Id = v.Id);
