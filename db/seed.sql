@@ -165,6 +165,25 @@ INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsAct
 INSERT INTO LANNOTRO_tbl_Global_BU_M (Global_BU_Id, Global_BU_Name, Added_By, Added_DateTime)
 SELECT v.Id, v.Name, 'admin', NOW() FROM (SELECT 1 AS Id, 'Asia' AS Name UNION ALL SELECT 2, 'Europe' UNION ALL SELECT 3, 'Americas') v
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Global_BU_M g WHERE g.Global_BU_Id = v.Id);
+
+-- treasury (issue 10): the interest modes the deposit screen lists, the currencies that the
+-- treasury screens and the fx rate template list (USD is the fx rates' document currency), and
+-- the option security types the option data screen lists. Added only when not there already.
+INSERT INTO LANNOTRO_tbl_Mode_Of_Interest_H (Mode_Interest_Name, IsActive)
+SELECT v.Name, 1 FROM (SELECT 'Monthly' AS Name UNION ALL SELECT 'Quarterly' UNION ALL SELECT 'At Maturity') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Mode_Of_Interest_H m WHERE m.Mode_Interest_Name = v.Name);
+
+INSERT INTO LANNOTRO_tbl_Currency_M (Currency_Name, Currency_FullName, Added_By, Added_DateTime, IsActive, IsDeleted)
+SELECT v.Name, v.FullName, 'admin', NOW(), 1, 0
+  FROM (SELECT 'USD' AS Name, 'US Dollar' AS FullName UNION ALL SELECT 'EUR', 'Euro' UNION ALL SELECT 'SGD', 'Singapore Dollar') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Currency_M c WHERE c.Currency_Name = v.Name);
+
+INSERT INTO LANNOTRO_tbl_Security_H (Security_Type_Code, Security_Type_Name, Added_By, Added_DateTime, IsActive)
+SELECT v.Code, v.Name, 'admin', NOW(), 1
+  FROM (SELECT 'OVML' AS Code, 'FX Vanilla Option' AS Name UNION ALL SELECT 'OVBA', 'FX Barrier Option') v
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Security_H s WHERE s.Security_Type_Code = v.Code);
+
+-- The months that the submit-data screen (and the other month filters) list.
 INSERT INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name)
 SELECT v.Id, v.Name FROM (SELECT 1 AS Id, 'January' AS Name UNION ALL SELECT 2, 'February' UNION ALL SELECT 3, 'March'
        UNION ALL SELECT 4, 'April' UNION ALL SELECT 5, 'May' UNION ALL SELECT 6, 'June' UNION ALL SELECT 7, 'July'
