@@ -469,6 +469,112 @@ namespace LANNOTRO.Models
         }
 
         /// <summary>
+        /// Trades to post for one posting kind: the selected strategy, trade currency and legal entity
+        /// (through the entity's profit centres), settled (options: fixed) on or before the maturity
+        /// date; a default date lists every date.
+        /// </summary>
+        private static IEnumerable<BloombergModel> GetBloombergDataForPosting(string Strategy, string Currency, DateTime? dd, string Entity, bool options)
+        {
+            using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
+            {
+                List<string> pcs = GetPCByCompany(Entity).Select(p => p.PC).ToList();
+                DateTime? upTo = dd == null || dd.Value == default(DateTime) ? (DateTime?)null : dd.Value.Date.AddDays(1);
+                var trades = context.LANNOTRO_tbl_Bloomberg_Trade_Temp
+                    .Where(a => a.Strategy == Strategy && a.TradeCurrency == Currency && pcs.Contains(a.PC)
+                             && (options ? a.Security_Type_Id == "FXO" : a.Security_Type_Id != "FXO"))
+                    .ToList()
+                    .Where(a => upTo == null || ((options ? a.Fixing_Date : a.Settle_Date) ?? DateTime.MaxValue) < upTo);
+                return trades.OrderBy(a => a.Settle_Date).ThenBy(a => a.Trade_Id).Select(a => new BloombergModel
+                {
+                    Trade_Id = a.Trade_Id,
+                    Bloomber_Tkt_No = a.Bloomberg_Tkt_No,
+                    LANNOTRO_Ref_No = a.LANNOTRO_Ref_No,
+                    PC = a.PC,
+                    Entity = Entity,
+                    Counter_Party = a.Counter_Party,
+                    Strategy_Id = a.Strategy,
+                    Security_Type = a.Security_Type_Id,
+                    Trade_Date = a.Trade_Date,
+                    Settle_Date = a.Settle_Date,
+                    Fixing_Date = a.Fixing_Date,
+                    Currency1 = a.TradeCurrency,
+                    Amount1 = a.Amount1,
+                    Amount2 = a.Amount2,
+                    Start_Rate = a.Start_Rate,
+                    Is_Posted = a.IsPosted == true ? "Posted" : "Not Posted",
+                    Is_Reversed = a.IsReversed == true,
+                    Reverse_Entry = a.Reversal_Trade_Id != null ? "Reversal" : "",
+                    JournalNo = a.JV_No,
+                    JournalNo1 = a.Jv_No1,
+                    Is_Intra = a.IntraCount != null ? "Y" : "N"
+                }).ToList();
+            }
+        }
+
+        public static IEnumerable<BloombergModel> GetBloombergDataForOpprotunity(string Strategy, string Currency, DateTime? dd, string Entity)
+        {
+            return GetBloombergDataForPosting(Strategy, Currency, dd, Entity, false);
+        }
+
+        public static IEnumerable<BloombergModel> GetBloombergDataForDirectional(string Strategy, string Currency, DateTime? dd, string Entity)
+        {
+            return GetBloombergDataForPosting(Strategy, Currency, dd, Entity, false);
+        }
+
+        public static IEnumerable<BloombergModel> GetBloombergDataForJVSGVegoil(string Strategy, string Currency, DateTime? dd, string Entity)
+        {
+            return GetBloombergDataForPosting(Strategy, Currency, dd, Entity, false);
+        }
+
+        public static IEnumerable<BloombergModel> GetBloombergDataForOption(string Strategy, string Currency, DateTime? dd, string Entity)
+        {
+            return GetBloombergDataForPosting(Strategy, Currency, dd, Entity, true);
+        }
+
+        /// <summary>
+        /// Numbers the intra-company trades of the selection (IsIntraAccount's counterparties) that
+        /// are not numbered yet: 1, 2, ... per settle date, so GetIntraRowNo / IntraCount send them
+        /// through the intra-account journals.
+        /// </summary>
+        private static void IntraConfig(string maturityDate, string Entity, string Strategy, string Currency, string sourceType)
+        {
+            using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
+            {
+                List<string> pcs = GetPCByCompany(Entity).Select(p => p.PC).ToList();
+                var trades = context.LANNOTRO_tbl_Bloomberg_Trade_Temp
+                    .Where(a => a.Strategy == Strategy && a.TradeCurrency == Currency && pcs.Contains(a.PC) && a.Security_Type_Id != "FXO")
+                    .ToList()
+                    .Where(a => sourceType == "FXOPP" ? (a.Counter_Party == "FXS" || (a.Counter_Party == "CCOR102T" && Entity == "CAT"))
+                                                      : (a.Counter_Party == "FMS" && Entity == "CAT"))
+                    .ToList();
+                foreach (var day in trades.GroupBy(a => a.Settle_Date))
+                {
+                    int rowNo = day.Count(a => a.IntraCount != null);
+                    foreach (var trade in day.Where(a => a.IntraCount == null).OrderBy(a => a.Trade_Id))
+                    {
+                        trade.IntraCount = Convert.ToString(++rowNo);
+                    }
+                }
+                context.SaveChanges();
+            }
+        }
+
+        public static void IntraConfigFxOpportunity(string maturityDate, string Entity, string Strategy, string Currency)
+        {
+            IntraConfig(maturityDate, Entity, Strategy, Currency, "FXOPP");
+        }
+
+        public static void IntraConfigFxDirectional(string maturityDate, string Entity, string Strategy, string Currency)
+        {
+            IntraConfig(maturityDate, Entity, Strategy, Currency, "FXD");
+        }
+
+        public static void IntraConfigFxFxJVSGVegoil(string maturityDate, string Entity, string Strategy, string Currency)
+        {
+            IntraConfig(maturityDate, Entity, Strategy, Currency, "FXJVSGV");
+        }
+
+        /// <summary>
         /// Get Bloomberg Data for Opportunity Details.
         /// </summary>
         /// <param name="tradeNo">Trade Number</param>
