@@ -159,3 +159,9 @@ INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsAct
 INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
+
+-- Bloomberg (issue 11): the months and years that the Bloomberg screen's filters list.
+INSERT IGNORE INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name) VALUES
+(1, 'January'), (2, 'February'), (3, 'March'), (4, 'April'), (5, 'May'), (6, 'June'),
+(7, 'July'), (8, 'August'), (9, 'September'), (10, 'October'), (11, 'November'), (12, 'December');
+INSERT IGNORE INTO LANNOTRO_tbl_Year_H (Year_Id, Year_Name) VALUES (1, 2024), (2, 2025), (3, 2026), (4, 2027), (5, 2028);

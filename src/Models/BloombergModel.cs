@@ -575,6 +575,68 @@ namespace LANNOTRO.Models
         }
 
         /// <summary>
+        /// Loads the Bloomberg trade file (FileProcess.FileUpload, FileType.BLOOMBERG): a header line
+        /// naming the columns, then one trade a line, fields separated by '|' (the README's
+        /// "Bloomberg file layout"). Each trade is saved as ManipulateBloombergDataModel.SaveData
+        /// saves a new one; tickets already in the trade table are left out. Returns the number of
+        /// trades taken in.
+        /// </summary>
+        public static int LoadBloombergFile(string filePath)
+        {
+            string[] lines = File.ReadAllLines(filePath).Where(l => l.Trim() != "").ToArray();
+            if (lines.Length == 0)
+            {
+                return 0;
+            }
+            List<string> header = lines[0].Split('|').Select(h => h.Trim()).ToList();
+            int loaded = 0;
+            foreach (string line in lines.Skip(1))
+            {
+                string[] fields = line.Split('|');
+                Func<string, string> field = name =>
+                {
+                    int index = header.FindIndex(h => h.Equals(name, StringComparison.OrdinalIgnoreCase));
+                    string value = index >= 0 && index < fields.Length ? fields[index].Trim() : "";
+                    return value == "" ? null : value;
+                };
+                Func<string, DateTime?> date = name => field(name) == null ? (DateTime?)null
+                    : DateTime.ParseExact(field(name), new[] { "yyyy-MM-dd", "dd/MM/yyyy", "MM/dd/yyyy", "yyyyMMdd" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+                Func<string, decimal?> number = name => field(name) == null ? (decimal?)null : decimal.Parse(field(name), NumberStyles.Any, CultureInfo.InvariantCulture);
+                var trade = new ManipulateBloombergDataModel
+                {
+                    PC_Id = field("PC"),
+                    Strategy_Id = field("Strategy"),
+                    Bloomberg_Trade_No = field("Bloomberg_Tkt_No"),
+                    Intras_No = field("Intras_No"),
+                    LANNOTRO_Ref_No = field("LANNOTRO_Ref_No") ?? "",
+                    Security_Type = field("Security_Type") ?? "",
+                    FxMT = field("FxMT") ?? "",
+                    Full_Name = field("Full_Name") ?? "",
+                    CP_Id = field("Counter_Party"),
+                    Trade_Date = date("Trade_Date"),
+                    Settle_Date = date("Settle_Date"),
+                    Fixing_Date = date("Fixing_Date"),
+                    Buy_Sell = field("Buy_Sell"),
+                    Trade_Currency = field("TradeCurrency"),
+                    // SaveData stores the model's amounts crosswise (see GetBloombergDataForEdit).
+                    Amount1 = number("Amount2"),
+                    Amount2 = number("Amount1"),
+                    Start_Rate = number("Start_Rate"),
+                    Remarks = field("Remarks"),
+                    Vessel_Invoice_No = field("Vessel_Invoice_No"),
+                    Physical_Commitment_No = field("Physical_Commitment_No"),
+                    Premium_Currency = field("Premium_Currency"),
+                    Premium = number("Premium")
+                };
+                if (trade.Bloomberg_Trade_No != null && ManipulateBloombergDataModel.SaveData(trade, LANNOTRO.Common.Enums.Operation.SAVE) == "OK")
+                {
+                    loaded++;
+                }
+            }
+            return loaded;
+        }
+
+        /// <summary>
         /// Get Bloomberg Data for Opportunity Details.
         /// </summary>
         /// <param name="tradeNo">Trade Number</param>

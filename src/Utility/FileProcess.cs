@@ -12,7 +12,7 @@ namespace LANNOTRO.Utility
     /// Reading and writing each file type (FileUpload, ProcessFxRateData, ExportToXLS) is finished
     /// by the issue whose job uses it.
     /// </summary>
-    public class FileProcess
+    public partial class FileProcess
     {
         public string FileSharedPath { get; set; }
         public string FileLocalPath { get; set; }
@@ -27,6 +27,7 @@ namespace LANNOTRO.Utility
         /// <summary>Copies the file to the local folder and loads its rows into the file type's staging table.</summary>
         public bool FileUpload(FileExtension fileExtension, FileType fileType)
         {
+            if (fileType == FileType.BLOOMBERG) return UploadBloomberg();
             throw new NotImplementedException("Reading the " + fileType + " file (." + fileExtension + ") belongs to the treasury/Bloomberg file issue.");
         }
 
