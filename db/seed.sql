@@ -190,3 +190,9 @@ SELECT v.Id, v.Name FROM (SELECT 1 AS Id, 'January' AS Name UNION ALL SELECT 2, 
        UNION ALL SELECT 8, 'August' UNION ALL SELECT 9, 'September' UNION ALL SELECT 10, 'October'
        UNION ALL SELECT 11, 'November' UNION ALL SELECT 12, 'December') v
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Month_H m WHERE m.Month_Id = v.Id);
+
+-- Bloomberg (issue 11): the months and years that the Bloomberg screen's filters list.
+INSERT IGNORE INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name) VALUES
+(1, 'January'), (2, 'February'), (3, 'March'), (4, 'April'), (5, 'May'), (6, 'June'),
+(7, 'July'), (8, 'August'), (9, 'September'), (10, 'October'), (11, 'November'), (12, 'December');
+INSERT IGNORE INTO LANNOTRO_tbl_Year_H (Year_Id, Year_Name) VALUES (1, 2024), (2, 2025), (3, 2026), (4, 2027), (5, 2028);

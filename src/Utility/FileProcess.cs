@@ -14,7 +14,7 @@ namespace LANNOTRO.Utility
     /// The treasury files: Bloomberg and Options (.DAT from the shared folder), INTRAS, MTM and MTM
     /// data (.xlsx), the fx-rate template; their rows as the screens list and export them.
     /// </summary>
-    public class FileProcess
+    public partial class FileProcess
     {
         public string FileSharedPath { get; set; }
         public string FileLocalPath { get; set; }
@@ -181,6 +181,9 @@ namespace LANNOTRO.Utility
                 }
             }
             return false;
+
+            if (fileType == FileType.BLOOMBERG) return UploadBloomberg();
+            throw new NotImplementedException("Reading the " + fileType + " file (." + fileExtension + ") belongs to the treasury/Bloomberg file issue.");
         }
 
         /// <summary>
