@@ -64,7 +64,7 @@ namespace LANNOTRO.Models
         /// Totals transaction and base amounts per currency from rows already loaded; a null
         /// currency forms its own group.
         /// </summary>
-        public static object GetCurrencyWiseData(List<rptCustomizable_AccountTransaction_Result> data)
+        public static dynamic GetCurrencyWiseData(List<rptCustomizable_AccountTransaction_Result> data)
         {
             try
             {
