@@ -7,7 +7,6 @@ using LANNOTRO.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Odbc;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -229,6 +228,33 @@ namespace LANNOTRO.Controllers
             return RedirectToAction("Show", "ContractString", new { LANNOTRORefNo = sfmno });
         }
 
+        /// <summary>
+        /// One worksheet as a table: row 1 gives the column names, the rows below the values
+        /// (numbers as double, dates as DateTime, empty cells as DBNull).
+        /// </summary>
+        private static DataTable ReadSheet(ExcelWorksheet sheet)
+        {
+            DataTable table = new DataTable(sheet.Name);
+            if (sheet.Dimension == null)
+                return table;
+            int columns = sheet.Dimension.End.Column;
+            for (int c = 1; c <= columns; c++)
+                table.Columns.Add("F" + c, typeof(object));
+            for (int r = 2; r <= sheet.Dimension.End.Row; r++)
+            {
+                object[] values = new object[columns];
+                for (int c = 1; c <= columns; c++)
+                {
+                    object value = sheet.Cells[r, c].Value;
+                    if (value is double number && sheet.Cells[r, c].Style.Numberformat.Format.IndexOfAny(new[] { 'd', 'y' }) >= 0)
+                        value = DateTime.FromOADate(number);
+                    values[c - 1] = value == null || (value is string text && text.Length == 0) ? DBNull.Value : value;
+                }
+                table.Rows.Add(values);
+            }
+            return table;
+        }
+
         private static bool IsPathInsideFolder(string folder, string path)
         {
             // A trailing separator is forced onto the root so that a sibling folder such as
@@ -258,12 +284,11 @@ namespace LANNOTRO.Controllers
             {
                 HashSet<string> completeDataHashSet = new HashSet<string>();
                 int recordNo = 1;
-                using (OdbcConnection connection = new OdbcConnection(
-                      "Driver={Microsoft Excel Driver (*.xls, *.xlsx, *.xlsm, *.xlsb)}; Dbq="
-                      + newFilePath + ";"))
+                using (ExcelPackage connection = new ExcelPackage(new FileInfo(newFilePath)))
                 {
-                    connection.Open();
-                    DataTable schemaTable = connection.GetSchema("Tables");
+                    DataTable schemaTable = new DataTable();
+                    schemaTable.Columns.Add("TABLE_NAME");
+                    connection.Workbook.Worksheets.ToList().ForEach(w => schemaTable.Rows.Add(w.Name));
 
                     if (schemaTable != null)
                     {
@@ -275,16 +300,15 @@ namespace LANNOTRO.Controllers
                         {
                             string tableName = row["TABLE_NAME"].ToString();
                             // Check the first row's first column value
-                            using (OdbcCommand command = new OdbcCommand("SELECT TOP 1 * FROM [" + tableName + "]", connection))
+                            using (DataTable command = ReadSheet(connection.Workbook.Worksheets[tableName]))
                             {
-                                using (var reader = command.ExecuteReader())
+                                using (var reader = command.CreateDataReader())
                                 {
                                     // Check if the table has data
                                     if (reader.Read())
                                     {
-                                        // With the Excel ODBC driver the header row is normally
-                                        // consumed as column names, so this reads the first data
-                                        // row rather than the header.
+                                        // The header row is consumed as column names, so this
+                                        // reads the first data row rather than the header.
                                         string firstRowFirstColumnValue = reader.IsDBNull(0) ? null : reader.GetString(0);
                                         if (sfmno == firstRowFirstColumnValue)
                                         {
@@ -305,9 +329,9 @@ namespace LANNOTRO.Controllers
                         }
                         else
                         {
-                            using (OdbcCommand command = new OdbcCommand("select * from [" + queryTableName + "]", connection))
+                            using (DataTable command = ReadSheet(connection.Workbook.Worksheets[queryTableName]))
                             {
-                                using (var reader = command.ExecuteReader())
+                                using (var reader = command.CreateDataReader())
                                 {
                                     while (reader.Read())
                                     {
@@ -326,34 +350,38 @@ namespace LANNOTRO.Controllers
                                                 throw new LannotroNoMismatchException("Lannotro_No does not match. Please check it.");
                                             }
                                             // Duplicate rows are skipped by a key joined from
-                                            // reference, contract, port code (column 4) and price
+                                            // reference, counterparty, goods (column 4) and quantity
                                             // (column 6), with no separator. Rows differing in
                                             // other columns but matching these four are dropped
                                             // silently, and the first one read wins.
                                             string uniqueKey = reader.GetString(0) + reader.GetString(1) + reader.GetString(4) + reader.GetDouble(6);
                                             if (!completeDataHashSet.Contains(uniqueKey))
                                             {
-                                                var contractNo = reader.GetString(1);
-                                                var cptyCode = reader.GetString(2);
-                                                // Line number and type arrive as doubles from the
-                                                // driver. Casting to int truncates any fraction, so
-                                                // 3.9 becomes 3.
-                                                var lineNo = (int)reader.GetDouble(3);
-                                                var portCode = reader.GetString(4);
-                                                var portName = reader.IsDBNull(5) ? "" : reader.GetString(5);
-                                                var price = reader.GetDouble(6);
-                                                var quantity = reader.GetDouble(7);
-                                                var amount = reader.GetDouble(8);
-                                                var currency = reader.GetString(9);
-                                                var payTerms = reader.GetString(10);
-                                                var effectiveDate = reader.GetDateTime(11);
-                                                var type = reader.GetDouble(12);
-                                                var freeUntilDate = reader.GetDateTime(13);
-                                                var area = reader.GetString(14);
-                                                var innerOuter = reader.GetString(15);
-                                                ContractStringModel.InsertDataIntoDatabase(Convert.ToString(lannotroRefNumber), recordNo, contractNo,
-                                    cptyCode, lineNo, portCode, portName, price, quantity, amount, currency,
-                                    payTerms, effectiveDate, type, freeUntilDate, area, innerOuter);
+                                                // The sheet's columns follow the staging table:
+                                                // counterparty, currency, goods count, goods, vessel,
+                                                // quantity, unit price, sub amount, loading, destination,
+                                                // due date, total, shipment, delivery, payment condition.
+                                                var counterPartyName = reader.GetString(1);
+                                                var currency = reader.GetString(2);
+                                                // Goods count arrives as a double from the sheet.
+                                                // Casting to int truncates any fraction, so 3.9
+                                                // becomes 3.
+                                                var goodsCount = (int)reader.GetDouble(3);
+                                                var goods = reader.GetString(4);
+                                                var vessel = reader.IsDBNull(5) ? "" : reader.GetString(5);
+                                                var quantity = reader.GetDouble(6);
+                                                var unitPrice = reader.GetDouble(7);
+                                                var subAmount = reader.GetDouble(8);
+                                                var loading = reader.GetString(9);
+                                                var destination = reader.GetString(10);
+                                                var dueDate = reader.GetDateTime(11);
+                                                var totalAmount = reader.GetDouble(12);
+                                                var shipment = reader.GetDateTime(13);
+                                                var delivery = reader.GetString(14);
+                                                var paymentCondition = reader.GetString(15);
+                                                ContractStringModel.InsertDataIntoDatabase(Convert.ToString(lannotroRefNumber), recordNo, CounterParty_Name: counterPartyName,
+                                    Currency_Val: currency, Goods_count: goodsCount, Goods: goods, Vessel: vessel, Quantity: quantity, UnitPrice: unitPrice, Sub_Amount: subAmount, Loading: loading,
+                                    Destination: destination, Due_Date: dueDate, Total_Amount: totalAmount, Shipment: shipment, Delivery: delivery, PaymentCondition: paymentCondition);
                                                 completeDataHashSet.Add(uniqueKey);
                                                 // recordNo only advances for rows actually inserted,
                                                 // so saved records are numbered 1, 2, 3 with no gaps

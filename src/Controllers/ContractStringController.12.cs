@@ -177,7 +177,7 @@ namespace LANNOTRO.Controllers
                     // either inserted or updated together.
                     if (!IsExist)
                     {
-                        var result = model.InsertContractString(objcont, Listcontractstringdetail);
+                        model.InsertContractString(objcont, Listcontractstringdetail);
                         TempData[Message.VIEWDATA_SUCCESS] = "Contract String Created";
                         auditType = AuditType.Add;
                     }

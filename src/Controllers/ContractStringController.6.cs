@@ -158,8 +158,7 @@ namespace LANNOTRO.Controllers
         /// </summary>
         public bool SendInvoicePDF(string lannotroRefNo, string counterPartyId)
         {
-            // This flag is never reset inside the loop. Once any invoice with seller L11 is seen,
-            // every later PDF in the same call is generated with it set to true.
+            // Set per invoice: only invoices of seller L11 get the BRALADEX border.
             bool isBRALADEXContract = false;
             List<string> pdfFilePath = new List<string>();
             List<string> ccMailIds = new List<string>();
@@ -203,6 +202,7 @@ namespace LANNOTRO.Controllers
                 }
                 else
                 {
+                    isBRALADEXContract = false;
                     pdfAttachmentBody = GetPDFHtmlString(invoice.Id, compDetails.Company_Name, notificationBody, ref tempFilePath);
                 }
 

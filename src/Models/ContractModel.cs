@@ -54,5 +54,18 @@ namespace LANNOTRO.Models
                 return dbo.LANNOTRO_tbl_Contract_T.Where(m => m.Is_Active == true && m.Is_Deleted == false && m.LANNOTRO_Ref_No == lannotroNo && m.Contract_No.Contains("S")).OrderBy(c2 => c2.Contract_ID).ToList();
             }
         }
+            /// <summary>
+        /// Whether a live contract exists on the reference with the entity (a company, through its
+        /// counterparty code, or a counterparty id) as seller.
+        /// </summary>
+        public static bool IsContractCreated(string lannotroRefNo, string entityId)
+        {
+            using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
+            {
+                var code = dbo.LANNOTRO_tbl_Company_M.Where(c => c.Company_Id == entityId).Select(c => c.InterCompany_Code).FirstOrDefault();
+                var cpId = code == null ? null : dbo.LANNOTRO_tbl_Counter_Party_M.Where(c => c.CP_Code == code).Select(c => c.CP_Id).FirstOrDefault();
+                return dbo.LANNOTRO_tbl_Contract_T.Any(m => m.LANNOTRO_Ref_No == lannotroRefNo && m.Is_Deleted == false && (m.Seller_ID == entityId || m.Seller_ID == cpId));
+            }
+        }
     }
 }

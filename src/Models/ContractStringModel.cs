@@ -472,15 +472,14 @@ namespace LANNOTRO.Models
         {
             using (var _context = new LANNOTRO_DB_Entities())
             {
-                // Counts the rows the procedure returns, not a value inside them.
-                return _context.spGetContractCount(stringID).Count();
+                return _context.spGetContractCount(stringID).FirstOrDefault() ?? 0;
             }
         }
         public int GetInvoiceCount(int stringID)
         {
             using (var _context = new LANNOTRO_DB_Entities())
             {
-                return _context.spGetInvoiceCount(stringID).Count();
+                return _context.spGetInvoiceCount(stringID).FirstOrDefault() ?? 0;
             }
         }
         public int InvoiceCount(int stringID)
@@ -868,6 +867,91 @@ namespace LANNOTRO.Models
                 // Excel doubles are converted to decimal before the call. Convert.ToDecimal throws
                 // OverflowException for values outside the decimal range or for NaN.
                 _context.spContractStringExcelUpload(LANNOTRO_Ref, rowNumber, CounterParty_Name, Currency_Val, Goods_count, Goods, Vessel, Convert.ToDecimal(Quantity), Convert.ToDecimal(UnitPrice), Convert.ToDecimal(Sub_Amount), Loading, Destination, Due_Date, Convert.ToDecimal(Total_Amount), Shipment, Delivery, PaymentCondition, result);
+            }
+        }
+            /// <summary>
+        /// The contract string of a reference, one row per party in sequence order, with its goods
+        /// lines (decoded), its contract, invoice and debit/credit note numbers. A user without full
+        /// access sees only the parties next to his own entities.
+        /// </summary>
+        public IList<ContractStringModel> GetContractString(string lannotroRefNo, bool hasFullAccess)
+        {
+            using (var _context = new LANNOTRO_DB_Entities())
+            {
+                var strings = _context.LANNOTRO_tbl_Contract_String.Where(c => c.LANNOTRO_Ref_No == lannotroRefNo).OrderBy(c => c.Sequence).ToList();
+                if (!hasFullAccess)
+                {
+                    var visible = GetEntitiesForContractString(strings).Values.ToList();
+                    strings = strings.Where(c => visible.Contains(c.EntityID)).ToList();
+                }
+                var ids = strings.Select(c => c.Id).ToList();
+                var details = _context.LANNOTRO_tbl_Contract_String_D.Where(d => ids.Contains(d.ContractStringId)).OrderBy(d => d.Id).ToList();
+                var goods = _context.LANNOTRO_tbl_Goods_M.ToList();
+                var shipments = _context.LANNOTRO_tbl_Trades_Shipment_T.Where(sh => sh.LANNOTRO_Ref_No == lannotroRefNo).ToList();
+                var contracts = _context.LANNOTRO_tbl_Contract_T.Where(c => ids.Contains(c.ContractStringID) && c.Is_Deleted == false).ToList();
+                var invoices = _context.LANNOTRO_tbl_Invoice.Where(i => ids.Contains(i.ContractStringId) && i.Is_Deleted == false).ToList();
+                var notes = _context.LANNOTRO_tbl_DR_CR_Note_T.Where(n => n.LANNOTRO_Ref_No == lannotroRefNo && n.IsDeleted != true).ToList();
+                var rightSideEntity = GetRightSideEntity(lannotroRefNo);
+                return strings.Select(c => new ContractStringModel
+                {
+                    StringID = c.Id,
+                    LANNOTRO_Ref_No = c.LANNOTRO_Ref_No,
+                    EntityID = c.EntityID,
+                    Sequence = c.Sequence,
+                    Currency = c.Currency,
+                    PaymentCondition = c.Payment_Condition,
+                    Shipment = c.Shipment,
+                    Delivery = c.Delivery,
+                    TotalAmount = Decode(c.EncodedTotalAmount),
+                    MailSent = c.MailSent == true,
+                    IsAllInvoiceFinalized = invoices.Any(i => i.ContractStringId == c.Id) && invoices.Where(i => i.ContractStringId == c.Id).All(i => i.Finalized),
+                    Added_By = c.Added_By,
+                    Added_DateTime = c.Added_DateTime ?? default(DateTime),
+                    Added_MAC_Address = c.Added_MAC_Address,
+                    Updated_By = c.Updated_By,
+                    Updated_DateTime = c.Updated_DateTime,
+                    Updated_MAC_Address = c.Updated_MAC_Address,
+                    ContractNo = string.Join(", ", contracts.Where(k => k.ContractStringID == c.Id).OrderBy(k => k.Contract_ID).Select(k => k.Contract_No)),
+                    InvoiceNo = string.Join(", ", invoices.Where(i => i.ContractStringId == c.Id).OrderBy(i => i.Id).Select(i => i.Invoice_No)),
+                    DrCrNo = string.Join(", ", notes.Where(n => n.CP_Id == c.EntityID || n.Seller_Id == GetCompanyIdByCounterPatryId(c.EntityID)).Select(n => n.Debit_Credit_No)),
+                    RightSideEntity = rightSideEntity,
+                    ContractStringDetail = details.Where(d => d.ContractStringId == c.Id).Select(d => new ContractStringDetailModel
+                    {
+                        ID = d.Id,
+                        StringID = d.ContractStringId,
+                        GoodsID = d.GoodsID,
+                        GoodsName = goods.Where(g => g.Goods_Id == d.GoodsID).Select(g => g.Goods_Name).FirstOrDefault(),
+                        Vessel = shipments.Where(sh => sh.Shipment_Id == d.ShipmentId).Select(sh => sh.Vessel).FirstOrDefault(),
+                        ShipmentId = d.ShipmentId ?? 0,
+                        TradeFlow = d.TradeFlowNo,
+                        Quantity = Decode(d.EncodedQuantity),
+                        UnitPrice = Decode(d.EncodedUnitPrice),
+                        Loading = d.Loading,
+                        Destination = d.Destination,
+                        Tenor = d.Tenor,
+                        EncodedQuantity = d.EncodedQuantity,
+                        EncodedUnitPrice = d.EncodedUnitPrice
+                    }).ToList()
+                }).ToList();
+            }
+        }
+
+        private static decimal? Decode(string encoded)
+        {
+            return string.IsNullOrEmpty(encoded) ? (decimal?)null : Convert.ToDecimal(Encryption.Base64Decode(encoded));
+        }
+
+        /// <summary>
+        /// The company (seller of the invoices) behind a counterparty of the reference's contract
+        /// string; empty when the counterparty is not on the string.
+        /// </summary>
+        public string GetCertificateEntity(string lannotroRefNo, string entityId)
+        {
+            using (var _context = new LANNOTRO_DB_Entities())
+            {
+                if (!_context.LANNOTRO_tbl_Contract_String.Any(c => c.LANNOTRO_Ref_No == lannotroRefNo && c.EntityID == entityId))
+                    return "";
+                return GetCompanyIdByCounterPatryId(entityId) ?? "";
             }
         }
     }

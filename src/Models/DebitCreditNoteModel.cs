@@ -306,5 +306,40 @@ namespace LANNOTRO.Models
                 dc.SaveChanges();
             }
         }
+            /// <summary>
+        /// All debit/credit notes that are not voided, newest first, with the seller's company name,
+        /// the counterparty's name and the decoded amount.
+        /// </summary>
+        public static List<DebitCreditNoteModel> GetDebitCredit()
+        {
+            using (var dc = new LANNOTRO_DB_Entities())
+            {
+                var notes = dc.LANNOTRO_tbl_DR_CR_Note_T.Where(d => d.IsDeleted != true).OrderByDescending(d => d.Id).ToList();
+                var companies = dc.LANNOTRO_tbl_Company_M.ToList();
+                var cpIds = notes.Select(n => n.CP_Id).Distinct().ToList();
+                var parties = dc.LANNOTRO_tbl_Counter_Party_M.Where(c => cpIds.Contains(c.CP_Id)).ToList();
+                return notes.Select(n => new DebitCreditNoteModel
+                {
+                    Id = n.Id,
+                    LANNOTRO_Ref_No = n.LANNOTRO_Ref_No,
+                    Seller_Id = n.Seller_Id,
+                    CP_Id = n.CP_Id,
+                    CP_Name = parties.Where(c => c.CP_Id == n.CP_Id).Select(c => c.CP_Short_Name).FirstOrDefault(),
+                    Invoice_Id = n.Invoice_Id,
+                    Currency = n.Currency,
+                    NoteDate = n.Date,
+                    Text = n.Text,
+                    EncodedAmount = n.EncodedAmount,
+                    Amount = string.IsNullOrEmpty(n.EncodedAmount) ? 0 : Convert.ToDecimal(Encryption.Base64Decode(n.EncodedAmount)),
+                    Company_Name = companies.Where(c => c.Company_Id == n.Seller_Id).Select(c => c.Company_Name).FirstOrDefault(),
+                    Contract_No = n.Contract_No,
+                    Debit_Credit_No = n.Debit_Credit_No,
+                    DrOrCr = n.DrOrCr,
+                    Finalized = n.Finalized,
+                    DueDate = n.DueDate,
+                    Remarks = n.Remarks
+                }).ToList();
+            }
+        }
     }
 }

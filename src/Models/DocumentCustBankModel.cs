@@ -1,5 +1,6 @@
 using LANNOTRO.Utility;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 
@@ -169,6 +170,41 @@ namespace LANNOTRO.Models
                 throw ex;
             }
 
+        }
+            /// <summary>
+        /// The customer/bank documents of one counterparty, with type, counterparty and country names.
+        /// </summary>
+        public static List<DocumentCustBankModel> GetDocumentCustBankDetails(string cp_Id)
+        {
+            using (var context = new LANNOTRO_DB_Entities())
+            {
+                var rows = context.LANNOTRO_tbl_Customer_Bank_Documentation_T.Where(d => d.CP_Id == cp_Id).ToList();
+                var types = context.LANNOTRO_tbl_Trades_Document_Type_H.ToList();
+                var cp = context.LANNOTRO_tbl_Counter_Party_M.Where(c => c.CP_Id == cp_Id).FirstOrDefault();
+                var countryIds = rows.Select(r => r.Country_Id).Distinct().ToList();
+                var countries = context.LANNOTRO_tbl_Country_M.Where(c => countryIds.Contains(c.Country_Id)).ToList();
+                return rows.Select(d => new DocumentCustBankModel
+                {
+                    Document_Id = d.Document_Id,
+                    Document_Name = d.Document_Name,
+                    Document_Path = d.Document_Path,
+                    Document_Type_Id = d.Document_Type_Id,
+                    Document_Type = types.Where(t => t.Document_Type_Id == d.Document_Type_Id).Select(t => t.Document_Type_Name).FirstOrDefault(),
+                    Uploaded_By = d.Updated_By ?? d.Added_By,
+                    Uploaded_On = d.Updated_DateTime ?? d.Added_DateTime,
+                    Comments = d.Comments,
+                    CP_Id = d.CP_Id,
+                    Country_Id = d.Country_Id,
+                    CP_Short_Name = cp != null ? cp.CP_Short_Name : null,
+                    Country_Name = countries.Where(c => c.Country_Id == d.Country_Id).Select(c => c.Country_Name).FirstOrDefault(),
+                    Added_By = d.Added_By,
+                    Added_DateTime = d.Added_DateTime,
+                    Added_MAC_Address = d.Added_MAC_Address,
+                    UpdatedBy = d.Updated_By,
+                    UpdatedDateTime = d.Updated_DateTime ?? d.Added_DateTime,
+                    Updated_MAC_Address = d.Updated_MAC_Address
+                }).ToList();
+            }
         }
     }
 }

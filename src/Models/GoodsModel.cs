@@ -7,7 +7,7 @@ namespace LANNOTRO.Models;
 /// Goods master in dbo, carrying both a Sun_Code and a SAP_Code column alongside the name.
 /// </summary>
 [Table("LANNOTRO_tbl_Goods_M", Schema = "dbo")]
-public class GoodsModel
+public partial class GoodsModel
 {
     /// <summary>
     /// Column attributes map the PascalCase names onto the underscored columns; renaming a property

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using LANNOTRO.Utility;
@@ -137,6 +138,35 @@ namespace LANNOTRO.Models
             catch (Exception ex)
             {
                 throw ex;
+            }
+        }
+            /// <summary>
+        /// The documents of one guarantee, with their type names and the trade of the guarantee.
+        /// </summary>
+        public static List<GuaranteeDocumentModel> GetGuaranteeDocumentDetails(string guaranteeRefNo)
+        {
+            using (LANNOTRO_DB_Entities dbEntities = new LANNOTRO_DB_Entities())
+            {
+                var lannotroRefNo = dbEntities.LANNOTRO_tbl_Trades_Guarantee_T.Where(g => g.Guarantee_Ref_No == guaranteeRefNo).Select(g => g.LANNOTRO_Ref_No).FirstOrDefault();
+                var types = dbEntities.LANNOTRO_tbl_Trades_Document_Type_H.ToList();
+                return dbEntities.LANNOTRO_tbl_Guarantee_Documentation_T.Where(d => d.Guarantee_Ref_No == guaranteeRefNo).ToList()
+                    .Select(d => new GuaranteeDocumentModel
+                    {
+                        LANNOTRO_Ref_No = lannotroRefNo,
+                        Document_Id = d.Document_Id,
+                        Guarantee_Ref_No = d.Guarantee_Ref_No,
+                        Document_Name = d.Document_Name,
+                        Document_Path = d.Document_Path,
+                        DocumentType_Id = d.DocumentType_Id,
+                        Document_Type = types.Where(t => t.Document_Type_Id == d.DocumentType_Id).Select(t => t.Document_Type_Name).FirstOrDefault(),
+                        Comments = d.Comments,
+                        Added_By = d.Added_By,
+                        Added_DateTime = d.Added_DateTime,
+                        Added_MAC_Address = d.Added_MAC_Address,
+                        Updated_By = d.Updated_By,
+                        Updated_DateTime = d.Updated_DateTime,
+                        Updated_MAC_Address = d.Updated_MAC_Address
+                    }).ToList();
             }
         }
     }

@@ -346,7 +346,7 @@ namespace LANNOTRO.Models
         /// Returns the company record in force on invoiceDate: the current row first, otherwise the
         /// history row, so the return type is either entity or null.
         /// </summary>
-        public static object GetcompDetailsBasedOnInvoiceDate(DateTime invoiceDate,string sellerId)
+        public static dynamic GetcompDetailsBasedOnInvoiceDate(DateTime invoiceDate,string sellerId)
         {
             using (var db=new LANNOTRO_DB_Entities())
             {
@@ -360,6 +360,67 @@ namespace LANNOTRO.Models
                 {
                    return  db.LANNOTRO_tbl_Company_M_History.Where(w => w.Company_Id == sellerId && w.IsDeleted == false && w.IsActive == true && w.EffectiveFromDate <= invoiceDate && w.EffectiveToDate >= invoiceDate).FirstOrDefault();
                 }
+            }
+        }
+            /// <summary>
+        /// The invoices (not deleted) that the counterparty's contract string row of a reference
+        /// issued, in invoice number order.
+        /// </summary>
+        public static List<LANNOTRO_tbl_Invoice> GetInvoices(string lannotroRefNo, string counterPartyId)
+        {
+            using (var db = new LANNOTRO_DB_Entities())
+            {
+                var stringIds = db.LANNOTRO_tbl_Contract_String.Where(c => c.LANNOTRO_Ref_No == lannotroRefNo && c.EntityID == counterPartyId).Select(c => c.Id).ToList();
+                return db.LANNOTRO_tbl_Invoice.Where(i => stringIds.Contains(i.ContractStringId) && i.Is_Deleted == false).OrderBy(i => i.Invoice_No).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The invoice list of a reference and selling entity; an empty reference or entity lists all.
+        /// </summary>
+        public static List<InvoiceModel> GetInvoice(string lannotroRefNo, string entity)
+        {
+            using (var db = new LANNOTRO_DB_Entities())
+            {
+                var invoices = db.LANNOTRO_tbl_Invoice.Where(i => i.Is_Deleted == false);
+                if (!string.IsNullOrEmpty(lannotroRefNo))
+                    invoices = invoices.Where(i => i.LANNOTRO_Ref_No == lannotroRefNo);
+                if (!string.IsNullOrEmpty(entity))
+                    invoices = invoices.Where(i => i.Seller_ID == entity);
+                var list = invoices.OrderByDescending(i => i.Id).ToList();
+                var companies = db.LANNOTRO_tbl_Company_M.ToList();
+                var parties = db.LANNOTRO_tbl_Counter_Party_M.ToList();
+                return list.Select(i => new InvoiceModel
+                {
+                    ID = i.Id,
+                    InvoiceId = i.Id,
+                    Invoice_No = i.Invoice_No,
+                    LANNOTRO_Ref_No = i.LANNOTRO_Ref_No,
+                    Invoice_Date = i.Invoice_Date,
+                    Due_Date = i.Due_Date,
+                    Finalized = i.Finalized,
+                    MailSendingCounter = i.MailSentCounter,
+                    Entity_Id = i.Seller_ID,
+                    SellerId = i.Seller_ID,
+                    BuyerId = i.Buyer_ID,
+                    SellerEntity = companies.Where(c => c.Company_Id == i.Seller_ID).Select(c => c.Company_Name).FirstOrDefault(),
+                    Entity = companies.Where(c => c.Company_Id == i.Seller_ID).Select(c => c.Company_Name).FirstOrDefault(),
+                    BuyerEntity = parties.Where(c => c.CP_Id == i.Buyer_ID).Select(c => c.CP_Short_Name).FirstOrDefault()
+                        ?? companies.Where(c => c.Company_Id == i.Buyer_ID).Select(c => c.Company_Name).FirstOrDefault(),
+                    DetailCount = db.LANNOTRO_tbl_Invoice_D.Count(d => d.Invoice_Id == i.Id)
+                }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The legal entities (companies) of the logged-in user.
+        /// </summary>
+        public static List<LANNOTRO_tbl_Company_M> GetUserEntity()
+        {
+            var ids = MenuModel.GetUserEntity();
+            using (var db = new LANNOTRO_DB_Entities())
+            {
+                return db.LANNOTRO_tbl_Company_M.Where(c => ids.Contains(c.Company_Id)).OrderBy(c => c.Company_Name).ToList();
             }
         }
     }

@@ -7,7 +7,7 @@ namespace LANNOTRO.Models;
 /// Port master in dbo; each port belongs to one country by id.
 /// </summary>
 [Table("LANNOTRO_tbl_Port_M", Schema = "dbo")]
-public class PortModel
+public partial class PortModel
 {
     [Key] [Column("Port_Id")] public int PortId { get; set; }
 
