@@ -42,6 +42,7 @@ namespace LANNOTRO.Utility
         /// <summary>Copies the file to the local folder and loads its rows into the file type's staging table.</summary>
         public bool FileUpload(FileExtension fileExtension, FileType fileType)
         {
+            if (fileType == FileType.BLOOMBERG) return UploadBloomberg();
             string source = Path.Combine(FullFolder(FileSharedPath), FileNameWithExt);
             if (!File.Exists(source))
             {
@@ -181,9 +182,6 @@ namespace LANNOTRO.Utility
                 }
             }
             return false;
-
-            if (fileType == FileType.BLOOMBERG) return UploadBloomberg();
-            throw new NotImplementedException("Reading the " + fileType + " file (." + fileExtension + ") belongs to the treasury/Bloomberg file issue.");
         }
 
         /// <summary>
