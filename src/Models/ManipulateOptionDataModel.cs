@@ -98,7 +98,7 @@ namespace LANNOTRO.Models
                             tbl1.Currency1 = model.Currency1;
                             tbl1.Amount = model.Amount;
                             tbl1.Currency2 = model.Currency2;
-                            tbl1.Maturity_Date = model.Maturity_Date.ToString().Replace(" 00:00:00", "");
+                            tbl1.Maturity_Date = model.Maturity_Date?.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                             tbl1.BB_Unique_Id = model.BB_Unique_Id;
                             tbl1.Ticker = model.Ticker;
                             tbl1.Added_By = DropDownModel.GetUserName();
@@ -133,7 +133,7 @@ namespace LANNOTRO.Models
                             data1.Currency1 = model.Currency1;
                             data1.Amount = model.Amount;
                             data1.Currency2 = model.Currency2;
-                            data1.Maturity_Date = model.Maturity_Date.ToString().Replace(" 00:00:00", "");
+                            data1.Maturity_Date = model.Maturity_Date?.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                             data1.BB_Unique_Id = model.BB_Unique_Id;
                             data1.Ticker = model.Ticker;
                             data1.Added_By = DropDownModel.GetUserName();

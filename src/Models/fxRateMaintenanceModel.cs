@@ -59,7 +59,10 @@ namespace LANNOTRO.Models
                     sheet.Cells[row, 4].Value = rate.Month;
                     row++;
                 }
-                sheet.Cells[sheet.Dimension.Address].AutoFitColumns();
+                for (int c = 1; c <= headers.Length; c++)
+                {
+                    sheet.Column(c).Width = 16;
+                }
                 package.SaveAs(new System.IO.FileInfo(path));
             }
             return path;

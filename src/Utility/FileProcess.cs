@@ -429,9 +429,9 @@ namespace LANNOTRO.Utility
                         sheet.Column(c + 1).Style.Numberformat.Format = "dd/MM/yyyy";
                     }
                 }
-                if (sheet.Dimension != null)
+                for (int c = 1; c <= table.Columns.Count; c++)
                 {
-                    sheet.Cells[sheet.Dimension.Address].AutoFitColumns();
+                    sheet.Column(c).Width = 18;
                 }
                 string fileName = fileType + "_" + DateTime.Now.ToString("yyyyMMdd") + ".xlsx";
                 // The action that asked for the export answers with this file (BaseController.OnActionExecuted).
