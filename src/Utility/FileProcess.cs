@@ -104,8 +104,10 @@ namespace LANNOTRO.Utility
                         return rates.Count > 0;
 
                     case FileType.INTRAS:
-                        foreach (var old in db.LANNOTRO_tbl_INTRAS_Temp.Where(t => t.UserId == user).ToList()) db.LANNOTRO_tbl_INTRAS_Temp.DeleteObject(old);
                         var trades = Load<LANNOTRO_tbl_INTRAS_Temp>(rows, fileType);
+                        var numbers = trades.Select(t => t.Bloomberg_Trade_No).ToList();
+                        foreach (var old in db.LANNOTRO_tbl_INTRAS_Temp.Where(t => t.UserId == user || numbers.Contains(t.Bloomberg_Trade_No)).ToList()) db.LANNOTRO_tbl_INTRAS_Temp.DeleteObject(old);
+                        db.SaveChanges();
                         foreach (var trade in trades)
                         {
                             trade.UserId = user;
