@@ -105,8 +105,10 @@ namespace LANNOTRO.Utility
                         return rates.Count > 0;
 
                     case FileType.INTRAS:
-                        foreach (var old in db.LANNOTRO_tbl_INTRAS_Temp.Where(t => t.UserId == user).ToList()) db.LANNOTRO_tbl_INTRAS_Temp.DeleteObject(old);
                         var trades = Load<LANNOTRO_tbl_INTRAS_Temp>(rows, fileType);
+                        var numbers = trades.Select(t => t.Bloomberg_Trade_No).ToList();
+                        foreach (var old in db.LANNOTRO_tbl_INTRAS_Temp.Where(t => t.UserId == user || numbers.Contains(t.Bloomberg_Trade_No)).ToList()) db.LANNOTRO_tbl_INTRAS_Temp.DeleteObject(old);
+                        db.SaveChanges();
                         foreach (var trade in trades)
                         {
                             trade.UserId = user;
@@ -430,9 +432,9 @@ namespace LANNOTRO.Utility
                         sheet.Column(c + 1).Style.Numberformat.Format = "dd/MM/yyyy";
                     }
                 }
-                if (sheet.Dimension != null)
+                for (int c = 1; c <= table.Columns.Count; c++)
                 {
-                    sheet.Cells[sheet.Dimension.Address].AutoFitColumns();
+                    sheet.Column(c).Width = 18;
                 }
                 string fileName = fileType + "_" + DateTime.Now.ToString("yyyyMMdd") + ".xlsx";
                 // The action that asked for the export answers with this file (BaseController.OnActionExecuted).
