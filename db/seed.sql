@@ -159,3 +159,20 @@ INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsAct
 INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
+
+-- parties (issue 6): counterparty roles (2, 3 and 4 are the bank roles that DropDownModel.GetBanks
+-- lists), bank types, and the counters that number new banks (CFSBANK...), counterparties and legal entities.
+INSERT INTO LANNOTRO_tbl_Counter_Party_Role_H (CP_Role_Id, CP_Role_Name, Transaction_Type_Id, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Customer', 1, 'admin', NOW(), 1),
+(2, 'Bank', 1, 'admin', NOW(), 1),
+(3, 'Issuing Bank', 1, 'admin', NOW(), 1),
+(4, 'Advising Bank', 1, 'admin', NOW(), 1);
+
+INSERT INTO LANNOTRO_tbl_Bank_Type_H (Bank_Type_Id, Bank_Type_Name) VALUES
+(1, 'Local'),
+(2, 'International');
+
+INSERT INTO LANNOTRO_tbl_Company_Counterparty_Counter (Entity, Counter) VALUES
+('Bank', 1),
+('Counterparty', 1),
+('Company', 1);

@@ -4,6 +4,9 @@ using LANNOTRO.Utility;
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Mvc;
+using DevExtreme.AspNet.Data;
+using DevExtreme.AspNet.Mvc;
+using LANNOTRO.DataAccess.Interfaces;
 
 namespace LANNOTRO.Controllers
 {
@@ -11,6 +14,13 @@ namespace LANNOTRO.Controllers
     [HandleError]
     public class CounterPartyController : BaseController
     {
+        private readonly ICounterPartyRepository _repository;
+
+        public CounterPartyController(ICounterPartyRepository repository)
+        {
+            _repository = repository;
+        }
+
         #region Action
         /// <summary>
         /// Renders the main view template along with partial view being loaded at default
@@ -26,6 +36,11 @@ namespace LANNOTRO.Controllers
 
             if ((bool)Session["HasFullAccess"])
             {
+                ViewBag.DisplayCountry = _repository.GetCountries();
+                ViewBag.CounterPartyRole = _repository.GetCounterPartyRoles();
+                ViewBag.EditCurrency = _repository.GetCurrencies();
+                ViewBag.BankType = _repository.GetBankTypes();
+                ViewBag.CounterPartyParent = _repository.GetBanks();
                 return View();
             }
             else
@@ -38,10 +53,9 @@ namespace LANNOTRO.Controllers
         /// Get the counterparty details
         /// </summary>
         /// <returns>Returns the partial view doing the grid binding</returns>
-        public ActionResult GetCounterparties()
+        public ActionResult GetCounterparties(DataSourceLoadOptions loadOptions)
         {
-            FieldValues();
-            return PartialView("CounterpartyPartial", CounterpartyModel.GetCounterParties());
+            return Json(DataSourceLoader.Load(_repository.GetCounterParties(), loadOptions));
         }
 
         /// <summary>
@@ -52,10 +66,11 @@ namespace LANNOTRO.Controllers
         /// <param name="cpParent">main mac parent</param>
         /// <returns>Returns the partial view doing the grid binding</returns>
         [HttpPost]
-        public ActionResult CreateCounterParty([ModelBinder(typeof(DevExpressEditorsBinder))] CounterpartyModel model, string cpRoles, string cpParent)
+        public ActionResult CreateCounterParty([ModelBinder(typeof(DevExpressEditorsBinder))] CounterpartyModel model, string cpRoles, string cpParent, string values)
         {
             try
             {
+                model = CounterpartyModel.FromGrid(null, values, ref cpRoles);
                 if (ModelState.IsValid)
                 {
                     Result result = model.AddCounterParty(cpRoles, cpParent);
@@ -72,6 +87,10 @@ namespace LANNOTRO.Controllers
                     {
                         ViewData[Message.VIEWDATA_ERROR] = Message.CRUD_NOT_ALLOWED;
                     }
+                    else if (result == Result.Error)
+                    {
+                        ViewData[Message.VIEWDATA_ERROR] = Message.CRUD_ERROR;
+                    }
                 }
             }
             catch (Exception ex)
@@ -80,8 +99,7 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            FieldValues();
-            return PartialView("CounterpartyPartial", CounterpartyModel.GetCounterParties());
+            return GridResult();
         }
 
         /// <summary>
@@ -91,11 +109,12 @@ namespace LANNOTRO.Controllers
         /// <param name="cpRoles">counterparty roles seperated by comma</param>
         /// <param name="cpParent">main mac parent</param>
         /// <returns>Returns the partial view doing the grid binding</returns>
-        [HttpPost]
-        public ActionResult UpdateCounterParty([ModelBinder(typeof(DevExpressEditorsBinder))] CounterpartyModel model, string cpRoles, string cpParent)
+        [HttpPost, HttpPut]
+        public ActionResult UpdateCounterParty([ModelBinder(typeof(DevExpressEditorsBinder))] CounterpartyModel model, string cpRoles, string cpParent, string key, string values)
         {
             try
             {
+                model = CounterpartyModel.FromGrid(_repository.GetCounterParties().FirstOrDefault(cp => cp.CP_Id == key), values, ref cpRoles);
                 if (ModelState.IsValid)
                 {
                     Result result = model.UpdateCounterParty(cpRoles, cpParent);
@@ -112,6 +131,10 @@ namespace LANNOTRO.Controllers
                     {
                         ViewData[Message.VIEWDATA_ERROR] = Message.UPDATE_NOT_POSSIBLE;
                     }
+                    else if (result == Result.Error)
+                    {
+                        ViewData[Message.VIEWDATA_ERROR] = Message.CRUD_ERROR;
+                    }
                 }
             }
             catch (Exception ex)
@@ -120,9 +143,7 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            FieldValues();
-            ViewData["EditableItem"] = model;
-            return PartialView("CounterpartyPartial", CounterpartyModel.GetCounterParties());
+            return GridResult();
         }
 
         /// <summary>
@@ -130,13 +151,14 @@ namespace LANNOTRO.Controllers
         /// </summary>
         /// <param name="model">model containing the values of the indtem which has to be deleted</param>
         /// <returns>Returns the partial view doing the grid binding</returns>
-        [HttpPost]
-        public ActionResult DeleteCounterParty([ModelBinder(typeof(DevExpressEditorsBinder))] CounterpartyModel model)
+        [HttpPost, HttpDelete]
+        public ActionResult DeleteCounterParty([ModelBinder(typeof(DevExpressEditorsBinder))] CounterpartyModel model, string key)
         {
             try
             {
+                model.CP_Id = key ?? model.CP_Id;
                 string aliasName = string.Empty;
-                Result result = model.DeleteCounterParty(model.CP_Id);
+                Result result = model.DeleteCounterParty(out aliasName);
                 if (result == Result.Success)
                 {
                     TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.DELETE_CRUD, Message.COUNTER_PARTY);
@@ -153,8 +175,7 @@ namespace LANNOTRO.Controllers
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
 
-            FieldValues();
-            return PartialView("CounterpartyPartial", CounterpartyModel.GetCounterParties());
+            return GridResult();
         }
         #endregion
 
@@ -173,13 +194,12 @@ namespace LANNOTRO.Controllers
             ViewData["DisplayLegalEntity"] = DropDownModel.GetDisplayLegalEntities();
         }
 
-        #region reference checks
-        [NonAction]
-        public System.Action CheckReference()
+        /// <summary>The grid's answer: the error text with status 400, or 200.</summary>
+        private ActionResult GridResult()
         {
-            return CheckReference();
+            var error = ViewData[Message.VIEWDATA_ERROR] as string;
+            return string.IsNullOrEmpty(error) ? Ok() : BadRequest(error);
         }
-        #endregion
 
 
         /// <summary>

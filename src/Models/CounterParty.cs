@@ -45,19 +45,19 @@ namespace LANNOTRO.Models
         public string Parent_Id { get; set; }
         /// <summary>
         /// The B_, D_ and U_ groups each hold a currency, credit limit, temporary limit and expiry
-        /// dates; the currency ints are non-nullable, so a NULL column fails materialisation.
+        /// dates; the currencies may be NULL.
         /// </summary>
-        public int B_Limit_Currency { get; set; }
+        public int? B_Limit_Currency { get; set; }
         public decimal? B_Credit_Limit { get; set; }
         public DateTime? B_Expiry_Date { get; set; }
         public decimal? B_Temporary_Limit { get; set; }
         public DateTime? B_Temporary_Expiry_Date { get; set; }
-        public int D_Limit_Currency { get; set; }
+        public int? D_Limit_Currency { get; set; }
         public decimal? D_Credit_Limit { get; set; }
         public decimal? D_Temporary_Limit { get; set; }
         public DateTime? D_Expiry_Date { get; set; }
         public DateTime? D_Temporary_Expiry_Date { get; set; }
-        public int U_Limit_Currency { get; set; }
+        public int? U_Limit_Currency { get; set; }
         public decimal? U_Credit_Limit { get; set; }
         public decimal? U_Temporary_Limit { get; set; }
         public DateTime? U_Expiry_Date { get; set; }

@@ -10,7 +10,7 @@ namespace LANNOTRO.Models
     /// View model for a counterparty row, with its bank, deposit and other credit limits, each with
     /// its own currency, expiry date and temporary limit.
     /// </summary>
-    public class CounterpartyModel : Disposable
+    public partial class CounterpartyModel : Disposable
     {
         public string CP_Id { get; set; }
         public string CP_Code { get; set; }
@@ -130,6 +130,10 @@ namespace LANNOTRO.Models
                 // gets NotAllowed.
                 if (this.IsBank == true)
                 {
+                    if (CheckDuplicate(this.CP_Id, this.CP_Short_Name, this.CP_Full_Name, this.Reg_Number) != string.Empty)
+                    {
+                        return Result.Duplicate;
+                    }
                     using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
                     {
                         var result = new ObjectParameter("Result", typeof(bool));
@@ -159,7 +163,7 @@ namespace LANNOTRO.Models
                                                         this.B_Temporary_Expiry_Date, this.D_Limit_Currency, this.D_Credit_Limit,
                                                         this.D_Expiry_Date, this.D_Temporary_Limit, this.D_Temporary_Expiry_Date,
                                                         this.U_Limit_Currency, this.U_Credit_Limit, this.U_Expiry_Date, this.U_Temporary_Limit, this.U_Temporary_Expiry_Date,
-                                                        this.Total_Limit, this.Parent_Id, cpBranch.Trim() == string.Empty ? false : true, this.Bank_Type_Id,
+                                                        this.Total_Limit, this.Parent_Id, (cpBranch ?? string.Empty).Trim() == string.Empty ? false : true, this.Bank_Type_Id,
                                                         this.EffectiveFromDate, DropDownModel.GetUserName(), NetworkRepository.GetMAC(),
                                                         this.IsActive, cpRoles, cpBranch, result);
                         // The output parameter is compared as text in upper case, so any boolean
@@ -201,6 +205,10 @@ namespace LANNOTRO.Models
         {
             try
             {
+                if (CheckDuplicate(this.CP_Id, this.CP_Short_Name, this.CP_Full_Name, this.Reg_Number) != string.Empty)
+                {
+                    return Result.Duplicate;
+                }
                 using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
                 {
                     var result = new ObjectParameter("Result", typeof(bool));
@@ -258,7 +266,7 @@ namespace LANNOTRO.Models
                                                         this.B_Temporary_Expiry_Date, this.D_Limit_Currency, this.D_Credit_Limit,
                                                         this.D_Expiry_Date, this.D_Temporary_Limit, this.D_Temporary_Expiry_Date,
                                                         this.U_Limit_Currency, this.U_Credit_Limit, this.U_Expiry_Date, this.U_Temporary_Limit, this.U_Temporary_Expiry_Date,
-                                                        this.Total_Limit, this.Parent_Id, cpBranch.Trim() == string.Empty ? false : true, this.Bank_Type_Id,
+                                                        this.Total_Limit, this.Parent_Id, (cpBranch ?? string.Empty).Trim() == string.Empty ? false : true, this.Bank_Type_Id,
                                                         this.EffectiveFromDate, DropDownModel.GetUserName(), NetworkRepository.GetMAC(),
                                                         this.IsActive, cpRoles, cpBranch, result);
                     if (result.Value.ToString().ToUpper().Equals("TRUE"))
@@ -346,7 +354,7 @@ namespace LANNOTRO.Models
             var error = string.Empty;
             using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
             {
-                if (counterpartyId != "" || counterpartyId != null)
+                if (!string.IsNullOrEmpty(counterpartyId))
                 {
                     // Full name is checked before registration number, and only the first match's
                     // message is returned. The record's own id and deleted rows are excluded, so
@@ -357,7 +365,7 @@ namespace LANNOTRO.Models
                         error = Message.DUPLICATE_COUNTERPARTY_FULLNAME;
                         return error;
                     }
-                    var registrationCheck = context.LANNOTRO_tbl_Counter_Party_M.AsEnumerable().Where(x => x.CP_Reg_No == cpRegNo && x.CP_Id != counterpartyId && !x.IsDeleted).Count();
+                    var registrationCheck = context.LANNOTRO_tbl_Counter_Party_M.AsEnumerable().Where(x => !string.IsNullOrEmpty(cpRegNo) && x.CP_Reg_No == cpRegNo && x.CP_Id != counterpartyId && !x.IsDeleted).Count();
                     if (registrationCheck > 0)
                     {
                         error = Message.DUPLICATE_COUNTERPARTY_REGISTRATION;
@@ -373,7 +381,7 @@ namespace LANNOTRO.Models
                         error = Message.DUPLICATE_COUNTERPARTY_FULLNAME;
                         return error;
                     }
-                    var registrationCheck = context.LANNOTRO_tbl_Counter_Party_M.AsEnumerable().Where(x => x.CP_Reg_No == cpRegNo && !x.IsDeleted).Count();
+                    var registrationCheck = context.LANNOTRO_tbl_Counter_Party_M.AsEnumerable().Where(x => !string.IsNullOrEmpty(cpRegNo) && x.CP_Reg_No == cpRegNo && !x.IsDeleted).Count();
                     if (registrationCheck > 0)
                     {
                         error = Message.DUPLICATE_COUNTERPARTY_REGISTRATION;
@@ -397,18 +405,17 @@ namespace LANNOTRO.Models
 
                 // Any single reference blocks deletion: child counterparties through Parent_Id,
                 // origination, either side of a distribution, guarantees issued, deposits,
-                // discounts, hedges and customer bank documents. Each table is loaded whole and
-                // counted in memory.
-                var cpParent = ent.LANNOTRO_tbl_Counter_Party_M.AsEnumerable().Where(x => x.Parent_Id == this.CP_Id).Count() > 0;
-                var cpOrigination = ent.LANNOTRO_tbl_Trades_Origination_T.AsEnumerable().Where(x => x.CP_Id == this.CP_Id).Count() > 0;
+                // discounts, hedges and customer bank documents. Each is counted in the database.
+                var cpParent = ent.LANNOTRO_tbl_Counter_Party_M.Where(x => x.Parent_Id == this.CP_Id).Count() > 0;
+                var cpOrigination = ent.LANNOTRO_tbl_Trades_Origination_T.Where(x => x.CP_Id == this.CP_Id).Count() > 0;
                 // A distribution trade refers to this counterparty if it appears as either CP1 or
                 // CP2.
-                var cpDistribution = ent.LANNOTRO_tbl_Trades_Distribution_T.AsEnumerable().Where(x => x.CP1_Id == this.CP_Id || x.CP2_Id == this.CP_Id).Count() > 0;
-                var cpGuarantee = ent.LANNOTRO_tbl_Trades_Guarantee_T.AsEnumerable().Where(x => x.Issuer_Id == this.CP_Id).Count() > 0;
-                var cp_Deposit = ent.LANNOTRO_tbl_Deposit_T.AsEnumerable().Where(x => x.Bank_Id == this.CP_Id).Count() > 0;
-                var cp_Discount = ent.LANNOTRO_tbl_Discount_T.AsEnumerable().Where(x => x.Bank_Id == this.CP_Id).Count() > 0;
-                var cp_Hedging = ent.LANNOTRO_tbl_Hedging_T.AsEnumerable().Where(x => x.Bank_Id == this.CP_Id).Count() > 0;
-                var cp_Cust_Bank_Doc = ent.LANNOTRO_tbl_Customer_Bank_Documentation_T.AsEnumerable().Where(x => x.CP_Id == this.CP_Id).Count() > 0;
+                var cpDistribution = ent.LANNOTRO_tbl_Trades_Distribution_T.Where(x => x.CP1_Id == this.CP_Id || x.CP2_Id == this.CP_Id).Count() > 0;
+                var cpGuarantee = ent.LANNOTRO_tbl_Trades_Guarantee_T.Where(x => x.Issuer_Id == this.CP_Id).Count() > 0;
+                var cp_Deposit = ent.LANNOTRO_tbl_Deposit_T.Where(x => x.Bank_Id == this.CP_Id).Count() > 0;
+                var cp_Discount = ent.LANNOTRO_tbl_Discount_T.Where(x => x.Bank_Id == this.CP_Id).Count() > 0;
+                var cp_Hedging = ent.LANNOTRO_tbl_Hedging_T.Where(x => x.Bank_Id == this.CP_Id).Count() > 0;
+                var cp_Cust_Bank_Doc = ent.LANNOTRO_tbl_Customer_Bank_Documentation_T.Where(x => x.CP_Id == this.CP_Id).Count() > 0;
                 return cpParent || cpOrigination || cpDistribution || cpGuarantee || cp_Deposit
                     || cp_Discount || cp_Hedging || cp_Cust_Bank_Doc;
             }

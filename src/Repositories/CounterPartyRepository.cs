@@ -40,6 +40,8 @@ namespace LANNOTRO.Repositories
                     CP_Pincode = cp.CP_Pincode,
                     CP_Country = cp.CP_Country,
                     CP_Currency = cp.CP_Currency,
+                    Currency_Id = cp.CP_Currency,
+                    CP_Role_Id = _context.LANNOTRO_tbl_Counter_Party_Role_Mapping.Where(r => r.CP_Id == cp.CP_Id && r.IsActive).Select(r => (int?)r.CP_Role_Id).FirstOrDefault(),
                     CP_Company = cp.CP_Company,
                     Is_Limit_Required = cp.Is_Limit_Required,
                     IsBank = cp.IsBank,
@@ -172,20 +174,20 @@ namespace LANNOTRO.Repositories
         new SqlParameter("@CP_Province", model.CP_Province ?? (object)DBNull.Value),
         new SqlParameter("@CP_PinCode", model.CP_Pincode ?? (object)DBNull.Value),
         new SqlParameter("@CP_Company_Id", model.CP_Company ?? (object)DBNull.Value),
-        new SqlParameter("@CP_Currency_Id", model.CP_Currency ?? (object)DBNull.Value),
+        new SqlParameter("@CP_Currency_Id", model.Currency_Id ?? model.CP_Currency ?? (object)DBNull.Value),
         new SqlParameter("@Is_Limit_Required", model.Is_Limit_Required ?? (object)DBNull.Value),
         new SqlParameter("@IsBank", model.IsBank ?? (object)DBNull.Value),
-        new SqlParameter("@B_Limit_Currency", model.B_Limit_Currency),
+        new SqlParameter("@B_Limit_Currency", model.B_Limit_Currency ?? (object)DBNull.Value),
         new SqlParameter("@B_Credit_Limit", model.B_Credit_Limit ?? (object)DBNull.Value),
         new SqlParameter("@B_Expiry_Date", model.B_Expiry_Date ?? (object)DBNull.Value),
         new SqlParameter("@B_Temporary_Limit", model.B_Temporary_Limit ?? (object)DBNull.Value),
         new SqlParameter("@B_Temporary_Expiry_Date", model.B_Temporary_Expiry_Date ?? (object)DBNull.Value),
-        new SqlParameter("@D_Limit_Currency", model.D_Limit_Currency),
+        new SqlParameter("@D_Limit_Currency", model.D_Limit_Currency ?? (object)DBNull.Value),
         new SqlParameter("@D_Credit_Limit", model.D_Credit_Limit ?? (object)DBNull.Value),
         new SqlParameter("@D_Expiry_Date", model.D_Expiry_Date ?? (object)DBNull.Value),
         new SqlParameter("@D_Temporary_Limit", model.D_Temporary_Limit ?? (object)DBNull.Value),
         new SqlParameter("@D_Temporary_Expiry_Date", model.D_Temporary_Expiry_Date ?? (object)DBNull.Value),
-        new SqlParameter("@U_Limit_Currency", model.U_Limit_Currency),
+        new SqlParameter("@U_Limit_Currency", model.U_Limit_Currency ?? (object)DBNull.Value),
         new SqlParameter("@U_Credit_Limit", model.U_Credit_Limit ?? (object)DBNull.Value),
         new SqlParameter("@U_Expiry_Date", model.U_Expiry_Date ?? (object)DBNull.Value),
         new SqlParameter("@U_Temporary_Limit", model.U_Temporary_Limit ?? (object)DBNull.Value),
@@ -252,7 +254,7 @@ namespace LANNOTRO.Repositories
             cp.CP_City = model.CP_City;
             cp.CP_State = model.CP_State;
             cp.CP_Country = model.CP_Country;
-            cp.CP_Currency = model.CP_Currency;
+            cp.CP_Currency = model.Currency_Id ?? model.CP_Currency;
             cp.CP_Pincode = model.CP_Pincode;
             cp.CP_Province = model.CP_Province;
 
@@ -319,14 +321,14 @@ namespace LANNOTRO.Repositories
         }
         public List<object> GetCounterPartyRoles()
         {
-            // Returns ID and Text pairs ordered by name, ready for dropdown lists.
+            // Returns id and name pairs ordered by name, under the names the grid's list reads.
             var roles = _context.CounterPartyRoles
                 .Where(x => x.IsActive == true)
                 .OrderBy(x => x.CP_Role_Name)
                 .Select(x => new
                 {
-                    ID = x.CP_Role_Id,
-                    Text = x.CP_Role_Name
+                    x.CP_Role_Id,
+                    x.CP_Role_Name
                 }).ToList<object>();
 
             return roles;
@@ -337,8 +339,8 @@ namespace LANNOTRO.Repositories
             var bankTypes = _context.BankTypes
                   .Select(x => new
                   {
-                      ID = x.Bank_Type_Id,
-                      Text = x.Bank_Type_Name
+                      x.Bank_Type_Id,
+                      x.Bank_Type_Name
                   }).ToList<object>();
 
             return bankTypes;
