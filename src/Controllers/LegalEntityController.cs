@@ -82,6 +82,10 @@ namespace LANNOTRO.Controllers
                     else if (result == Result.DuplicateOthers) {
                         ViewData[Message.VIEWDATA_ERROR] = Message.DUPLICATE_INTERCOMPANY_CODE;
                     }
+                    else if (result == Result.Error)
+                    {
+                        ViewData[Message.VIEWDATA_ERROR] = Message.CRUD_ERROR;
+                    }
                 }
                 else
                 {
@@ -132,6 +136,10 @@ namespace LANNOTRO.Controllers
                     else if (result == Result.DuplicateOthers)
                     {
                         ViewData[Message.VIEWDATA_ERROR] = Message.DUPLICATE_INTERCOMPANY_CODE;
+                    }
+                    else if (result == Result.Error)
+                    {
+                        ViewData[Message.VIEWDATA_ERROR] = Message.CRUD_ERROR;
                     }
                 }
                 else
@@ -210,7 +218,7 @@ namespace LANNOTRO.Controllers
             ViewData["PLAccount"] = DropDownModel.GetPNLAccount();
             ViewData["PLAccountMapping"] = DropDownModel.GetCompanyPNLMapping();
             ViewData["GlobalBU"] = DropDownModel.GetGlobalBU();
-            ViewData["RegionalBU"] = DropDownModel.GetRegionalBU(1);
+            ViewData["RegionalBU"] = DropDownModel.GetGlobalBU().SelectMany(g => DropDownModel.GetRegionalBU(g.Global_BU_Id)).ToList();
         }
         #endregion
 

@@ -98,6 +98,11 @@ namespace LANNOTRO.Models
         {
             try
             {
+                string duplicate = CheckDuplicate(this.Company_Name, this.Country_Id, this.SAPAccountNo, this.Company_Id);
+                if (duplicate == Utility.Message.DUPLICATE)
+                    return LANNOTRO.Utility.Result.Duplicate;
+                if (duplicate == Utility.Message.DUPLICATE_SAP_ACCOUNT)
+                    return LANNOTRO.Utility.Result.DuplicateOther;
                 using (LANNOTRO_DB_Entities db = new LANNOTRO_DB_Entities())
                 {
                     // Output parameter the procedure fills. A bool renders as "True", so the
@@ -130,6 +135,11 @@ namespace LANNOTRO.Models
         {
             try
             {
+                string duplicate = CheckDuplicate(this.Company_Name, this.Country_Id, this.SAPAccountNo, this.Company_Id);
+                if (duplicate == Utility.Message.DUPLICATE)
+                    return LANNOTRO.Utility.Result.Duplicate;
+                if (duplicate == Utility.Message.DUPLICATE_SAP_ACCOUNT)
+                    return LANNOTRO.Utility.Result.DuplicateOther;
                 using (LANNOTRO_DB_Entities db = new LANNOTRO_DB_Entities())
                 {
                     var result = new System.Data.Objects.ObjectParameter("Result", typeof(bool));
@@ -164,14 +174,6 @@ namespace LANNOTRO.Models
                 companyName = string.Empty;
                 using (var db = new LANNOTRO_DB_Entities())
                 {
-                    // The PNL mapping is removed by its own context and procedure before the
-                    // dependency check, so it is already gone when the method returns Dependent.
-                    var companyPNL = db.LANNOTRO_tbl_Company_PNL_Mapping.Where(d => d.Company_Id == this.Company_Id).FirstOrDefault();
-                    db.spDeleteCompanyPNLMapping(companyPNL.Company_Id);
-                }
-               
-                using (var db = new LANNOTRO_DB_Entities())
-                {
                     // Loaded to capture the name for the caller's message even when the delete is
                     // refused.
                     var company = db.LANNOTRO_tbl_Company_M.Where(d => d.Company_Id == this.Company_Id).FirstOrDefault();
@@ -181,6 +183,8 @@ namespace LANNOTRO.Models
                     // posting or string row references the entity.
                     if (!CheckDependency(this.Company_Id))
                     {
+                        // The PNL mapping goes only with the entity itself, after the dependency check.
+                        db.spDeleteCompanyPNLMapping(this.Company_Id);
                         // A hard delete of the row, unlike the IsDeleted flag the list and
                         // duplicate checks filter on.
                         db.DeleteObject(company);
@@ -207,7 +211,7 @@ namespace LANNOTRO.Models
             string isValid = string.Empty;
             using (LANNOTRO_DB_Entities db = new LANNOTRO_DB_Entities())
             {
-                if (companyId != "" || companyId != null)
+                if (!string.IsNullOrEmpty(companyId))
                 {
                     // The whole company table is loaded and then filtered in memory. The entity's
                     // own Company_Id is excluded so saving it unchanged is not a duplicate of
@@ -217,7 +221,7 @@ namespace LANNOTRO.Models
                     {
                         isValid = Utility.Message.DUPLICATE;
                     }
-                    else if (db.LANNOTRO_tbl_Company_M.ToList().Where(x => x.SAP_Account_No == sapCode && x.Company_Id != companyId && x.IsDeleted == false).Count() > 0)
+                    else if (db.LANNOTRO_tbl_Company_M.ToList().Where(x => !string.IsNullOrEmpty(sapCode) && x.SAP_Account_No == sapCode && x.Company_Id != companyId && x.IsDeleted == false).Count() > 0)
                     {
                         isValid = Utility.Message.DUPLICATE_SAP_ACCOUNT;
                     }
@@ -227,7 +231,7 @@ namespace LANNOTRO.Models
                 {
                     isValid = Utility.Message.DUPLICATE;
                 }
-                else if (db.LANNOTRO_tbl_Company_M.ToList().Where(x => x.SAP_Account_No == sapCode && x.IsDeleted == false).Count() > 0)
+                else if (db.LANNOTRO_tbl_Company_M.ToList().Where(x => !string.IsNullOrEmpty(sapCode) && x.SAP_Account_No == sapCode && x.IsDeleted == false).Count() > 0)
                 {
                     isValid = Utility.Message.DUPLICATE_SAP_ACCOUNT;
                 }
