@@ -196,3 +196,20 @@ INSERT IGNORE INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name) VALUES
 (1, 'January'), (2, 'February'), (3, 'March'), (4, 'April'), (5, 'May'), (6, 'June'),
 (7, 'July'), (8, 'August'), (9, 'September'), (10, 'October'), (11, 'November'), (12, 'December');
 INSERT IGNORE INTO LANNOTRO_tbl_Year_H (Year_Id, Year_Name) VALUES (1, 2024), (2, 2025), (3, 2026), (4, 2027), (5, 2028);
+
+-- parties (issue 6): counterparty roles (2, 3 and 4 are the bank roles that DropDownModel.GetBanks
+-- lists), bank types, and the counters that number new banks (CFSBANK...), counterparties and legal entities.
+INSERT INTO LANNOTRO_tbl_Counter_Party_Role_H (CP_Role_Id, CP_Role_Name, Transaction_Type_Id, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Customer', 1, 'admin', NOW(), 1),
+(2, 'Bank', 1, 'admin', NOW(), 1),
+(3, 'Issuing Bank', 1, 'admin', NOW(), 1),
+(4, 'Advising Bank', 1, 'admin', NOW(), 1);
+
+INSERT INTO LANNOTRO_tbl_Bank_Type_H (Bank_Type_Id, Bank_Type_Name) VALUES
+(1, 'Local'),
+(2, 'International');
+
+INSERT INTO LANNOTRO_tbl_Company_Counterparty_Counter (Entity, Counter) VALUES
+('Bank', 1),
+('Counterparty', 1),
+('Company', 1);
