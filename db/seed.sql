@@ -159,3 +159,11 @@ INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsAct
 INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
+
+-- contracts (issue 9): the document types that the trade, customer/bank and guarantee document
+-- screens list.
+INSERT INTO LANNOTRO_tbl_Trades_Document_Type_H (Document_Type_Id, Document_Type_Name, DocumentSource, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Bill of Lading', NULL, 'admin', NOW(), 1),
+(2, 'Letter of Credit', NULL, 'admin', NOW(), 1),
+(3, 'KYC Document', 'CustBank_Document', 'admin', NOW(), 1),
+(4, 'Bank Mandate', 'CustBank_Document', 'admin', NOW(), 1);

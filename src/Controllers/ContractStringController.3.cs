@@ -28,7 +28,7 @@ namespace LANNOTRO.Controllers
             if(hdTime != ContractStringModel.GetShipmentUpdateTime(frm["LANNOTRO_Ref_No"]))
             {
                 this.TempData["Error"] = "Data could not be saved as Contract String had been updated outside the scope of this page. Please resubmit the page with proper data.";
-                return RedirectToAction("Show", "ContractString", new { id = LANNOTRO.Utility.Encryption.Encrypt(frm["LANNOTRO_Ref_No"])});
+                return RedirectToAction("Show", "ContractString", new { lannotroRefNo = LANNOTRO.Utility.Encryption.Encrypt(frm["LANNOTRO_Ref_No"])});
             } 
 
             try
@@ -254,7 +254,7 @@ namespace LANNOTRO.Controllers
         public ActionResult AddInvoice(string lannotroRefNo, string companyId)
         {
             Session["redirectToContractString"] = true;
-            return RedirectToAction("Show", "Invoice", new { lannotroRefNo = lannotroRefNo, CompanyID = companyId, isContractStringView = true });
+            return RedirectToAction("Show", "Invoice", new { LANNOTRO_Ref_No = lannotroRefNo, entity = companyId, isContractStringView = true });
         }
 
         /// <summary>

@@ -211,10 +211,9 @@ namespace LANNOTRO.Controllers
                     {
                         if (entity.Goods.Count >= i + 1)
                         {
-                            // BL_Date is read with .Value without a null check, so a goods line
-                            // with no BL date throws here. Dates are written as text in
-                            // day/month/year form.
-                            range1.Value = entity.Goods[i].BL_Date.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                            // Dates are written as text in day/month/year form; a line with no
+                            // BL date leaves the cell empty.
+                            range1.Value = entity.Goods[i].BL_Date?.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -298,7 +297,7 @@ namespace LANNOTRO.Controllers
 
                         if (entity.Goods.Count >= i + 1)
                         {
-                            range1.Value = entity.Goods[i].Due_Date.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                            range1.Value = entity.Goods[i].Due_Date?.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                         }
                         else
                         {

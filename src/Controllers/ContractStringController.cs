@@ -49,7 +49,7 @@ namespace LANNOTRO.Controllers
             if (string.IsNullOrEmpty(invoiceNo))
             {
                 TempData["AlertMessage"] = "Please first create Contract and then Invoice before proceeding.";
-                return RedirectToAction("Show", "ContractString", new { AlertNotification = true, LANNOTRORefNo = lannotroRefNo });
+                return RedirectToAction("Show", "ContractString", new { alert = true, lannotroRefNo = lannotroRefNo });
             }
             // These session values are written only after an invoice is found, so the popup always
             // sees a matching reference, seller and invoice.

@@ -65,7 +65,7 @@ namespace LANNOTRO.Controllers
                     TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.ADD_CRUD, Message.DrOrCr);
                     AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), 1, string.Format(Message.ADD_AUDIT, Message.DrOrCr, model.Debit_Credit_No));
                     if (Convert.ToString(TempData["Redirect"]) != "")
-                        return RedirectToAction("Show", "ContractString", new { LANNOTRO_Ref_No = model.LANNOTRO_Ref_No });
+                        return RedirectToAction("Show", "ContractString", new { lannotroRefNo = model.LANNOTRO_Ref_No });
                 }
                 else
                 {

@@ -229,7 +229,9 @@ namespace LANNOTRO.Controllers
             {
                 FieldValue();
                 Session["Guarantee_Ref_No"] = ViewData["SeletedGuarantee_Ref_No"] = guarantee_Ref_No;
-                if (System.IO.File.Exists(document_Path))
+                // Only a file recorded for a document of this guarantee is served.
+                if (GuaranteeDocumentModel.GetGuaranteeDocumentDetails(guarantee_Ref_No).Any(d => string.Equals(d.Document_Path, document_Path, StringComparison.OrdinalIgnoreCase))
+                    && System.IO.File.Exists(document_Path))
                 {
                     AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), (int)Common.Audit_Log.Download, string.Format(Message.DOWNLOAD_AUDIT, Message.GUARANTEE_DOCUMENT, document_Path));
                     return File(document_Path, "application/pdf", Path.GetFileName(document_Path));
