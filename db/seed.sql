@@ -167,3 +167,8 @@ INSERT INTO LANNOTRO_tbl_Trades_Document_Type_H (Document_Type_Id, Document_Type
 (2, 'Letter of Credit', NULL, 'admin', NOW(), 1),
 (3, 'KYC Document', 'CustBank_Document', 'admin', NOW(), 1),
 (4, 'Bank Mandate', 'CustBank_Document', 'admin', NOW(), 1);
+
+-- Invoice mails (ContractString Finalize) always copy the operations and accounting desks of
+-- country 1023, the head office, which the code names by id.
+INSERT INTO LANNOTRO_tbl_Country_M (Country_Id, Continent_Id, Country_Name, IsActive, IsDeleted, SunISOCode, HasFullAccess, OperationEmail, AccountingEmail, SAP_ISO_Code, Added_By, Added_DateTime) VALUES
+(1023, 3, 'Head Office', 1, 0, 'SG', 0, 'operations@lannotro.local', 'accounting@lannotro.local', 'SG', 'admin', NOW());

@@ -412,8 +412,8 @@ BEGIN
         SELECT d.Id, IFNULL(d.ContractString_D_Id, 0) AS ContractString_D_Id, IFNULL(d.Goods_Id, 0) AS GoodsID,
                IFNULL(d.Goods_Id, 0) AS Goods_Id, IFNULL(g.Goods_Name, '') AS Goods_Name,
                IFNULL(fnDecodeValue(d.EncodedQuantity), 0) AS Quantity, d.MaxQuantity,
-               n.Currency, cur.Currency_Name, IFNULL(fnDecodeValue(d.EncodedUnitPrice), 0) AS Unit_Price,
-               IFNULL(fnDecodeValue(d.EncodedAmount), 0) AS Total_Price, d.Description,
+               n.Currency, IFNULL(cur.Currency_Name, '') AS Currency_Name, IFNULL(fnDecodeValue(d.EncodedUnitPrice), 0) AS Unit_Price,
+               IFNULL(fnDecodeValue(d.EncodedAmount), 0) AS Total_Price, IFNULL(d.Description, '') AS Description,
                NULL AS newFxRate, NULL AS oldFxRate
           FROM LANNOTRO_tbl_DR_CR_D d
           JOIN LANNOTRO_tbl_DR_CR_Note_T n ON n.Id = d.DR_CR_Id
@@ -425,7 +425,7 @@ BEGIN
         SELECT 0 AS Id, d.Id AS ContractString_D_Id, d.GoodsID, d.GoodsID AS Goods_Id, g.Goods_Name,
                IFNULL(fnDecodeValue(d.EncodedQuantity), 0) AS Quantity,
                IFNULL(fnDecodeValue(d.EncodedQuantity), 0) AS MaxQuantity,
-               IFNULL(newCurrency, c.Currency) AS Currency, cur.Currency_Name,
+               IFNULL(NULLIF(newCurrency, 0), c.Currency) AS Currency, IFNULL(cur.Currency_Name, '') AS Currency_Name,
                IFNULL(fnDecodeValue(d.EncodedUnitPrice), 0) AS Unit_Price,
                ROUND(IFNULL(fnDecodeValue(d.EncodedQuantity), 0) * IFNULL(fnDecodeValue(d.EncodedUnitPrice), 0), 2) AS Total_Price,
                '' AS Description, NULL AS newFxRate, NULL AS oldFxRate
@@ -434,7 +434,7 @@ BEGIN
           JOIN LANNOTRO_tbl_Company_M co ON co.InterCompany_Code = cp.CP_Code AND co.Company_Id = IFNULL(entity, lE_Id)
           JOIN LANNOTRO_tbl_Contract_String_D d ON d.ContractStringId = c.Id
           JOIN LANNOTRO_tbl_Goods_M g ON g.Goods_Id = d.GoodsID
-          LEFT JOIN LANNOTRO_tbl_Currency_M cur ON cur.Currency_Id = IFNULL(newCurrency, c.Currency)
+          LEFT JOIN LANNOTRO_tbl_Currency_M cur ON cur.Currency_Id = IFNULL(NULLIF(newCurrency, 0), c.Currency)
          WHERE c.LANNOTRO_Ref_No = lannoTro_No
          ORDER BY d.Id;
     END IF;

@@ -104,7 +104,7 @@ namespace LANNOTRO.Controllers
                     }
                     if (!discharegePortList.Contains(midData.Destination))
                     {
-                        TempData["errorShow"] = "The Loading port " + midData.Destination + " is not corrected, please check it with TradeFlow DischargePort.";
+                        TempData["errorShow"] = "The discharge port " + midData.Destination + " is not corrected, please check it with TradeFlow DischargePort.";
                         return RedirectToAction("ShowExcelData", "ContractString", new { lannotroRefNo = lannotroRefNo });
                     }
                 }

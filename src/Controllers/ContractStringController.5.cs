@@ -371,8 +371,10 @@ namespace LANNOTRO.Controllers
                     range1.Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
                 }
             }
-            // Dimension is taken after all writes, so auto-fit covers every used column.
-            workSheet.Cells[workSheet.Dimension.Address].AutoFitColumns();
+            // Dimension is taken after all writes, so every used column gets a width. Widths are
+            // set, not measured: EPPlus measures text (AutoFitColumns) through System.Drawing,
+            // which runs on Windows only.
+            for (int c = 1; c <= workSheet.Dimension.End.Column; c++) workSheet.Column(c).Width = 18;
             var data = excel.GetAsByteArray();
             // The download name embeds the reference, e.g. "ContractString_for_ABC.xlsx".
             return File(data, "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet", "ContractString_for_" + LANNOTRO_Ref_No + ".xlsx");

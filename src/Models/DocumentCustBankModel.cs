@@ -159,7 +159,9 @@ namespace LANNOTRO.Models
                     model.Updated_DateTime = DateTime.Now;
                     model.Updated_MAC_Address = NetworkRepository.GetIPAddress();
                     context.SaveChanges();
-                    File.Delete(path);
+                    // A document uploaded for the first time has no earlier file to remove.
+                    if (path != null)
+                        File.Delete(path);
 
                     AuditLog.LogActivity(RouteUtility.GetFormIdByController("DocumentCustBank"), (int)Models.Common.Log_Operation.EDIT, string.Format(Message.EDIT_AUDIT, Message.TRADE_DOCUMENT, model.Document_Name + "-> Path: " + model.Document_Path));
 
