@@ -211,10 +211,9 @@ namespace LANNOTRO.Controllers
                     {
                         if (entity.Goods.Count >= i + 1)
                         {
-                            // BL_Date is read with .Value without a null check, so a goods line
-                            // with no BL date throws here. Dates are written as text in
-                            // day/month/year form.
-                            range1.Value = entity.Goods[i].BL_Date.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                            // Dates are written as text in day/month/year form; a line with no
+                            // BL date leaves the cell empty.
+                            range1.Value = entity.Goods[i].BL_Date?.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -298,7 +297,7 @@ namespace LANNOTRO.Controllers
 
                         if (entity.Goods.Count >= i + 1)
                         {
-                            range1.Value = entity.Goods[i].Due_Date.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                            range1.Value = entity.Goods[i].Due_Date?.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -372,8 +371,10 @@ namespace LANNOTRO.Controllers
                     range1.Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
                 }
             }
-            // Dimension is taken after all writes, so auto-fit covers every used column.
-            workSheet.Cells[workSheet.Dimension.Address].AutoFitColumns();
+            // Dimension is taken after all writes, so every used column gets a width. Widths are
+            // set, not measured: EPPlus measures text (AutoFitColumns) through System.Drawing,
+            // which runs on Windows only.
+            for (int c = 1; c <= workSheet.Dimension.End.Column; c++) workSheet.Column(c).Width = 18;
             var data = excel.GetAsByteArray();
             // The download name embeds the reference, e.g. "ContractString_for_ABC.xlsx".
             return File(data, "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet", "ContractString_for_" + LANNOTRO_Ref_No + ".xlsx");
