@@ -69,6 +69,10 @@ BEGIN
           FROM LANNOTRO_tbl_Bloomberg_Trade_Temp t
          WHERE t.Trade_Id = TradeNo;
         SET Result = IF(ROW_COUNT() > 0, 1, 0);
+        -- Not posted, not reversed: the posting screens look for IsPosted = 0.
+        UPDATE LANNOTRO_tbl_Bloomberg_Trade_Temp t
+           SET t.IsPosted = IFNULL(t.IsPosted, 0), t.IsReversed = IFNULL(t.IsReversed, 0)
+         WHERE t.Trade_Id = TradeNo;
     END IF;
 END;;
 
