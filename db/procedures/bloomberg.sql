@@ -258,4 +258,101 @@ BEGIN
      WHERE Reversal_Trade_Id = RecordId AND IFNULL(IsPosted, 0) = 0 AND JV_No IS NULL AND Jv_No1 IS NULL;
 END;;
 
+-- Option opportunities of an entity: its option trades (FXO) of the strategy and trade currency
+-- fixed on or before the date, one row per LANNOTRO reference. Trade_Id is the key the posting
+-- screens pass on: the trade ids joined by '.', a comma, their count (e.g. "1.2,2").
+DROP PROCEDURE IF EXISTS spGetOptionOpportunity;;
+CREATE PROCEDURE spGetOptionOpportunity(IN Entity VARCHAR(50), IN Strategy VARCHAR(50), IN Currency VARCHAR(10), IN date DATETIME)
+BEGIN
+    SELECT CONCAT(GROUP_CONCAT(t.Trade_Id ORDER BY t.Trade_Id SEPARATOR '.'), ',', COUNT(*)) AS Trade_Id,
+           t.LANNOTRO_Ref_No, MIN(t.PC) AS PC, MIN(co.Company_Name) AS Company_Name, MIN(t.TradeCurrency) AS TradeCurrency,
+           MIN(t.Strategy) AS Strategy, MAX(t.Fixing_Date) AS Fixing_Date, MAX(t.Settle_Date) AS Settle_Date,
+           MIN(IFNULL(t.IsPosted, 0)) AS IsPosted, MIN(IFNULL(t.IsOptionOpportunityPosted, 0)) AS IsOptionOpportunityPosted,
+           MIN(IFNULL(t.IsOptionOpportunityMaturityPosted, 0)) AS IsOptionOpportunityMaturityPosted,
+           CONCAT_WS(' / ', MAX(t.CatJv), MAX(t.MiratiaJv)) AS Journal_Id
+      FROM LANNOTRO_tbl_Bloomberg_Trade_Temp t
+      JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Name = t.PC
+      JOIN LANNOTRO_tbl_ProfitCenter_Company_Mapping m ON m.PC_Id = pc.PC_Id AND m.Company_Id = Entity
+      JOIN LANNOTRO_tbl_Company_M co ON co.Company_Id = m.Company_Id
+     WHERE t.Security_Type_Id = 'FXO' AND t.Strategy = Strategy AND t.TradeCurrency = Currency
+       AND (date IS NULL OR DATE(t.Fixing_Date) <= DATE(date)) AND t.Reversal_Trade_Id IS NULL
+     GROUP BY t.LANNOTRO_Ref_No
+     ORDER BY MAX(t.Fixing_Date), t.LANNOTRO_Ref_No;
+END;;
+
+-- The option opportunities whose opening is posted, for their posting at maturity.
+DROP PROCEDURE IF EXISTS spGetOptionOpportunityMaturity;;
+CREATE PROCEDURE spGetOptionOpportunityMaturity(IN Entity VARCHAR(50), IN Strategy VARCHAR(50), IN Currency VARCHAR(10), IN date DATETIME)
+BEGIN
+    SELECT CONCAT(GROUP_CONCAT(t.Trade_Id ORDER BY t.Trade_Id SEPARATOR '.'), ',', COUNT(*)) AS Trade_Id,
+           t.LANNOTRO_Ref_No, MIN(t.PC) AS PC, MIN(co.Company_Name) AS Company_Name, MIN(t.TradeCurrency) AS TradeCurrency,
+           MIN(t.Strategy) AS Strategy, MAX(t.Fixing_Date) AS Fixing_Date, MAX(t.Settle_Date) AS Settle_Date,
+           MIN(IFNULL(t.IsPosted, 0)) AS IsPosted, MIN(IFNULL(t.IsOptionOpportunityPosted, 0)) AS IsOptionOpportunityPosted,
+           MIN(IFNULL(t.IsOptionOpportunityMaturityPosted, 0)) AS IsOptionOpportunityMaturityPosted,
+           MAX(t.OtpOppMJv) AS Journal_Id
+      FROM LANNOTRO_tbl_Bloomberg_Trade_Temp t
+      JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Name = t.PC
+      JOIN LANNOTRO_tbl_ProfitCenter_Company_Mapping m ON m.PC_Id = pc.PC_Id AND m.Company_Id = Entity
+      JOIN LANNOTRO_tbl_Company_M co ON co.Company_Id = m.Company_Id
+     WHERE t.Security_Type_Id = 'FXO' AND t.Strategy = Strategy AND t.TradeCurrency = Currency
+       AND t.IsOptionOpportunityPosted = 1
+       AND (date IS NULL OR DATE(t.Fixing_Date) <= DATE(date)) AND t.Reversal_Trade_Id IS NULL
+     GROUP BY t.LANNOTRO_Ref_No
+     ORDER BY MAX(t.Fixing_Date), t.LANNOTRO_Ref_No;
+END;;
+
+-- The journal lines of one option opportunity (key as spGetOptionOpportunity gives it): one
+-- premium line per trade on the P&L account 5116000000 (a bought option's premium is a debit),
+-- and a sum line (ISSum) on the balance sheet account 2181000010 that balances them, in the
+-- premium currency with its base rate against USD.
+DROP PROCEDURE IF EXISTS spGetOptionOpportunityDetails;;
+CREATE PROCEDURE spGetOptionOpportunityDetails(IN TradeIds VARCHAR(500))
+BEGIN
+    DECLARE vIds VARCHAR(500) DEFAULT REPLACE(SUBSTRING_INDEX(TradeIds, ',', 1), '.', ',');
+    DECLARE vUsd INT;
+    SELECT c.Currency_Id INTO vUsd FROM LANNOTRO_tbl_Currency_M c WHERE c.Currency_Name = 'USD' LIMIT 1;
+
+    DROP TEMPORARY TABLE IF EXISTS tmpOptionOpportunity;
+    CREATE TEMPORARY TABLE tmpOptionOpportunity AS
+    SELECT CAST(0 AS UNSIGNED) AS ISSum, CAST(t.Trade_Id AS CHAR(20)) AS Trade_Id, t.Bloomberg_Tkt_No, '5116000000' AS AccountCode,
+           ABS(IFNULL(t.Premium, 0)) AS Amount, CAST(0 AS DECIMAL(19,4)) AS Amount_In_USD,
+           co.Company_Name,
+           IFNULL((SELECT CONCAT('IC', cc.SAP_Code) FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping om
+                     JOIN LANNOTRO_tbl_Company_M cc ON cc.Company_Id = om.Company_Id WHERE om.Old_PC = t.Counter_Party LIMIT 1), '000') AS CounterParty1,
+           IFNULL((SELECT CONCAT('IC', co.SAP_Code)), '000') AS CounterParty2,
+           IF(UPPER(LEFT(t.Buy_Sell, 1)) IN ('B', 'P'), 'DR', 'CR') AS CROrDR,
+           IFNULL(co.Business_Location, '') AS SunISOCode, co.SAP_Account_No,
+           IFNULL(t.Premium_Currency, t.TradeCurrency) AS Currency,
+           (SELECT c.Currency_Id FROM LANNOTRO_tbl_Currency_M c WHERE c.Currency_Name = IFNULL(t.Premium_Currency, t.TradeCurrency) LIMIT 1) AS Currency_Id,
+           CAST(NULL AS DECIMAL(18,6)) AS FxRate, pc.PC_Id, t.LANNOTRO_Ref_No AS Transaction_Ref,
+           CONCAT('OPT PREMIUM ', IFNULL(t.Full_Name, ''), ' ', IFNULL(t.Bloomberg_Tkt_No, '')) AS Decription,
+           t.Fixing_Date, t.IsOptionOpportunityPosted, t.PC, t.LANNOTRO_Ref_No, t.Strategy AS SubProduct,
+           t.Trade_Date AS TransactionDate, t.Trade_Date AS TradeDate
+      FROM LANNOTRO_tbl_Bloomberg_Trade_Temp t
+      JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Name = t.PC
+      LEFT JOIN LANNOTRO_tbl_ProfitCenter_Company_Mapping m ON m.PC_Id = pc.PC_Id
+      LEFT JOIN LANNOTRO_tbl_Company_M co ON co.Company_Id = m.Company_Id
+     WHERE FIND_IN_SET(t.Trade_Id, vIds) > 0;
+
+    UPDATE tmpOptionOpportunity o
+       SET o.FxRate = IF(o.Currency = 'USD', 1,
+           (SELECT r.fxRate FROM LANNOTRO_tbl_FxRateMaintenance_M r
+             WHERE r.Currency_ID = o.Currency_Id AND r.DocCurrency_ID = vUsd
+               AND DATE(o.TransactionDate) >= DATE(r.EffectiveDate) AND (r.ExpiryDate IS NULL OR DATE(o.TransactionDate) <= DATE(r.ExpiryDate))
+             ORDER BY r.EffectiveDate DESC LIMIT 1));
+    UPDATE tmpOptionOpportunity o SET o.Amount_In_USD = IFNULL(ROUND(o.Amount / o.FxRate, 2), 0);
+
+    SELECT o.* FROM tmpOptionOpportunity o
+    UNION ALL
+    SELECT 1, MIN(o.Trade_Id), MIN(o.Bloomberg_Tkt_No), '2181000010',
+           ABS(SUM(IF(o.CROrDR = 'DR', o.Amount, -o.Amount))), ABS(SUM(IF(o.CROrDR = 'DR', o.Amount_In_USD, -o.Amount_In_USD))),
+           MIN(o.Company_Name), MIN(o.CounterParty1), MIN(o.CounterParty2),
+           IF(SUM(IF(o.CROrDR = 'DR', o.Amount, -o.Amount)) >= 0, 'CR', 'DR'),
+           MIN(o.SunISOCode), MIN(o.SAP_Account_No), MIN(o.Currency), MIN(o.Currency_Id), MIN(o.FxRate), MIN(o.PC_Id),
+           MIN(o.Transaction_Ref), CONCAT('OPT PREMIUM ', MIN(o.LANNOTRO_Ref_No)), MAX(o.Fixing_Date), MIN(o.IsOptionOpportunityPosted),
+           MIN(o.PC), MIN(o.LANNOTRO_Ref_No), MIN(o.SubProduct), MIN(o.TransactionDate), MIN(o.TradeDate)
+      FROM tmpOptionOpportunity o
+    HAVING COUNT(*) > 0;
+END;;
+
 DELIMITER ;

@@ -862,9 +862,8 @@ namespace LANNOTRO.Models
                     int tradeId = Convert.ToInt32(tradeNo);
                     LANNOTRO_tbl_Bloomberg_Trade_Temp data = context.LANNOTRO_tbl_Bloomberg_Trade_Temp.Where(w => w.Trade_Id == tradeId).FirstOrDefault();
 
-                    // The trade is marked posted even when both journal numbers are empty or are
-                    // rejected below.
-                    if (data.IsPosted == null || data.IsPosted == false)
+                    // The trade is marked posted once a journal number is given.
+                    if ((data.IsPosted == null || data.IsPosted == false) && !(string.IsNullOrEmpty(journalNo1) && string.IsNullOrEmpty(journalNo2)))
                     {
                         data.IsPosted = true;
                     }
@@ -1490,9 +1489,9 @@ namespace LANNOTRO.Models
                                 // id yet are picked.
                                 tradeTemp = context.LANNOTRO_tbl_Bloomberg_Trade_Temp.Where(p => p.Trade_Id == tId && p.IsOptionOpportunityPosted == true && (p.IsOptionOpportunityMaturityPosted == null || p.IsOptionOpportunityMaturityPosted == false) && p.OptOppMBussiness_Doc_no_Miratia == null).FirstOrDefault();
                             }
-                            // Only the Miratia pass, and only while no Miratia journal number
+                            // Only the Miratia pass, and only while no maturity journal number
                             // exists, records the maturity document id.
-                            if (cnt == 1 && tradeTemp.MiratiaJv == null)
+                            if (cnt == 1 && tradeTemp.OtpOppMJv == null)
                             {
                                 tradeTemp.OptOppMBussiness_Doc_no_Miratia = businessDocCode;
                                 tradeTemp.Updated_By = DropDownModel.GetUserName();

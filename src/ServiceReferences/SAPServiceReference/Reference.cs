@@ -124,6 +124,9 @@ namespace LANNOTRO.SAPServiceReference
         OptionCollateralReceiptTransaction,
         ZIC017,
         ZIC019,
+        // Sent by number by BloombergModel.BloombergPostAccountOpp: 15 for the CAT side, 13 for the Miratia side of an option opportunity.
+        OptionOpportunityMiratia = 13,
+        OptionOpportunityCAT = 15,
     }
 
     [XmlType(Namespace = SapXml.Sap)]
