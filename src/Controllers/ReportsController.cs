@@ -271,6 +271,8 @@ namespace LANNOTRO.Controllers
         [Authorize]
         public ActionResult OpenTradeDetailReport(CustomizableOpentradedetailReportModel model = null, string StrategyType = null, string StrategySubID = null, string Entity = null)
         {
+            if (Session["HasFullAccess"] == null)
+                Session["HasFullAccess"] = MenuModel.HasFullAccess(string.Empty);
             if (Session != null && Session["HasFullAccess"] != null && (Boolean)Session["HasFullAccess"] == true)
             {
                 if (model == null)
@@ -2101,7 +2103,7 @@ namespace LANNOTRO.Controllers
             {
                 TempData["Report"] = "GenerateReports";
                 Session["CustomizablePNLDetailsReportModel"] = model;
-                return RedirectToAction("PNLDetailReportViewForPDF", "Reports", model);
+                return RedirectToAction("PNLDetailReportViewForPDF", "Reports");
             }
             return View(model);
         }
@@ -2112,10 +2114,7 @@ namespace LANNOTRO.Controllers
                 Session["HasFullAccess"] = MenuModel.HasFullAccess(string.Empty);
             if ((Boolean)Session["HasFullAccess"] == true)
             {
-                if (model == null)
-                {
-                    model = new CustomizablePNLDetailsReportModel();
-                }
+                model = Session["CustomizablePNLDetailsReportModel"] as CustomizablePNLDetailsReportModel ?? model ?? new CustomizablePNLDetailsReportModel();
                 ViewData["GetLANNOTROReference"] = DropDownModel.GetLANNOTRO_Ref_Numbers(false);
                 ViewData["StrategyType"] = DropDownModel.GetStrategyTypes();
                 ViewBag.Report = "GenerateReports";
