@@ -93,15 +93,15 @@ namespace LANNOTRO.Models
                                     into g
                                 select new
                                 {
-                                    year = g.Key.year,
-                                    month = g.Key.month,
-                                    Profit = g.Sum(x => x.Profit),
-                                    Option = g.Sum(x => x.Options),
-                                    NDF = g.Sum(x => x.NDF),
-                                    DF = g.Sum(x => x.DF),
-                                    Cost = g.Sum(x => x.Cost_USD),
-                                    Income = g.Sum(x => x.Income_USD),
-                                    Monthyear = g.Key.Monthyear
+                                    Year = g.Key.year,
+                                    Month = g.Key.month,
+                                    SubTotalProfitAmount = g.Sum(x => x.Profit),
+                                    SubTotalOptionsAmount = g.Sum(x => x.Options),
+                                    SubTotalNDFAmount = g.Sum(x => x.NDF),
+                                    SubTotalDFAmount = g.Sum(x => x.DF),
+                                    SubTotalCostAmount = g.Sum(x => x.Cost_USD),
+                                    SubTotalIncomeAmount = g.Sum(x => x.Income_USD),
+                                    Month_Year = g.Key.Monthyear
                                 }).ToList();
                     }
 

@@ -79,8 +79,8 @@ namespace LANNOTRO.Models
                                 select new
                                 {
                                     Currency = g.Key,
-                                    TransactionAmount = g.Sum(x => x.TransactionAmount),
-                                    BaseAmount = g.Sum(x => x.BaseAmount),
+                                    SubTotalTranactionAmount = g.Sum(x => x.TransactionAmount),
+                                    SubTotalBaseAmount = g.Sum(x => x.BaseAmount),
                                 }).ToList();
                     }
 

@@ -171,7 +171,7 @@ namespace LANNOTRO.Models
                 // no trade row; any matched number appears once per matching trade row.
                 return String.Join(",",
                     (from w
-                        in obj.LANNOTRO_tbl_Trades_Origination_T.AsEnumerable()
+                        in obj.LANNOTRO_tbl_Trades_Origination_T.Select(t => new { t.LANNOTRO_Ref_No }).AsEnumerable()
                      where _SelectedLANNOTRORefNo.Split(',').Contains(Convert.ToString(w.LANNOTRO_Ref_No))
                      select w.LANNOTRO_Ref_No).ToArray());
             }

@@ -1065,7 +1065,7 @@ namespace LANNOTRO.ReportLayout
             this.dsPNLDetailReort2});
             this.DataAdapter = this.rptAccounting_PNL_DetailsTableAdapter;
             this.DataMember = "rptAccounting_PNL_Details";
-            this.DataSource = this.dsPNLDetailReort2;
+            this.DataSource = this.dsPNLDetailReort1;
             this.Margins = new System.Drawing.Printing.Margins(23, 18, 0, 0);
             this.PageHeight = 2339;
             this.PageWidth = 1654;

@@ -18,8 +18,8 @@ namespace LANNOTRO.ReportLayout
             Name = "SubRptCurrencySubTotal_transaction";
             var detail = new DetailBand { Name = "Detail", HeightF = 23F };
             detail.Controls.Add(Cell("[Currency]", 0F, 144.9986F, null));
-            detail.Controls.Add(Cell("[TransactionAmount]", 271.0403F, 194.9F, "{0:n}"));
-            detail.Controls.Add(Cell("[BaseAmount]", 466.6203F, 170.1559F, "{0:n}"));
+            detail.Controls.Add(Cell("[SubTotalTranactionAmount]", 271.0403F, 194.9F, "{0:n}"));
+            detail.Controls.Add(Cell("[SubTotalBaseAmount]", 466.6203F, 170.1559F, "{0:n}"));
             Bands.Add(detail);
             Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
             DataSourceDemanded += SubRptCurrencySubTotal_DataSourceDemanded;
