@@ -147,14 +147,14 @@ namespace LANNOTRO.Tests
             var client = await SignedIn("t_bbg_file");
 
             Assert.Contains("BLOOMBERG data processed and uploaded successfully", await Upload(client));
-            Assert.Equal(4L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Bloomberg_Trade_T WHERE Bloomberg_Trade_No LIKE '77%'"));
+            Assert.Equal(5L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Bloomberg_Trade_T WHERE Bloomberg_Trade_No LIKE '77%'"));
             Assert.Equal("DF", TradeValue(TradeId("770001"), "Security_Type_Id"));
             Assert.Equal("NDF", TradeValue(TradeId("770003"), "Security_Type_Id"));
             Assert.Equal("FXO", TradeValue(TradeId("770004"), "Security_Type_Id"));
 
             // The same file again brings nothing new.
             Assert.DoesNotContain("uploaded successfully", await Upload(client));
-            Assert.Equal(4L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Bloomberg_Trade_T WHERE Bloomberg_Trade_No LIKE '77%'"));
+            Assert.Equal(5L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Bloomberg_Trade_T WHERE Bloomberg_Trade_No LIKE '77%'"));
 
             var may = await client.PostAsync("/Bloomberg/ViewTradeData", new FormUrlEncodedContent(new Dictionary<string, string> { ["Month"] = "5", ["Year"] = "2026" }));
             var html = await may.Content.ReadAsStringAsync();
@@ -284,6 +284,36 @@ namespace LANNOTRO.Tests
             Assert.Contains("JV Number 1 has been updated successfully", byHand.GetProperty("message").GetString());
             Assert.Equal("JV-2", TradeValue(manual, "Jv_No1"));
             Assert.True(Convert.ToBoolean(TradeValue(manual, "IsPosted")));
+        }
+
+        [Fact]
+        public async Task PostsAnOptionOpportunityForBothEntities()
+        {
+            Setup();
+            var client = await SignedIn("t_bbg_optopp");
+            await Upload(client);
+            var key = TradeId("770005") + ",1";
+            const string opp = "Strategy=BBG+OPT+OPP&Currency=INR&maturityDate=30/06/2026&Entity=BBGCO";
+
+            Assert.Contains($"value=\"{key}\"", await client.GetStringAsync("/BloombergPosting/FxOptionOpportunityPostingPartial?" + opp));
+            Assert.True((await GetJson(client, $"/BloombergPosting/CheckBaseRateOptionOpp?bloombergtradeNos={key}&Entity=BBGCO")).GetBoolean());
+            var preview = await client.GetStringAsync($"/BloombergPosting/SunPostGridPopUp?bloombergtradeNos={key}&sourceType=OptOpp");
+            Assert.Contains("value=\"OptOpp.1.770005\"", preview);                 // the CAT premium line
+            Assert.Contains("value=\"OptOpp.S.2.770005\"", preview);               // the Miratia balancing line
+
+            using (ListenAsSap())
+            {
+                var posted = await GetJson(client, $"/BloombergPosting/SAPPostAccount?bloombergtradeNos={key}&sourcetype=OptOpp&postingType=S&Strategy=BBG+OPT+OPP&Currency=INR&MaturityDate=30/06/2026&Entity=BBGCO");
+                Assert.Contains("Posting to SAP", posted.GetProperty("ResponseMessage").GetString());
+            }
+            var docs = DocIds("BBG-0005");
+            Assert.Equal(2, docs.Count);
+            await AnswerAsSap(client, docs[0], "SUCCESS", "5100007201");
+            await AnswerAsSap(client, docs[1], "SUCCESS", "5100007202");
+            int id = TradeId("770005");
+            await Until(() => "5100007202".Equals(TradeValue(id, "MiratiaJv")));
+            Assert.Equal("5100007201", TradeValue(id, "CatJv"));
+            Assert.True(Convert.ToBoolean(TradeValue(id, "IsOptionOpportunityPosted")));
         }
 
         [Fact]
