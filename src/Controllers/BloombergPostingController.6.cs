@@ -625,9 +625,8 @@ namespace LANNOTRO.Controllers
                         else
                         {
                             // Any row missing an account, counterparty, reference or PGU abandons
-                            // the whole batch and returns null, so none of the rows, including
-                            // valid ones, are saved.
-                            return null;
+                            // the whole batch, so none of the rows are saved; the preview shows why.
+                            throw new ArgumentException("Row " + bloomberg.RowIdentifier + ": account, counterparty, reference and PGU are required.");
                         }
 
                         if (bloomberg.CounterParty != null)
@@ -636,7 +635,7 @@ namespace LANNOTRO.Controllers
                         }
                         else
                         {
-                            return null;
+                            throw new ArgumentException("Row " + bloomberg.RowIdentifier + ": account, counterparty, reference and PGU are required.");
                         }
 
                         if (bloomberg.TransactionReference != null)
@@ -645,7 +644,7 @@ namespace LANNOTRO.Controllers
                         }
                         else
                         {
-                            return null;
+                            throw new ArgumentException("Row " + bloomberg.RowIdentifier + ": account, counterparty, reference and PGU are required.");
                         }
 
                         if (bloomberg.PGU != null)
@@ -654,7 +653,7 @@ namespace LANNOTRO.Controllers
                         }
                         else
                         {
-                            return null;
+                            throw new ArgumentException("Row " + bloomberg.RowIdentifier + ": account, counterparty, reference and PGU are required.");
                         }
 
 

@@ -146,6 +146,7 @@ namespace LANNOTRO.Tests
             Setup();
             var client = await SignedIn("t_bbg_file");
 
+            Assert.Contains("Take in the Bloomberg file", await client.GetStringAsync("/Bloomberg/Index"));
             Assert.Contains("BLOOMBERG data processed and uploaded successfully", await Upload(client));
             Assert.Equal(5L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Bloomberg_Trade_T WHERE Bloomberg_Trade_No LIKE '77%'"));
             Assert.Equal("DF", TradeValue(TradeId("770001"), "Security_Type_Id"));
@@ -179,6 +180,7 @@ namespace LANNOTRO.Tests
             };
             async Task<string> Command() => await (await client.PostAsync("/ManipulateBloombergData/Command", new FormUrlEncodedContent(fields))).Content.ReadAsStringAsync();
 
+            Assert.Contains("bloombergEdit", await client.GetStringAsync("/ManipulateBloombergData/Index"));
             Assert.Contains("Data save successfully", await Command());
             int id = TradeId("770010");
             Assert.Equal(10000m, AppFactory.Scalar("SELECT Amount1 FROM LANNOTRO_tbl_Bloomberg_Trade_T WHERE Bloomberg_Trade_No = '770010'"));
@@ -209,6 +211,11 @@ namespace LANNOTRO.Tests
             await Upload(client);
             int first = TradeId("770001"), second = TradeId("770002");
 
+            Assert.Contains("Show trades", await client.GetStringAsync("/BloombergPosting/FxOpportunity"));
+            var chosen = await client.PostAsync("/BloombergPosting/FxOpportunity", new FormUrlEncodedContent(new Dictionary<string, string>
+                { ["Strategy"] = "BBG OPP", ["Currency"] = "INR", ["MaturityDate"] = "30/06/2026", ["Entity"] = "BBGCO" }));
+            Assert.Equal(HttpStatusCode.Redirect, chosen.StatusCode);
+            Assert.Contains("Preview journal", await client.GetStringAsync(chosen.Headers.Location.ToString()));
             var list = await client.GetStringAsync("/BloombergPosting/FxOpportunityPostingPartial?" + Filters);
             Assert.Contains($"value=\"{first}\"", list);
             Assert.Contains($"value=\"{second}\"", list);
@@ -226,6 +233,13 @@ namespace LANNOTRO.Tests
             var edited = await client.PostAsync("/BloombergPosting/BloombergRecordBatchUpdate", new FormUrlEncodedContent(edit));
             Assert.Contains("value=\"5116000099\"", await edited.Content.ReadAsStringAsync());
             Assert.Equal("5116000099", AppFactory.Scalar("SELECT Account_No1 FROM LANNOTRO_tbl_Bloomberg_Updated_Records WHERE Bloomberg_Tkt_No = '770001'"));
+            // An emptied account is refused and nothing of the batch is saved.
+            edit["Update[0].AccountCode"] = "";
+            edit["Update[1].AccountCode"] = "1172000001";
+            var refused = await client.PostAsync("/BloombergPosting/BloombergRecordBatchUpdate", new FormUrlEncodedContent(edit));
+            Assert.Contains("are required", await refused.Content.ReadAsStringAsync());
+            Assert.Equal("5116000099", AppFactory.Scalar("SELECT Account_No1 FROM LANNOTRO_tbl_Bloomberg_Updated_Records WHERE Bloomberg_Tkt_No = '770001'"));
+            Assert.NotEqual("1172000001", AppFactory.Scalar("SELECT Account_No2 FROM LANNOTRO_tbl_Bloomberg_Updated_Records WHERE Bloomberg_Tkt_No = '770001'"));
 
             using (ListenAsSap())
             {
@@ -265,6 +279,9 @@ namespace LANNOTRO.Tests
             int ndf = TradeId("770003"), option = TradeId("770004"), manual = TradeId("770002");
 
             Assert.Contains($"value=\"{ndf}\"", await client.GetStringAsync("/BloombergPosting/FxDirectionalPostingPartial?Strategy=BBG+DIR&Currency=INR&maturityDate=31/07/2026&Entity=BBGCO"));
+            Assert.Contains($"value=\"{ndf}\"", await client.GetStringAsync("/BloombergPosting/FxJVSGVegoilPostingPartial?Strategy=BBG+DIR&Currency=INR&maturityDate=31/07/2026&Entity=BBGCO"));
+            Assert.True((await GetJson(client, $"/BloombergPosting/CheckBaseRateJVSGVeg?bloombergtradeNos={ndf}&Entity=BBGCO")).GetBoolean());
+            Assert.Contains("value=\"3.770003\"", await client.GetStringAsync($"/BloombergPosting/SunPostGridPopUp?bloombergtradeNos={ndf}&sourceType=FXJVSGV"));
             Assert.Contains($"value=\"{option}\"", await client.GetStringAsync("/BloombergPosting/FxOptionPostingPartial?Strategy=BBG+OPT&Currency=INR&maturityDate=30/06/2026&Entity=BBGCO"));
             Assert.True((await GetJson(client, $"/BloombergPosting/CheckBaseRateOption?bloombergtradeNos={option}&Entity=BBGCO")).GetBoolean());
             Assert.Contains("value=\"1.770004\"", await client.GetStringAsync($"/BloombergPosting/SunPostGridPopUp?bloombergtradeNos={option}&sourceType=FXO"));
