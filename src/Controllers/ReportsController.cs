@@ -182,6 +182,29 @@ namespace LANNOTRO.Controllers
             return View();
         }
 
+        // The month's hedge accounting as a PDF, written by Utility/ExportToPDF.
+        [Authorize]
+        [HttpPost]
+        public ActionResult HedgeAccountingReport(int Month, int Year, decimal Prev_Month_End_Rate, decimal Curr_Month_End_Rate)
+        {
+            string path = Path.GetTempFileName();
+            ExportToPDF.Export(new RptHedgeAccounting(Month, Year, Prev_Month_End_Rate, Curr_Month_End_Rate), path);
+            return HedgeAccountingFile(path, "RptHedgeAccounting.pdf");
+        }
+
+        // The file ExportToPDF wrote, or the page with the error when the export failed (ExportToPDF swallows it).
+        private ActionResult HedgeAccountingFile(string path, string name)
+        {
+            byte[] pdf = new FileInfo(path).Length > 0 ? System.IO.File.ReadAllBytes(path) : null;
+            System.IO.File.Delete(path);
+            if (pdf == null)
+            {
+                ViewBag.Error = "The report could not be exported.";
+                return View();
+            }
+            return File(pdf, "application/pdf", name);
+        }
+
         [Authorize]
         public ActionResult SFWDTradeReport()
         {
@@ -192,6 +215,15 @@ namespace LANNOTRO.Controllers
         public ActionResult HedgeAccountingReportSettled()
         {
             return View();
+        }
+
+        [Authorize]
+        [HttpPost]
+        public ActionResult HedgeAccountingReportSettled(int Month, int Year, decimal Prev_Month_End_Rate, decimal Curr_Month_End_Rate)
+        {
+            string path = Path.GetTempFileName();
+            ExportToPDF.Export(new Report_HedgeAccountingSettled(Month, Year, Prev_Month_End_Rate, Curr_Month_End_Rate), path);
+            return HedgeAccountingFile(path, "Report_HedgeAccountingSettled.pdf");
         }
 
         [Authorize]

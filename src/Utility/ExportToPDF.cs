@@ -20,7 +20,6 @@ namespace LANNOTRO.Utility
                 objPDF.DocumentOptions.Subject = "INOINR";
                 objPDF.DocumentOptions.Title = "RptINOINR";
                 report.ExportToPdf(_path);
-                StartProcess(_path);
             }
             catch
             {
@@ -42,7 +41,6 @@ namespace LANNOTRO.Utility
                 objPDF.DocumentOptions.Subject = "INOINR";
                 objPDF.DocumentOptions.Title = "RptINOINR";
                 report.ExportToPdf(_path);
-                StartProcess(_path);
             }
             catch
             {
