@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Sets up the LANNOTRO database on this machine: installs MariaDB if it is missing, starts it,
+# Sets up the LANNOTRO database on this machine: installs MariaDB (and libgdiplus) if missing, starts it,
 # creates the database and its user, and loads schema.sql, procedures/*.sql and seed.sql.
 # Run as root. Each run leaves a clean database (the lannotro database is dropped and re-created).
 set -euo pipefail
@@ -32,6 +32,14 @@ if ! command -v mariadbd >/dev/null 2>&1 && ! command -v mysqld >/dev/null 2>&1 
     export DEBIAN_FRONTEND=noninteractive
     apt-get update -q
     apt-get install -y -q mariadb-server mariadb-client </dev/null
+fi
+
+# The program's System.Drawing use (report layouts, spreadsheet column widths) needs libgdiplus.
+if ! dpkg -s libgdiplus >/dev/null 2>&1; then
+    echo "Installing libgdiplus..."
+    export DEBIAN_FRONTEND=noninteractive
+    apt-get update -q
+    apt-get install -y -q libgdiplus </dev/null
 fi
 
 ROOT_SQL=(mariadb --protocol=socket -uroot)
