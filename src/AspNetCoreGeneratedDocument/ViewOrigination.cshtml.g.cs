@@ -24,7 +24,6 @@ using LANNOTRO.Models;
 #nullable disable
 #nullable restore
 #line 3 "/home/runner/work/meldavia/meldavia/Areas/ReportsArea/Views/_ViewImports.cshtml"
-using LANNOTRO.Areas.ReportsArea.Models;
 
 #line default
 #line hidden

@@ -477,10 +477,10 @@ namespace LANNOTRO.Controllers {
             return PartialView("TradeFlowNoPartial");
         }
 
-        public ActionResult DistributionPartial()
+        public ActionResult DistributionPartial(string _lannotroRefNo = "")
         {
             DistributionFieldValue();
-            var DDmodel = TradeModel.GetDistributionDetails();
+            var DDmodel = TradeModel.GetDistributionDetails(_lannotroRefNo ?? "");
 
             return PartialView(DDmodel);
         }

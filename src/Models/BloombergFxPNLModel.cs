@@ -60,6 +60,103 @@ namespace LANNOTRO.Models
             }
         }
 
+        /// <summary>
+        /// The Bloomberg tickets of a trade: those booked against its reference and those named
+        /// in its origination's Bloomberg_Trade (comma separated).
+        /// </summary>
+        private static List<string> GetTradeTickets(LANNOTRO_DB_Entities dbContext, string lannotroRefNo)
+        {
+            var tickets = dbContext.LANNOTRO_tbl_Bloomberg_Trade_T.Where(t => t.LANNOTRO_Ref_No == lannotroRefNo).Select(t => t.Bloomberg_Trade_No).ToList();
+            var named = dbContext.LANNOTRO_tbl_Trades_Origination_T.Where(o => o.LANNOTRO_Ref_No == lannotroRefNo).Select(o => o.Bloomberg_Trade).FirstOrDefault();
+            if (!string.IsNullOrWhiteSpace(named))
+            {
+                tickets.AddRange(named.Split(',').Select(t => t.Trim()).Where(t => t != ""));
+            }
+            return tickets.Distinct().ToList();
+        }
+
+        /// <summary>
+        /// The profit-and-loss postings of the trade's Bloomberg tickets, with their names.
+        /// </summary>
+        public static IEnumerable<BloombergFxPNLModel> GetBloombergAccountIncome(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities dbContext = new LANNOTRO_DB_Entities())
+            {
+                var tickets = GetTradeTickets(dbContext, lannotroRefNo);
+                var rows = dbContext.LANNOTRO_tbl_Bloomberg_Accounting_T.Where(a => tickets.Contains(a.Bloomberg_Tkt_No)).ToList();
+                var status = dbContext.LANNOTRO_tbl_Account_Status_H.ToList().ToDictionary(x => x.Account_Status_Id, x => x.Account_Status_Name);
+                return rows.Select(a => Describe(dbContext, new BloombergFxPNLModel
+                {
+                    Id = a.Id,
+                    Status_Id = a.Status_Id,
+                    Status = status.TryGetValue(a.Status_Id, out var st) ? st : null,
+                    Booking_Entity_Id = a.Booking_Entity_Id,
+                    Posting_Date = a.Posting_Date,
+                    Currency_Id = a.Currency_Id,
+                    PNL_Account_No = a.PNL_Account_No,
+                    Country_Id = a.Country_Id ?? 0,
+                    Fx_Rate = a.Fx_Rate,
+                    Assignment_No = a.Assignment_No,
+                    PC_Id = a.PC_Id,
+                    Income_Or_Cost = string.IsNullOrEmpty(a.Income_Or_Cost) ? ' ' : a.Income_Or_Cost[0],
+                    Amount = a.Amount,
+                    Amount_In_USD = a.Amount_In_USD,
+                    JV_No = a.JV_No,
+                    Bloomberg_Tkt_No = a.Bloomberg_Tkt_No,
+                    Strategy = a.Strategy,
+                    Due_Date = a.Due_Date ?? a.Posting_Date
+                })).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The balance-sheet postings of the trade's Bloomberg tickets, with their names.
+        /// </summary>
+        public static IEnumerable<BloombergFxPNLModel> GetBloombergAccountBSIncome(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities dbContext = new LANNOTRO_DB_Entities())
+            {
+                var tickets = GetTradeTickets(dbContext, lannotroRefNo);
+                var rows = dbContext.LANNOTRO_tbl_Bloomberg_Accounting_BS_T.Where(a => tickets.Contains(a.Bloomberg_Tkt_No)).ToList();
+                var status = dbContext.LANNOTRO_tbl_Publish_Status_H.ToList().ToDictionary(x => x.Publish_Status_Id, x => x.Publish_Status_Name);
+                return rows.Select(a => Describe(dbContext, new BloombergFxPNLModel
+                {
+                    Id = a.BlanceSheetID,
+                    Status_Id = a.Publish_Status_Id,
+                    Status = status.TryGetValue(a.Publish_Status_Id, out var st) ? st : null,
+                    Booking_Entity_Id = a.Booking_Entity_Id,
+                    Posting_Date = a.Posting_Date,
+                    Currency_Id = a.Currency_Id,
+                    PNL_Account_No = a.BS_Account_No,
+                    Country_Id = a.Country_Id ?? 0,
+                    Fx_Rate = a.Fx_Rate,
+                    Assignment_No = a.Assignment_No,
+                    PC_Id = a.PC_Id ?? 0,
+                    Income_Or_Cost = string.IsNullOrEmpty(a.Income_Or_Cost) ? ' ' : a.Income_Or_Cost[0],
+                    Amount = a.Amount,
+                    Amount_In_USD = a.Amount_In_USD,
+                    JV_No = a.JV_No,
+                    Bloomberg_Tkt_No = a.Bloomberg_Tkt_No,
+                    Strategy = a.Strategy,
+                    Due_Date = a.Due_Date ?? a.Posting_Date
+                })).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Fills the names of a posting's keys; income is credited and cost debited.
+        /// </summary>
+        private static BloombergFxPNLModel Describe(LANNOTRO_DB_Entities dbContext, BloombergFxPNLModel m)
+        {
+            m.Booking_Entity_Name = dbContext.LANNOTRO_tbl_Company_M.Where(c => c.Company_Id == m.Booking_Entity_Id).Select(c => c.Company_Name).FirstOrDefault();
+            m.Currency = dbContext.LANNOTRO_tbl_Currency_M.Where(c => c.Currency_Id == m.Currency_Id).Select(c => c.Currency_Name).FirstOrDefault();
+            m.PNL_Account_Code = dbContext.LANNOTRO_tbl_PNL_Account_M.Where(c => c.PNL_Account_No == m.PNL_Account_No).Select(c => c.PNL_Account_Description).FirstOrDefault();
+            m.Country_Name = dbContext.LANNOTRO_tbl_Country_M.Where(c => c.Country_Id == m.Country_Id).Select(c => c.Country_Name).FirstOrDefault();
+            m.PC_Name = dbContext.LANNOTRO_tbl_Profit_Center_M.Where(c => c.PC_Id == m.PC_Id).Select(c => c.PC_Name).FirstOrDefault();
+            m.DebitorCredit = m.Income_Or_Cost == 'I' ? "Credit" : "Debit";
+            return m;
+        }
+
         public static IEnumerable<spGetBloombergPNL_Result> GetBloombergPNL(string lannotroRefNo)
         {
             using (LANNOTRO_DB_Entities dbContext = new LANNOTRO_DB_Entities())

@@ -1784,5 +1784,92 @@ namespace LANNOTRO.Models
 
         #endregion Deal
 
+        #region Trade (issue 7)
+        /// <summary>
+        /// Risk issuers are the active counterparties of the trade form's risk-issuer combo.
+        /// </summary>
+        public static IEnumerable<LANNOTRO_tbl_Counter_Party_M> GetRiskIssuer()
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                return _objEntity.LANNOTRO_tbl_Counter_Party_M.Where(c => c.IsDeleted == false && c.IsActive == true).OrderBy(c => c.CP_Short_Name).ToList();
+            }
+        }
+
+        public static IEnumerable<LANNOTRO_tbl_Counter_Party_M> GetRiskIssuerByCountry(int countryId)
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                return _objEntity.LANNOTRO_tbl_Counter_Party_M.Where(c => c.IsDeleted == false && c.IsActive == true && c.CP_Country == countryId).OrderBy(c => c.CP_Short_Name).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The goods lines of the trade flows that the trade is mapped to.
+        /// </summary>
+        private static List<LANNOTRO_tbl_Trade_Flow_D> GetTradeFlowLines(LANNOTRO_DB_Entities _objEntity, string lannotroRefNo)
+        {
+            var flows = _objEntity.LANNOTRO_tbl_Trade_TradeFlow_T.Where(t => t.LANNOTRO_Ref_No == lannotroRefNo).Select(t => t.Trade_Flow_No).ToList();
+            return _objEntity.LANNOTRO_tbl_Trade_Flow_D.Where(d => flows.Contains(d.Trade_Flow_No) && d.IsDeleted != true).ToList();
+        }
+
+        public static IEnumerable<LANNOTRO_tbl_Port_M> GetOrigin(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                var ids = GetTradeFlowLines(_objEntity, lannotroRefNo).Select(d => d.Loading_Port_Id).Distinct().ToList();
+                return _objEntity.LANNOTRO_tbl_Port_M.Where(p => ids.Contains(p.Port_Id)).OrderBy(p => p.Port_Name).ToList();
+            }
+        }
+
+        public static IEnumerable<LANNOTRO_tbl_Port_M> GetDestination(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                var ids = GetTradeFlowLines(_objEntity, lannotroRefNo).Select(d => d.Discharge_Port_Id).Distinct().ToList();
+                return _objEntity.LANNOTRO_tbl_Port_M.Where(p => ids.Contains(p.Port_Id)).OrderBy(p => p.Port_Name).ToList();
+            }
+        }
+
+        public static IEnumerable<LANNOTRO_tbl_Goods_M> GetShipmentGoods(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                var ids = GetTradeFlowLines(_objEntity, lannotroRefNo).Select(d => d.Goods_Id).Distinct().ToList();
+                return _objEntity.LANNOTRO_tbl_Goods_M.Where(g => ids.Contains(g.Goods_Id)).OrderBy(g => g.Goods_Name).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The legal entities that stand in the trade's LANNOTRO string (its booking entities).
+        /// </summary>
+        public static IEnumerable<LegalEntityModel> GetAccountingEntity(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                var ids = new List<string>();
+                foreach (var s in _objEntity.LANNOTRO_tbl_LANNOTROString_T.Where(s => s.LANNOTRO_Ref_No == lannotroRefNo).ToList())
+                {
+                    ids.AddRange(new[] { s.Entity_Id1, s.Entity_Id2, s.Entity_Id3, s.Entity_Id4, s.Entity_Id5, s.Entity_Id6 }.Where(e => !string.IsNullOrEmpty(e)));
+                }
+                return _objEntity.LANNOTRO_tbl_Company_M.Where(c => ids.Contains(c.Company_Id)).OrderBy(c => c.Company_Name).ToList()
+                    .Select(c => new LegalEntityModel { Company_Id = c.Company_Id, Company_Name = c.Company_Name, Company_Description = c.Company_Description, Country_Id = c.Country_Id, InterCompanyCode = c.InterCompany_Code, SAPAccountNo = c.SAP_Account_No, SAPCode = c.SAP_Code }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The legal entities on the trade's contract string (counterparties joined to companies by
+        /// their intercompany code), as InvoiceModel.GetEntitiesForInvoice lists them.
+        /// </summary>
+        public static IEnumerable<LANNOTRO_tbl_Company_M> GetEntityByLANNOTRORefNo(string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
+            {
+                var cps = _objEntity.LANNOTRO_tbl_Contract_String.Where(w => w.LANNOTRO_Ref_No == lannotroRefNo).Select(w => w.EntityID).ToList();
+                return _objEntity.LANNOTRO_tbl_Counter_Party_M.Join(_objEntity.LANNOTRO_tbl_Company_M, C => C.CP_Code, CO => CO.InterCompany_Code, (C, CO) => new { C, CO }).Where(h => cps.Contains(h.C.CP_Id)).Select(h => h.CO).ToList().Distinct().OrderBy(c => c.Company_Name).ToList();
+            }
+        }
+        #endregion Trade (issue 7)
+
     }
 }

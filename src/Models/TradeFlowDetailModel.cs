@@ -49,6 +49,51 @@ namespace LANNOTRO.Models
         }
 
         /// <summary>
+        /// The goods lines of a trade flow that a trade of this strategy type draws on: the
+        /// administrational copy (IsAdministrational 1) for strategy type 1019, the other copy
+        /// otherwise. Quantity is the balance still open on the line.
+        /// </summary>
+        public static IEnumerable<TradeFlowDetailModel> GetTradeFlowGoodsDetail(string tradeFlowNo, int strategyTypeValue)
+        {
+            int isAdministrational = strategyTypeValue == 1019 ? 1 : 0;
+            using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
+            {
+                var lines = (from d in context.LANNOTRO_tbl_Trade_Flow_D
+                             join t in context.LANNOTRO_tbl_Trade_Flow_T on d.Trade_Flow_No equals t.Trade_Flow_No
+                             join g in context.LANNOTRO_tbl_Goods_M on d.Goods_Id equals g.Goods_Id
+                             where d.Trade_Flow_No == tradeFlowNo && d.IsDeleted == false && (d.IsAdministrational ?? 0) == isAdministrational
+                             select new TradeFlowDetailModel
+                             {
+                                 Id = d.Id,
+                                 Trade_Flow_No = d.Trade_Flow_No,
+                                 strategyTypeValue = strategyTypeValue,
+                                 Vessel = t.Vessel,
+                                 Goods_Id = d.Goods_Id,
+                                 Goods_Name = g.Goods_Name,
+                                 Loading_Port_Id = d.Loading_Port_Id,
+                                 Discharg_Port_Id = d.Discharge_Port_Id,
+                                 EncodedQuantity = d.EncodedQuantity,
+                                 EncodedBalanceQuantity = d.EncodedBalanceQuantity,
+                                 Remarks = d.Remarks
+                             }).ToList();
+                foreach (var item in lines)
+                {
+                    item.Quantity = Convert.ToDecimal(Utility.Encryption.Base64Decode(item.EncodedBalanceQuantity ?? item.EncodedQuantity));
+                }
+                return lines;
+            }
+        }
+
+        /// <summary>
+        /// True when a finalized invoice bills a shipment of this goods line; such a line can no
+        /// longer be removed (Message.TradeFlowDependency).
+        /// </summary>
+        private bool CheckDependency(int tradeFlowDetailId)
+        {
+            return TradeFlowModel.FinalizedInvoiceExistForTradeFlowDetail(tradeFlowDetailId);
+        }
+
+        /// <summary>
         /// Adds one goods line as a pair of rows: IsAdministrational 0 and 1, with identical route,
         /// goods and quantity values. Update and delete find the partner row by matching these
         /// values, so both rows must stay identical.

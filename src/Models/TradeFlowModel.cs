@@ -351,6 +351,29 @@ namespace LANNOTRO.Models
             }
         }
 
+        /// <summary>
+        /// A goods line depends on others when a finalized invoice bills one of its shipments.
+        /// </summary>
+        private bool CheckDependencyForTradeFlowDetails(int tradeFlowDetailId)
+        {
+            return FinalizedInvoiceExistForTradeFlowDetail(tradeFlowDetailId);
+        }
+
+        /// <summary>
+        /// True when an invoice line of a finalized invoice stands on a contract string line of a
+        /// shipment made from this goods line.
+        /// </summary>
+        public static bool FinalizedInvoiceExistForTradeFlowDetail(int tradeFlowDetailId)
+        {
+            using (LANNOTRO_DB_Entities lannotroEntities = new LANNOTRO_DB_Entities())
+            {
+                var shipments = lannotroEntities.LANNOTRO_tbl_Trades_Shipment_T.Where(m => m.Trade_Flow_Detail_Id == tradeFlowDetailId).Select(m => m.Shipment_Id).ToList();
+                var csds = lannotroEntities.LANNOTRO_tbl_Contract_String_D.Where(m => shipments.Contains(m.ShipmentId ?? -1)).Select(m => m.Id).ToList();
+                var invoiceIds = lannotroEntities.LANNOTRO_tbl_Invoice_D.Where(m => csds.Contains(m.ContractString_D_Id ?? -1)).Select(m => m.Invoice_Id).ToList();
+                return lannotroEntities.LANNOTRO_tbl_Invoice.Any(m => invoiceIds.Contains(m.Id) && m.Finalized == true);
+            }
+        }
+
         public static double getTotal(string _SelectedCounterParty, DateTime startdate, DateTime endDate, string desk, string createdBy = null, string transaction_Sub_Type = null)
         {
             using (LANNOTRO_DB_Entities obj = new LANNOTRO_DB_Entities())

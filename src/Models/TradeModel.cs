@@ -605,6 +605,19 @@ namespace LANNOTRO.Models
             }
         }
         /// <summary>
+        /// Identifies if a finalized invoice bills this shipment: an invoice line on a contract
+        /// string line of the shipment, whose invoice is finalized.
+        /// </summary>
+        public static bool FinalizedInvoiceDetailExistForShipment(int shipmentID)
+        {
+            using (LANNOTRO_DB_Entities db = new LANNOTRO_DB_Entities())
+            {
+                var csds = db.LANNOTRO_tbl_Contract_String_D.Where(m => m.ShipmentId == shipmentID).Select(m => m.Id).ToList();
+                var invoiceIds = db.LANNOTRO_tbl_Invoice_D.Where(m => csds.Contains(m.ContractString_D_Id ?? -1)).Select(m => m.Invoice_Id).ToList();
+                return db.LANNOTRO_tbl_Invoice.Where(m => invoiceIds.Contains(m.Id) && m.Finalized == true).Count() > 0;
+            }
+        }
+        /// <summary>
         /// Checks if contract strings exists for passed shipment id
         /// </summary>
         /// <param name="shipmentID"></param>
@@ -1874,6 +1887,42 @@ namespace LANNOTRO.Models
                     }
                 }
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// True when the accounting row's intercompany entity is a third party (no company of the
+        /// group stands behind it).
+        /// </summary>
+        public static bool CheckThirdParties(int accountingId)
+        {
+            using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
+            {
+                var interComp = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(a => a.Accounting_Id == accountingId).Select(a => a.InterComp_Entity_Id).FirstOrDefault();
+                if (string.IsNullOrEmpty(interComp) || dbo.LANNOTRO_tbl_Company_M.Any(c => c.Company_Id == interComp))
+                {
+                    return false;
+                }
+                return CheckIsThirdParty(new List<string> { interComp });
+            }
+        }
+
+        /// <summary>
+        /// The contract numbers of the trade in which the entity (or the counterparty that stands
+        /// for it) is buyer or seller, in the order they were made.
+        /// </summary>
+        public static List<string> GetContractNo(string entityId, string lannotroRefNo)
+        {
+            using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
+            {
+                var cpId = dbo.LANNOTRO_tbl_Company_M.Where(c => c.Company_Id == entityId).Select(c => c.CP_Id).FirstOrDefault();
+                var cpByCode = (from CO in dbo.LANNOTRO_tbl_Company_M
+                                join CM in dbo.LANNOTRO_tbl_Counter_Party_M on CO.InterCompany_Code equals CM.CP_Code
+                                where CO.Company_Id == entityId
+                                select CM.CP_Id).ToList();
+                var ids = cpByCode.Concat(new[] { entityId, cpId }).Where(x => x != null).ToList();
+                return dbo.LANNOTRO_tbl_Contract_T.Where(c => c.LANNOTRO_Ref_No == lannotroRefNo && c.Is_Deleted != true && (ids.Contains(c.Buyer_ID) || ids.Contains(c.Seller_ID)))
+                    .OrderBy(c => c.Contract_ID).Select(c => c.Contract_No).ToList();
             }
         }
 
