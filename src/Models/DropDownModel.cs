@@ -1784,11 +1784,6 @@ namespace LANNOTRO.Models
 
         #endregion Deal
 
-        #region Contract string, invoice and debit/credit note lookups (issue 9)
-        /// <summary>
-        /// The group companies on the contract string of a reference: each counterparty of the string
-        /// whose CP_Code is a company's InterCompany_Code.
-
         #region Trade (issue 7)
         /// <summary>
         /// Risk issuers are the active counterparties of the trade form's risk-issuer combo.
@@ -1870,12 +1865,12 @@ namespace LANNOTRO.Models
         {
             using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
             {
-                var cpIds = _objEntity.LANNOTRO_tbl_Contract_String.Where(c => c.LANNOTRO_Ref_No == lannotroRefNo).Select(c => c.EntityID).ToList();
-                return _objEntity.LANNOTRO_tbl_Counter_Party_M.Join(_objEntity.LANNOTRO_tbl_Company_M, cp => cp.CP_Code, co => co.InterCompany_Code, (cp, co) => new { cp, co })
-                    .Where(h => cpIds.Contains(h.cp.CP_Id) && h.co.IsDeleted == false).Select(h => h.co).ToList().Distinct().OrderBy(c => c.Company_Name).ToList();
+                var cps = _objEntity.LANNOTRO_tbl_Contract_String.Where(w => w.LANNOTRO_Ref_No == lannotroRefNo).Select(w => w.EntityID).ToList();
+                return _objEntity.LANNOTRO_tbl_Counter_Party_M.Join(_objEntity.LANNOTRO_tbl_Company_M, C => C.CP_Code, CO => CO.InterCompany_Code, (C, CO) => new { C, CO }).Where(h => cps.Contains(h.C.CP_Id)).Select(h => h.CO).ToList().Distinct().OrderBy(c => c.Company_Name).ToList();
             }
         }
-
+        #endregion 
+        #region Contract string, invoice and debit/credit note lookups (issue 9)
         /// <summary>
         /// The active payment instructions (banks) of the selling entity, the default first.
         /// </summary>
@@ -1888,24 +1883,7 @@ namespace LANNOTRO.Models
             }
         }
 
-        /// <summary>
-        /// The goods shipped on a reference (its shipments' goods), each once.
-        /// </summary>
-        public static IEnumerable<LANNOTRO_tbl_Goods_M> GetShipmentGoods(string lannotroRefNo)
-        {
-            using (LANNOTRO_DB_Entities _objEntity = new LANNOTRO_DB_Entities())
-            {
-                var goodsIds = _objEntity.LANNOTRO_tbl_Trades_Shipment_T.Where(s => s.LANNOTRO_Ref_No == lannotroRefNo).Select(s => s.Goods_Id).Distinct().ToList();
-                return _objEntity.LANNOTRO_tbl_Goods_M.Where(g => goodsIds.Contains(g.Goods_Id)).OrderBy(g => g.Goods_Name).ToList();
-            }
-        }
         #endregion
-
-                var cps = _objEntity.LANNOTRO_tbl_Contract_String.Where(w => w.LANNOTRO_Ref_No == lannotroRefNo).Select(w => w.EntityID).ToList();
-                return _objEntity.LANNOTRO_tbl_Counter_Party_M.Join(_objEntity.LANNOTRO_tbl_Company_M, C => C.CP_Code, CO => CO.InterCompany_Code, (C, CO) => new { C, CO }).Where(h => cps.Contains(h.C.CP_Id)).Select(h => h.CO).ToList().Distinct().OrderBy(c => c.Company_Name).ToList();
-            }
-        }
-        #endregion Trade (issue 7)
 
     }
 }
