@@ -64,7 +64,6 @@ namespace LANNOTRO.Tests
                 INSERT INTO LANNOTRO_tbl_Trades_Origination_T (Trade_Id, LANNOTRO_Ref_No, CP_Id, Country_Id, Trade_Date, Currency1_Id, Vessel, IsVoid, Trade_Status_Id) VALUES
                  (99501, 'CS-0001', 'CSCP1', 1, '2026-03-10', 9951, 'MV CS', 0, 1);
                 INSERT INTO LANNOTRO_tbl_Trade_Audit_T (Trade_Id, LANNOTRO_Ref_No, Created_By, Created_Date) VALUES (99501, 'CS-0001', 'test', NOW());
-                INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Vessel, IsDeleted, Added_By, Added_DateTime) VALUES ('CSTF1', 'MV CS One', 0, 'test', NOW());
                 INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted) VALUES ('CSTF1', 9951, 9952, '2026-03-01', 9951, 'test', NOW(), 0);
                 INSERT INTO LANNOTRO_tbl_Trade_TradeFlow_T (LANNOTRO_Ref_No, Trade_Flow_No, Added_By, Added_DateTime) VALUES ('CS-0001', 'CSTF1', 'test', NOW());
                 INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (Shipment_Id, LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity) VALUES
@@ -346,26 +345,36 @@ namespace LANNOTRO.Tests
             await Upload(client, Sheet("CS-0002", rows));
             Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo = 'CS-0001'"));
 
-            var upload = await Upload(client, Sheet(Ref, rows));
-            Assert.Equal(HttpStatusCode.Redirect, upload.StatusCode);
-            var grid = await client.GetStringAsync("/ContractString/GridUploadContractstringExcel?_LANNOTRORefNo=CS-0001");
-            Assert.Contains("value=\"CS Beta\"", grid);
-            Assert.Equal(12m, Convert.ToDecimal(AppFactory.Scalar("SELECT UnitPrice FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo = 'CS-0001' AND RowNumber = 3")));
-            Assert.Equal(100m, Convert.ToDecimal(AppFactory.Scalar("SELECT Quantity FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo = 'CS-0001' AND RowNumber = 3")));
-
-            // A row edited in the grid, then the staged rows saved as the contract string.
-            var edit = await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(new Dictionary<string, string>
+            // The trade flow header is removed again at the end: the trade flow screen numbers new
+            // flows from the latest header.
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_Id, Trade_Flow_No, Desk_Id, Vessel, IsDeleted, IsMailSent, Added_By, Added_DateTime) VALUES (99501, 'CSTF1', 1, 'MV CS One', 0, 0, 'test', NOW())");
+            try
             {
-                ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "3", ["EntityName"] = "CS Beta", ["Currency"] = "CSD", ["Goods_count"] = "1",
-                ["Goods"] = "CS Wheat", ["Vessel"] = "MV CS One", ["Quantity"] = "100", ["UnitPrice"] = "12.5", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
-                ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
-            }));
-            Assert.Contains("value=\"12.5", await edit.Content.ReadAsStringAsync());
-            var save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
-            Assert.Contains("/ContractString/Show", save.Headers.Location.OriginalString);
-            var data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
-            Assert.Equal(2, data.GetProperty("RecordCount").GetInt32());
-            Assert.Equal(12.5m, data.GetProperty("Result")[1].GetProperty("ContractStringDetail")[0].GetProperty("UnitPrice").GetDecimal());
+                var upload = await Upload(client, Sheet(Ref, rows));
+                Assert.Equal(HttpStatusCode.Redirect, upload.StatusCode);
+                var grid = await client.GetStringAsync("/ContractString/GridUploadContractstringExcel?_LANNOTRORefNo=CS-0001");
+                Assert.Contains("value=\"CS Beta\"", grid);
+                Assert.Equal(12m, Convert.ToDecimal(AppFactory.Scalar("SELECT UnitPrice FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo = 'CS-0001' AND RowNumber = 3")));
+                Assert.Equal(100m, Convert.ToDecimal(AppFactory.Scalar("SELECT Quantity FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo = 'CS-0001' AND RowNumber = 3")));
+
+                // A row edited in the grid, then the staged rows saved as the contract string.
+                var edit = await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "3", ["EntityName"] = "CS Beta", ["Currency"] = "CSD", ["Goods_count"] = "1",
+                    ["Goods"] = "CS Wheat", ["Vessel"] = "MV CS One", ["Quantity"] = "100", ["UnitPrice"] = "12.5", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
+                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
+                }));
+                Assert.Contains("value=\"12.5", await edit.Content.ReadAsStringAsync());
+                var save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
+                Assert.Contains("/ContractString/Show", save.Headers.Location.OriginalString);
+                var data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
+                Assert.Equal(2, data.GetProperty("RecordCount").GetInt32());
+                Assert.Equal(12.5m, data.GetProperty("Result")[1].GetProperty("ContractStringDetail")[0].GetProperty("UnitPrice").GetDecimal());
+            }
+            finally
+            {
+                AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'CSTF1'");
+            }
         }
 
         [Fact]
@@ -432,7 +441,7 @@ namespace LANNOTRO.Tests
             var created = await client.PostAsync("/Debit_Credit_Note/CreateDebit_Credit_Note", new FormUrlEncodedContent(new Dictionary<string, string>
             {
                 ["LANNOTRO_Ref_No"] = Ref, ["Seller_Id"] = "LCS1", ["CP_Id"] = "CSCP2", ["Invoice_Id"] = invoiceId.ToString(), ["DrOrCr"] = "D", ["Currency"] = "9951",
-                ["Contract_No"] = "SCSCP1/" + StringId("CSCP1"), ["NoteDate"] = "2026-03-25", ["Amount"] = "150.5", ["Text"] = "Quality claim", ["Remarks"] = "r",
+                ["Contract_No"] = "SCSCP1/" + StringId("CSCP1"), ["NoteDate"] = "2026-03-25", ["Amount"] = "150.5", ["Text"] = "Claim", ["Remarks"] = "r",
                 ["data[0].Id"] = "0", ["data[0].ContractString_D_Id"] = csd, ["data[0].GoodsID"] = "9951", ["data[0].MaxQuantity"] = "100", ["data[0].Quantity"] = "10", ["data[0].Unit_Price"] = "15.05",
                 ["AdditionalCosts[0].Id"] = "0", ["AdditionalCosts[0].Description"] = "Survey", ["AdditionalCosts[0].Amount"] = "20",
             }));
@@ -447,7 +456,7 @@ namespace LANNOTRO.Tests
             var update = await client.PostAsync("/Debit_Credit_Note/UpdateDebit_Credit_Note", new FormUrlEncodedContent(new Dictionary<string, string>
             {
                 ["Id"] = noteId.ToString(), ["LANNOTRO_Ref_No"] = Ref, ["Seller_Id"] = "LCS1", ["CP_Id"] = "CSCP2", ["Currency"] = "9951", ["Contract_No"] = "x",
-                ["Debit_Credit_No"] = "n", ["NoteDate"] = "2026-03-26", ["Amount"] = "175", ["Text"] = "Quality claim", ["DrOrCr"] = "D", ["AdditionalCosts[0].Amount"] = "0",
+                ["Debit_Credit_No"] = "n", ["NoteDate"] = "2026-03-26", ["Amount"] = "175", ["Text"] = "Claim", ["DrOrCr"] = "D", ["AdditionalCosts[0].Amount"] = "0",
             }));
             Assert.Contains("<td>175</td>", await update.Content.ReadAsStringAsync());
 
