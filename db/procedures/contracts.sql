@@ -500,4 +500,41 @@ BEGIN
      ORDER BY i.Id;
 END$$
 
+-- The live documents of a trade, with their type and uploader, and the user's rights on them (the
+-- ManipulateDocuments right of the user's role) as 'TRUE'/'FALSE'.
+DROP PROCEDURE IF EXISTS spGetDocumentation$$
+CREATE PROCEDURE spGetDocumentation(IN lannoTro_Ref_No VARCHAR(50), IN action_By VARCHAR(50))
+BEGIN
+    DECLARE v_right VARCHAR(5);
+    SELECT IF(EXISTS (SELECT 1 FROM SEC_tbl_Field_Level_Access_Mapping f
+                        JOIN SEC_tbl_User_M u ON u.Role_Id = f.Role_ID
+                       WHERE u.User_Id = action_By AND f.ManipulateDocuments = 1), 'TRUE', 'FALSE') INTO v_right;
+    SELECT d.Document_Id, d.LANNOTRO_Ref_No, d.Section_Id, d.Document_Name, d.Document_Path, d.DocumentType_Id,
+           t.Document_Type_Name, d.CounterParty_Id, d.Comments, IFNULL(d.Updated_By, d.Added_By) AS Uploaded_By,
+           IFNULL(d.Updated_DateTime, d.Added_DateTime) AS Uploaded_On, v_right AS CanDocumentAdd, d.Added_By,
+           d.Sale_Entity, d.Purchase_Entity, v_right AS CanEdit, v_right AS CanDelete
+      FROM LANNOTRO_tbl_Trades_Documentation_T d
+      LEFT JOIN LANNOTRO_tbl_Trades_Document_Type_H t ON t.Document_Type_Id = d.DocumentType_Id
+     WHERE d.LANNOTRO_Ref_No = lannoTro_Ref_No AND IFNULL(d.IsActive, 1) = 1
+     ORDER BY d.Document_Id;
+END$$
+
+-- The group companies a selling company (entity) buys from on the trade's contract string: the
+-- company of the party before its own.
+DROP PROCEDURE IF EXISTS Get_Documentation_Purchase_Entity$$
+CREATE PROCEDURE Get_Documentation_Purchase_Entity(IN lannoTroRefNo VARCHAR(50), IN entity VARCHAR(10))
+BEGIN
+    DECLARE v_cnt INT;
+    SELECT COUNT(*) INTO v_cnt FROM LANNOTRO_tbl_Contract_String c WHERE c.LANNOTRO_Ref_No = lannoTroRefNo;
+    SELECT DISTINCT pco.Company_Id, pco.Company_Name
+      FROM LANNOTRO_tbl_Contract_String s
+      JOIN LANNOTRO_tbl_Counter_Party_M scp ON scp.CP_Id = s.EntityID
+      JOIN LANNOTRO_tbl_Company_M sco ON sco.InterCompany_Code = scp.CP_Code AND sco.Company_Id = entity
+      JOIN LANNOTRO_tbl_Contract_String p ON p.LANNOTRO_Ref_No = s.LANNOTRO_Ref_No AND fnNextSequence(p.Sequence, v_cnt) = s.Sequence
+      JOIN LANNOTRO_tbl_Counter_Party_M pcp ON pcp.CP_Id = p.EntityID
+      JOIN LANNOTRO_tbl_Company_M pco ON pco.InterCompany_Code = pcp.CP_Code AND pco.IsDeleted = 0
+     WHERE s.LANNOTRO_Ref_No = lannoTroRefNo
+     ORDER BY pco.Company_Name;
+END$$
+
 DELIMITER ;

@@ -302,7 +302,9 @@ namespace LANNOTRO.Controllers
                 FieldValue(lannotro_Ref_No);
                 Session["selectedLANNOTRO_Ref_No"] = ViewData["selectedLANNOTRO_Ref_No"] = lannotro_Ref_No;
 
-                if (System.IO.File.Exists(document_Path))
+                // Only a file recorded for a document of this trade is served.
+                if (DocumentTradeModel.GetDocumentDetails(lannotro_Ref_No).Any(d => string.Equals(d.Document_Path, document_Path, StringComparison.OrdinalIgnoreCase))
+                    && System.IO.File.Exists(document_Path))
                 {
                     //Save Audit Logs
                     AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), (int)AuditType.Download,

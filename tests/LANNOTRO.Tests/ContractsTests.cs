@@ -34,6 +34,7 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_LANNOTROString_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo LIKE 'CS-%';
+                DELETE FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trade_TradeFlow_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = 'CSTF1';
@@ -531,6 +532,38 @@ namespace LANNOTRO.Tests
             var delete = await client.PostAsync("/GuaranteeDocument/DeleteGuaranteeDocument", new FormUrlEncodedContent(new Dictionary<string, string>
             { ["guaranteeRefNo"] = "CSG-1", ["Guarantee_Ref_No"] = "CSG-1", ["Document_Id"] = id }));
             Assert.DoesNotContain("CS Guarantee 2", await delete.Content.ReadAsStringAsync());
+        }
+            [Fact]
+        public async Task TradeDocumentsUploadEditDeleteDownload()
+        {
+            ResetTrade();
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No LIKE 'CS-%'");
+            var client = await Client("t_cs_tradedoc");
+            await SaveString(client, ("CSCP1", 11m), ("CSCP2", 12m), ("CSCP3", 13m));
+            Assert.Contains("value=\"LCS1\"", await client.GetStringAsync("/TradeDocumentation/PurchaseEntityComboPartial?lannotroRefNo=CS-0001&Sale_Entity=LCS2&PEntity="));
+
+            var fields = new Dictionary<string, string> { ["_lannotroRefNo"] = Ref, ["LANNOTRO_Ref_No"] = Ref, ["Document_Name"] = "CS BL", ["DocumentType_Id"] = "1", ["Sale_Entity"] = "LCS2", ["Purchase_Entity"] = "LCS1", ["Comments"] = "bl" };
+            var add = await client.PostAsync("/TradeDocumentation/Create", new FormUrlEncodedContent(fields));
+            Assert.Contains("value=\"CS BL\"", await add.Content.ReadAsStringAsync());
+            var twice = await client.PostAsync("/TradeDocumentation/Create", new FormUrlEncodedContent(fields));
+            Assert.Equal(1L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No = 'CS-0001'"));   // a duplicate is refused
+            var id = Convert.ToString(AppFactory.Scalar("SELECT Document_Id FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No = 'CS-0001'"));
+
+            var form = new MultipartFormDataContent
+            {
+                { new StringContent(Ref), "pop_LANNOTRO_Ref_No" }, { new StringContent(id), "popDocument_Id" }, { new StringContent("CS BL"), "popDocument_Name" },
+                { new ByteArrayContent(new byte[] { 9, 8, 7 }), "Document_Path", "bl.pdf" },
+            };
+            Assert.Contains("File uploaded successfully", await (await client.PostAsync("/TradeDocumentation/Index", form)).Content.ReadAsStringAsync());
+            var path = Convert.ToString(AppFactory.Scalar("SELECT Document_Path FROM LANNOTRO_tbl_Trades_Documentation_T WHERE Document_Id = @id", ("@id", id)));
+            Assert.Equal(new byte[] { 9, 8, 7 }, await (await client.GetAsync("/TradeDocumentation/Download?lannotro_Ref_No=CS-0001&document_Path=" + Uri.EscapeDataString(path))).Content.ReadAsByteArrayAsync());
+            var other = await client.GetAsync("/TradeDocumentation/Download?lannotro_Ref_No=CS-0001&document_Path=" + Uri.EscapeDataString("/etc/hostname"));
+            Assert.NotEqual("application/pdf", other.Content.Headers.ContentType?.MediaType);
+
+            fields["Document_Id"] = id; fields["Document_Name"] = "CS BL 2";
+            Assert.Contains("value=\"CS BL 2\"", await (await client.PostAsync("/TradeDocumentation/Update", new FormUrlEncodedContent(fields))).Content.ReadAsStringAsync());
+            var delete = await client.PostAsync("/TradeDocumentation/Delete", new FormUrlEncodedContent(new Dictionary<string, string> { ["_lannotroRefNo"] = Ref, ["Document_Id"] = id }));
+            Assert.DoesNotContain("CS BL 2", await delete.Content.ReadAsStringAsync());
         }
     }
 }
