@@ -37,8 +37,8 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trade_TradeFlow_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
-                DELETE FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = 'CSTF1';
-                DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'CSTF1';
+                DELETE FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = 'TF-9001';
+                DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'TF-9001';
                 DELETE FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trade_Audit_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Customer_Bank_Documentation_T WHERE CP_Id LIKE 'CSCP%';
@@ -65,11 +65,11 @@ namespace LANNOTRO.Tests
                 INSERT INTO LANNOTRO_tbl_Trades_Origination_T (Trade_Id, LANNOTRO_Ref_No, CP_Id, Country_Id, Trade_Date, Currency1_Id, Vessel, IsVoid, Trade_Status_Id) VALUES
                  (99501, 'CS-0001', 'CSCP1', 1, '2026-03-10', 9951, 'MV CS', 0, 1);
                 INSERT INTO LANNOTRO_tbl_Trade_Audit_T (Trade_Id, LANNOTRO_Ref_No, Created_By, Created_Date) VALUES (99501, 'CS-0001', 'test', NOW());
-                INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted) VALUES ('CSTF1', 9951, 9952, '2026-03-01', 9951, 'test', NOW(), 0);
-                INSERT INTO LANNOTRO_tbl_Trade_TradeFlow_T (LANNOTRO_Ref_No, Trade_Flow_No, Added_By, Added_DateTime) VALUES ('CS-0001', 'CSTF1', 'test', NOW());
+                INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted) VALUES ('TF-9001', 9951, 9952, '2026-03-01', 9951, 'test', NOW(), 0);
+                INSERT INTO LANNOTRO_tbl_Trade_TradeFlow_T (LANNOTRO_Ref_No, Trade_Flow_No, Added_By, Added_DateTime) VALUES ('CS-0001', 'TF-9001', 'test', NOW());
                 INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (Shipment_Id, LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity) VALUES
-                 (99501, 'CS-0001', 'CSTF1', 9951, 9952, 'MV CS One', 9951, '2026-03-01', 'test', NOW(), @q1),
-                 (99502, 'CS-0001', 'CSTF1', 9951, 9952, 'MV CS Two', 9952, '2026-03-02', 'test', NOW(), @q2);",
+                 (99501, 'CS-0001', 'TF-9001', 9951, 9952, 'MV CS One', 9951, '2026-03-01', 'test', NOW(), @q1),
+                 (99502, 'CS-0001', 'TF-9001', 9951, 9952, 'MV CS Two', 9952, '2026-03-02', 'test', NOW(), @q2);",
                 ("@q1", Encode(100)), ("@q2", Encode(50)));
         }
 
@@ -348,7 +348,7 @@ namespace LANNOTRO.Tests
 
             // The trade flow header is removed again at the end: the trade flow screen numbers new
             // flows from the latest header.
-            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_Id, Trade_Flow_No, Desk_Id, Vessel, IsDeleted, IsMailSent, Added_By, Added_DateTime) VALUES (99501, 'CSTF1', 1, 'MV CS One', 0, 0, 'test', NOW())");
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_Id, Trade_Flow_No, Desk_Id, Vessel, IsDeleted, IsMailSent, Added_By, Added_DateTime) VALUES (99501, 'TF-9001', 1, 'MV CS One', 0, 0, 'test', NOW())");
             try
             {
                 var upload = await Upload(client, Sheet(Ref, rows));
@@ -374,7 +374,7 @@ namespace LANNOTRO.Tests
             }
             finally
             {
-                AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'CSTF1'");
+                AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'TF-9001'");
             }
         }
 
