@@ -107,7 +107,7 @@ namespace LANNOTRO.Tests
                 foreach (var (i, goods, shipment, qty) in new[] { (1, 9951, 99501, 100m), (2, 9952, 99502, 50m) })
                 {
                     f[$"GoodsId{j}_{i}"] = goods.ToString();
-                    f[$"TradeFlow{j}_{i}"] = "CSTF1";
+                    f[$"TradeFlow{j}_{i}"] = "TF-9001";
                     f[$"ShipmentId{j}_{i}"] = shipment.ToString();
                     f[$"Quantity{j}_{i}"] = qty.ToString();
                     f[$"UnitPrice{j}_{i}"] = price.ToString();

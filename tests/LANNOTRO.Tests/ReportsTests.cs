@@ -45,9 +45,9 @@ INSERT INTO LANNOTRO_tbl_Company_M (Company_Id, Company_Name, Country_Id, CP_Id,
   ('RPTC1', 'AAA RPT Seller Entity', 1, 'RPTP1', '1 Seller Road', 'Singapore', 1, 0), ('RPTC2', 'AAB RPT Buyer Entity', 1, 'RPTP2', '2 Buyer Road', 'Singapore', 1, 0);
 INSERT INTO LANNOTRO_tbl_Trades_Origination_T (Trade_Id, LANNOTRO_Ref_No, Year, Country_Id, Strategy_Id, StrategySub_Id, Trade_Date, Fx_Rate, Vessel, Trade_Status_Id, IsVoid, CP_Id,
   Transaction_Type_Id, InstrumentType_Id, Tenure_Days, Currency1_Id, Currency2_Id, Added_By, Added_DateTime, Added_MAC_Address) VALUES
-  (981101, 'RPT-0001', 2026, 1, 9811, 9811, '2026-05-10', 2, 'MV RPT One', 1, 0, 'RPTP2', 1, 1, 30, 9811, 9811, 'test', NOW(), ''),
-  (981102, 'RPT-0002', 2026, 1, 9812, 9812, '2026-05-12', 1, 'MV RPT Two', 1, 0, 'RPTP2', 1, 1, 30, 9811, 9811, 'test', NOW(), ''),
-  (981103, 'RPT-0003', 2026, 1, 9811, 9811, '2026-05-14', 1, 'MV RPT Final', 4, 0, 'RPTP2', 1, 1, 30, 9811, 9811, 'test', NOW(), '');
+  (981101, 'RPT-0001', 2026, 1, 9811, 9811, '2026-05-10', 2, 'MV RPT One', 1, 0, 'RPTP2', 1, 9811, 30, 9811, 9811, 'test', NOW(), ''),
+  (981102, 'RPT-0002', 2026, 1, 9812, 9812, '2026-05-12', 1, 'MV RPT Two', 1, 0, 'RPTP2', 1, 9811, 30, 9811, 9811, 'test', NOW(), ''),
+  (981103, 'RPT-0003', 2026, 1, 9811, 9811, '2026-05-14', 1, 'MV RPT Final', 4, 0, 'RPTP2', 1, 9811, 30, 9811, 9811, 'test', NOW(), '');
 INSERT INTO LANNOTRO_tbl_Contract_String_T (StringID, LANNOTRO_Ref_No, GoodsID, EntityID, Sequence, Currency, Tenor) VALUES
   (981101, 'RPT-0001', 9811, 'RPTC1', 1, 9811, '2026-07-01'), (981102, 'RPT-0002', 9811, 'RPTC1', 1, 9811, '2026-07-02');
 INSERT INTO LANNOTRO_tbl_Contract_T (ContractStringID, Contract_No, LANNOTRO_Ref_No, Buyer_ID, Seller_ID, Is_Active, Is_Deleted) VALUES
