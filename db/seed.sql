@@ -159,3 +159,16 @@ INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, Sun_Code, IsAct
 INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
+
+-- trade (issue 7): the trade statuses the trade procedures set (1 open, 2 signed off, 3 settled,
+-- 4 finalized), the transaction types and investor bank roles the trade form lists, and the days a
+-- trade date may lie back (Message.TradeDateValidation). Added only when not there already.
+INSERT IGNORE INTO LANNOTRO_tbl_Trade_Status_H (Trade_Status_Id, Trade_Status_Name) VALUES
+(1, 'Open'), (2, 'Ops Signed Off'), (3, 'Settled'), (4, 'Finalized');
+INSERT IGNORE INTO LANNOTRO_tbl_Transaction_Type_H (Transaction_Type_Id, Transaction_Type_Name, Added_By, Added__DateTime, IsActive) VALUES
+(1, 'Purchase', 'admin', NOW(), 1), (2, 'Sale', 'admin', NOW(), 1);
+INSERT IGNORE INTO LANNOTRO_tbl_Bank_Role_H (Bank_Role_Id, Bank_Role_Name, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Confirming Bank', 'admin', NOW(), 1), (2, 'Discounting Bank', 'admin', NOW(), 1);
+INSERT INTO LANNOTRO_tbl_Number_Days_H (Description, Days)
+SELECT 'TradeDateValidation', 30 FROM DUAL
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Number_Days_H n WHERE n.Description = 'TradeDateValidation');

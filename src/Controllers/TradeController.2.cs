@@ -43,6 +43,7 @@ namespace LANNOTRO.Controllers {
                     {
                         foreach (var tradeFlow in CountTradeFlow)
                         {
+                            int flowQtyCheck = QtyCheck;
                             var checkTF = objEntity.LANNOTRO_tbl_Trade_Flow_D.Where(m => m.Trade_Flow_No == tradeFlow && m.IsAdministrational == AdministrationalTrade).ToList();
                             foreach (var count in checkTF)
                             {
@@ -53,7 +54,7 @@ namespace LANNOTRO.Controllers {
                                     QtyCheck++;
                                 }
                             }
-                            if (QtyCheck == 0)
+                            if (QtyCheck == flowQtyCheck)
                             {
                                 notenoughQty += tradeFlow + ", ";
                             }

@@ -25,6 +25,7 @@ namespace LANNOTRO.Controllers
             // number leaves SFMNO null rather than keeping the previous trade.
             Session["SFMNO"] = null;
             Session["SFMNO"] = LANNOTRORefNo;
+            ViewData["CurrentRef"] = LANNOTRORefNo;
 
             int tradeFormId = 7;
             SetOriginationModuleAccess(tradeFormId);
@@ -55,7 +56,7 @@ namespace LANNOTRO.Controllers
             // A null reference is passed as an empty string, so the lookup always gets a non-null
             // key.
             var trade = TradeModel.GetOriginationDetail(lannotroRefNo ?? "");
-            TempData["Trade"] = trade;
+            ViewData["Trade"] = trade;
             ViewData["MaxTradeDays"] = DropDownModel.GetMaxTradeDay(Message.TradeDateValidation);
             
             return PartialView(trade);

@@ -76,14 +76,14 @@ namespace LANNOTRO.Models
             {
                 using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
                 {
-                    if (origination.Bloomberg_Trade != null)
+                    if (!string.IsNullOrWhiteSpace(origination.Bloomberg_Trade))
                     {
                         ObjectParameter pr = new ObjectParameter("Result", typeof(bool));
                         dbo.spIsBloombergTrade(origination.Bloomberg_Trade, pr);
-                        message = Convert.ToString(pr.Value);
 
-                        if (message != "")
+                        if (!Convert.ToBoolean(pr.Value))
                         {
+                            message = "Bloomberg trade " + origination.Bloomberg_Trade + " does not exist.";
                             return false;
                         }
                     }
