@@ -130,6 +130,10 @@ BEGIN
     DECLARE usd INT DEFAULT (SELECT MIN(c.Currency_Id) FROM LANNOTRO_tbl_Currency_M c WHERE c.Currency_Name = 'USD');
     SET Result = 0;
     SET LANNOTRO_Ref_No_G = '';
+    IF Trade_Date IS NULL OR Transaction_Type_Id IS NULL OR Country_Id IS NULL OR InstrumentType_Id IS NULL
+       OR Tenure_Days IS NULL OR Currency1_Id IS NULL OR Fx_Rate IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Trade date, transaction type, country, instrument type, tenure days, currency and fx rate are required.';
+    END IF;
     IF IFNULL(LANNOTRO_Ref_No, '') = '' THEN
         CALL spNextLANNOTRORefNo(ref);
         INSERT INTO LANNOTRO_tbl_Trades_Origination_T

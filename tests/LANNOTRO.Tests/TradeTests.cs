@@ -1,0 +1,218 @@
+using System.Net;
+using System.Text.Json;
+using Xunit;
+
+namespace LANNOTRO.Tests
+{
+    /// <summary>
+    /// The trade screen of issue 7 (TradeController), run through the program as Trade/Index and its
+    /// partials call it: open a trade, save an origination, trade operations, lookups, distribution
+    /// and shipments. Each test makes its own trade flow (TRT...) and trades.
+    /// </summary>
+    public class TradeTests : IClassFixture<AppFactory>
+    {
+        private const string Password = "Pass!word#2026";
+        private readonly AppFactory _factory;
+
+        public TradeTests(AppFactory factory)
+        {
+            _factory = factory;
+            AppFactory.Execute(@"
+                INSERT IGNORE INTO LANNOTRO_tbl_Currency_M (Currency_Id, Currency_Name, Currency_FullName, IsActive, IsDeleted) VALUES (9971, 'TRD', 'Trade test dollar', 1, 0);
+                INSERT IGNORE INTO LANNOTRO_tbl_Counter_Party_M (CP_Id, CP_Short_Name, CP_Country, IsActive, IsDeleted) VALUES ('TRCP1', 'Trade Test Buyer', 1, 1, 0), ('TRCP2', 'Trade Test Bank', 1, 1, 0);
+                INSERT IGNORE INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, IsActive, IsDeleted) VALUES (9971, 'Trade Test Load', 1, 1, 0), (9972, 'Trade Test Discharge', 1, 1, 0);
+                INSERT IGNORE INTO LANNOTRO_tbl_Goods_M (Goods_Id, Goods_Name, IsActive, IsDeleted) VALUES (9971, 'Trade Test Sugar', 1, 0);
+                INSERT IGNORE INTO LANNOTRO_tbl_Instrument_Type_M (Instrument_Type_Id, Instrument_Type_Name, IsActive, IsDeleted) VALUES (9971, 'Trade Test LC', 1, 0);");
+        }
+
+        private static string Encode(string text) => Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(text));
+
+        /// <summary>A trade flow with one goods line of the given quantity, all of it still open.</summary>
+        private static string NewTradeFlow(decimal quantity)
+        {
+            string flow = "TRT" + Guid.NewGuid().ToString("N")[..8];
+            AppFactory.Execute(@"
+                INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, Vessel, Added_By, Added_DateTime, IsDeleted) VALUES (@f, 1, CONCAT('MV ', @f), 'trade', NOW(), 0);
+                INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted, EncodedQuantity, EncodedBalanceQuantity, IsAdministrational)
+                VALUES (@f, 9971, 9972, NOW(), 9971, 'trade', NOW(), 0, @q, @q, 0);", ("@f", flow), ("@q", Encode(quantity.ToString())));
+            return flow;
+        }
+
+        private async Task<HttpClient> Client()
+        {
+            string user = "trade_" + Guid.NewGuid().ToString("N")[..6];
+            AppFactory.CreateUser(user, Password);
+            return await AppFactory.SignedIn(_factory, user, Password);
+        }
+
+        private static Dictionary<string, string> Origination(string refNo, string flow, string amount = "5000") => new()
+        {
+            ["LANNOTRO_Ref_No"] = refNo, ["Trade_Date"] = DateTime.Today.ToString("yyyy-MM-dd"), ["Transaction_Type_Id"] = "1",
+            ["CP_Id"] = "TRCP1", ["Country_Id"] = "1", ["Risk_Issuer_Id"] = "TRCP2", ["Strategy_Id"] = "1", ["InstrumentType_Id"] = "9971", ["HdTradeFlow"] = flow,
+            ["Tenure_Days"] = "90", ["Estimated_Execution_Month"] = "12", ["Estimated_Execution_Year"] = "2026",
+            ["Currency1_Id"] = "9971", ["Currency1_Amount"] = amount, ["Fx_Rate"] = "1.1", ["Currency2_Amount"] = "5500",
+            ["Comments"] = "trade test", ["whichOperation"] = "Save", ["AdministrationalTrade"] = "0",
+        };
+
+        private static async Task<string> Post(HttpClient client, string url, Dictionary<string, string> fields)
+        {
+            var response = await client.PostAsync(url, new FormUrlEncodedContent(fields));
+            string body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.IsSuccessStatusCode, body);
+            return body;
+        }
+
+        /// <summary>Saves a new trade on the flow and gives its reference number.</summary>
+        private static async Task<string> NewTrade(HttpClient client, string flow)
+        {
+            string answer = JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", Origination("1", flow)));
+            Assert.Contains("New CFS Reference No. is : ", answer);
+            return answer.Split("New CFS Reference No. is : ")[1].Split('|')[0];
+        }
+
+        private static async Task<string> Operation(HttpClient client, string refNo, string operation, string activate = "", string reason = "") =>
+            JsonSerializer.Deserialize<string>(await Post(client, "/Trade/TradeOperation", new()
+            {
+                ["LANNOTRO_Ref_No"] = refNo, ["whichOperation"] = operation, ["ActivateSFB"] = activate, ["voidanceReason"] = reason,
+            }));
+
+        [Fact]
+        public async Task OpenTradeShowsItsOrigination()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+
+            string page = await client.GetStringAsync("/Trade/Index?LANNOTRORefNo=" + Uri.EscapeDataString(refNo));
+            Assert.Contains("id=\"LANNOTRO_Ref_Number\"", page);
+            Assert.Contains($"<option value=\"{refNo}\" selected=\"selected\">", page);
+            Assert.Contains("/Trade/OriginationPartial?lannotroRefNo=" + refNo, page);
+
+            string origination = await client.GetStringAsync("/Trade/OriginationPartial?lannotroRefNo=" + refNo);
+            Assert.Contains($"name=\"LANNOTRO_Ref_No\" value=\"{refNo}\"", origination);
+            Assert.Contains("Open", origination);
+        }
+
+        [Fact]
+        public async Task OriginationIsCreatedUpdatedAndRefusedWithoutQuantity()
+        {
+            var client = await Client();
+            string flow = NewTradeFlow(100);
+            string first = await NewTrade(client, flow);
+            string second = await NewTrade(client, NewTradeFlow(50));
+            Assert.NotEqual(first, second);
+            // The trade took the flow's quantity as its shipment.
+            Assert.Equal(100m, Convert.ToDecimal(AppFactory.Scalar("SELECT fnDecodeQty(EncodedQuantity) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", first))));
+
+            string updated = JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", Origination(first, flow, "7000")));
+            Assert.StartsWith("Data updated", updated);
+            Assert.Equal(7000m, Convert.ToDecimal(AppFactory.Scalar("SELECT fnDecodeAmount(EncodedCurrency1_Amount) FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", first))));
+
+            // The flow's quantity is all shipped now: a new trade on it is refused.
+            string refused = JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", Origination("1", flow)));
+            Assert.Equal("There is no quantity for trade creation in " + flow, refused);
+
+            // A trade without its instrument type is refused with the procedure's message.
+            var incomplete = Origination("1", NewTradeFlow(10));
+            incomplete.Remove("InstrumentType_Id");
+            Assert.Contains("instrument type, tenure days", JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", incomplete)));
+
+            // A Bloomberg trade that is not booked is refused with its message.
+            var withTicket = Origination("1", NewTradeFlow(10));
+            withTicket["Bloomberg_Trade"] = "NOSUCH1";
+            Assert.Contains("Bloomberg trade NOSUCH1 does not exist", JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", withTicket)));
+        }
+
+        [Fact]
+        public async Task TradeOperationsChangeTheTradeStatus()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            int Status() => Convert.ToInt32(AppFactory.Scalar("SELECT Trade_Status_Id FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
+
+            Assert.Equal("Trade Signed Off  ", await Operation(client, refNo, "Sign Off"));
+            Assert.Equal(2, Status());
+            Assert.Equal("Only an open trade can be signed off.", await Operation(client, refNo, "Sign Off"));
+            Assert.Equal("Trade Activated ", await Operation(client, refNo, "Activate Existing", "Trade Signoff"));
+            Assert.Equal(1, Status());
+            Assert.Equal("Trade settled ", await Operation(client, refNo, "Settle"));
+            Assert.Equal(3, Status());
+            Assert.Equal("Trade finalized ", await Operation(client, refNo, "Finalize"));
+            Assert.Equal(4, Status());
+            Assert.Equal("The trade is not signed off.", await Operation(client, refNo, "Activate Existing", "Trade Signoff"));
+            Assert.Equal("Trade Activated ", await Operation(client, refNo, "Activate Existing", "Finalize"));
+            Assert.Equal(1, Status());
+
+            string clone = await Operation(client, refNo, "Clone");
+            Assert.Equal($"Trade cloned \n New CFS Reference No. is {refNo}A", clone);
+
+            Assert.Equal("Please give the reason for voiding the trade.", await Operation(client, refNo, "Void"));
+            Assert.Equal("Trade voided", await Operation(client, refNo, "Void", "", "entered twice"));
+            Assert.Equal(1, Convert.ToInt32(AppFactory.Scalar("SELECT IsVoid FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo))));
+        }
+
+        [Fact]
+        public async Task CopyTakesANewNumberOnlyWhileTheFlowHasQuantity()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            Assert.Equal("You can't copy the Trade as there is no quantity for trade creation", await Operation(client, refNo, "Copy"));
+        }
+
+        [Fact]
+        public async Task LookupsOfTheTradeForm()
+        {
+            var client = await Client();
+            string flow = NewTradeFlow(80);
+            string goods = await client.GetStringAsync($"/Trade/GetTradeFlowGoods?tradeFlowNo={flow}&strategyTypeValue=1");
+            Assert.Contains("Trade Test Sugar", goods);
+            Assert.Contains("\"Quantity\":80", goods);
+            // Strategy type 1019 draws on the administrational copy of the lines, which this flow lacks.
+            Assert.Equal("[]", await client.GetStringAsync($"/Trade/GetTradeFlowGoods?tradeFlowNo={flow}&strategyTypeValue=1019"));
+
+            string issuers = await client.GetStringAsync("/Trade/RiskIssuerComboPartial?countryID=1");
+            Assert.Contains("Trade Test Buyer", issuers);
+            Assert.Equal("1", (await client.GetStringAsync("/Trade/GetCountryByRI?riskIssuerId=TRCP1")).Trim());
+        }
+
+        [Fact]
+        public async Task DistributionIsAddedDeletedAndRefusedOnceFinalized()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string url = "/Trade/DistributionBatchUpdate?_lannotroRefNo=" + refNo;
+            Dictionary<string, string> Row(string amount) => new()
+            {
+                ["Insert[0].Investor_Bank1_Id"] = "1", ["Insert[0].CP1_Id"] = "TRCP2", ["Insert[0].Amount"] = amount,
+                ["Insert[0].Margin_Over_Libor"] = "0.5", ["Insert[0].Other_Costs"] = "0", ["Insert[0].Discount_Date"] = "2026-12-01",
+                ["Insert[0].Maturity_Date"] = "2027-03-01", ["Insert[0].LC_No"] = "LC" + amount,
+            };
+            await Post(client, url, Row("1001"));
+            string grid = await Post(client, url, Row("1002"));
+            Assert.Contains("<td>1001.00</td>", grid);
+            Assert.Contains("<td>1002.00</td>", grid);
+
+            object id = AppFactory.Scalar("SELECT MIN(Distribution_Id) FROM LANNOTRO_tbl_Trades_Distribution_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+            grid = await Post(client, url, new() { ["DeleteKeys"] = id.ToString() });
+            Assert.DoesNotContain("<td>1001.00</td>", grid);
+
+            await Operation(client, refNo, "Finalize");
+            grid = await Post(client, url, Row("1003"));
+            Assert.Contains("Distribution cannot be changed once the trade is finalized.", grid);
+            Assert.DoesNotContain("<td>1003.00</td>", grid);
+        }
+
+        [Fact]
+        public async Task ShipmentIsDeletedUnlessAFinalizedInvoiceBillsIt()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string grid = await client.GetStringAsync("/Trade/GetShipmentOption?_LANNOTRORefNo=" + refNo);
+            Assert.Contains("Trade Test Load", grid);
+            object shipment = AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+
+            grid = await Post(client, "/Trade/ShipmentBatchUpdate?_lannotroRefNo=" + refNo, new() { ["DeleteKeys"] = shipment.ToString() });
+            Assert.Contains("Shipment deleted successfully.", grid);
+            Assert.Equal(0L, Convert.ToInt64(AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo))));
+        }
+    }
+}
