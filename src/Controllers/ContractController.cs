@@ -52,11 +52,12 @@ namespace LANNOTRO.Controllers
                     Session["HasFullAccess"] = MenuModel.HasFullAccess();
                 }
 
-                if (MenuModel.GetFormModuleUserAccess((int)formId, "form") != null)
+                var access = MenuModel.GetFormModuleUserAccess((int)formId, "form");
+                if (access != null)
                 {
-                    ViewBag.IsUpdateAllowed = true;
-                    ViewBag.IsInsertAllowed = true;
-                    ViewBag.IsDeleteAllowed = true;
+                    ViewBag.IsUpdateAllowed = access.UpdateFlag == true;
+                    ViewBag.IsInsertAllowed = access.InsertFlag == true;
+                    ViewBag.IsDeleteAllowed = access.DeleteFlag == true;
                 }
             }
             catch (Exception)

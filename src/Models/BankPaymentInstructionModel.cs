@@ -88,9 +88,6 @@ namespace LANNOTRO.Models
       {
         using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
         {
-          // This lookup's result is discarded; it neither blocks duplicates nor changes what is
-          // inserted.
-          context.LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction.Where(w => w.ID == model.ID && w.Is_Active == model.Is_Active).FirstOrDefault<LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction>();
           context.AddToLANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction(new LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction()
           {
             LANNOTRO_Ref_No = model.LANNOTRO_Ref_No,
@@ -128,10 +125,8 @@ namespace LANNOTRO.Models
       {
         using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
         {
-          // The match requires Is_Active to equal the submitted value, so a request that flips
-          // Is_Active finds no row and none of the field copies run; the deactivation step below
-          // still runs.
-          LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction instruction = context.LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction.Where(w => w.ID == model.ID && w.Is_Active == model.Is_Active).FirstOrDefault<LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction>();
+          // The row is found by its ID alone, so the posted Active flag is saved like the other fields.
+          LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction instruction = context.LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction.Where(w => w.ID == model.ID).FirstOrDefault<LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction>();
           if (instruction != null)
           {
             instruction.LANNOTRO_Ref_No = model.LANNOTRO_Ref_No;
@@ -154,7 +149,6 @@ namespace LANNOTRO.Models
             instruction.Modified_By = DropDownModel.GetUserName();
             instruction.Modified_DateTime = new DateTime?(DateTime.Now);
           }
-          context.LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction.Where(w => w.ID == model.ID && w.Is_Active == true).ToList<LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction>().ForEach((Action<LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction>) (w => w.Is_Active = new bool?(w.Swift_Code == model.Swift_Code)));
           context.SaveChanges();
           return Result.Success;
         }
@@ -175,7 +169,7 @@ namespace LANNOTRO.Models
                 // Returns at most one contract string for the reference, and only when at least
                 // one invoice shares that reference; with no matching invoice the result is empty
                 // even if the contract string exists.
-                var result = contractStrings.Join(invoices, contractString => contractString.LANNOTRO_Ref_No, invoice => invoice.LANNOTRO_Ref_No, (contractString, invoice) => new { contractString, invoice }).Where(h => h.contractString.LANNOTRO_Ref_No == lannotroRefNo ).GroupBy(h => h.contractString.LANNOTRO_Ref_No, h => h.contractString).Select(grouped => grouped.FirstOrDefault()).OrderBy(x => x.LANNOTRO_Ref_No).ToList();
+                var result = contractStrings.Join(invoices, contractString => contractString.LANNOTRO_Ref_No, invoice => invoice.LANNOTRO_Ref_No, (contractString, invoice) => new { contractString, invoice }).Where(h => h.contractString.LANNOTRO_Ref_No == lannotroRefNo ).AsEnumerable().GroupBy(h => h.contractString.LANNOTRO_Ref_No, h => h.contractString).Select(grouped => grouped.FirstOrDefault()).OrderBy(x => x.LANNOTRO_Ref_No).ToList();
 
                return result;
             }
@@ -189,7 +183,7 @@ namespace LANNOTRO.Models
 
                 // Invoices are filtered to non-deleted rows for seller "L5" only, and duplicates
                 // from the join are collapsed to one per Invoice_No, ordered by Invoice_No.
-                var result = contractStrings.Join(invoices, contractString => contractString.LANNOTRO_Ref_No, invoice => invoice.LANNOTRO_Ref_No, (contractString, invoice) => new { contractString, invoice }).Where(h => h.contractString.LANNOTRO_Ref_No == lannotroRefNo && h.invoice.Is_Deleted == false && h.invoice.Seller_ID == "L5").GroupBy(h => h.invoice.Invoice_No, h => h.invoice).Select(grouped => grouped.FirstOrDefault()).OrderBy(x => x.Invoice_No).ToList();
+                var result = contractStrings.Join(invoices, contractString => contractString.LANNOTRO_Ref_No, invoice => invoice.LANNOTRO_Ref_No, (contractString, invoice) => new { contractString, invoice }).Where(h => h.contractString.LANNOTRO_Ref_No == lannotroRefNo && h.invoice.Is_Deleted == false && h.invoice.Seller_ID == "L5").AsEnumerable().GroupBy(h => h.invoice.Invoice_No, h => h.invoice).Select(grouped => grouped.FirstOrDefault()).OrderBy(x => x.Invoice_No).ToList();
 
                 return result;
 

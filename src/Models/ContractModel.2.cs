@@ -14,10 +14,10 @@ namespace LANNOTRO.Models
                 var contracts = dbo.LANNOTRO_tbl_Contract_T.Where(c => c.Is_Deleted != true).OrderByDescending(c => c.Contract_ID).ToList();
                 var refNos = contracts.Select(c => c.LANNOTRO_Ref_No).Distinct().ToList();
                 var strings = dbo.LANNOTRO_tbl_Contract_String.Where(s => refNos.Contains(s.LANNOTRO_Ref_No)).ToList();
-                var trades = dbo.LANNOTRO_tbl_Trades_Origination_T.Where(t => refNos.Contains(t.LANNOTRO_Ref_No)).ToList();
-                var companies = dbo.LANNOTRO_tbl_Company_M.ToList();
-                var counterparties = dbo.LANNOTRO_tbl_Counter_Party_M.ToList();
-                var currencies = dbo.LANNOTRO_tbl_Currency_M.ToList();
+                var trades = dbo.LANNOTRO_tbl_Trades_Origination_T.Where(t => refNos.Contains(t.LANNOTRO_Ref_No)).Select(t => new { t.LANNOTRO_Ref_No, t.Trade_Date }).ToList();
+                var companies = dbo.LANNOTRO_tbl_Company_M.Select(c => new { c.Company_Id, c.Company_Name, c.Address }).ToList();
+                var counterparties = dbo.LANNOTRO_tbl_Counter_Party_M.Select(c => new { c.CP_Id, c.CP_Short_Name, c.CP_Address }).ToList();
+                var currencies = dbo.LANNOTRO_tbl_Currency_M.Select(c => new { c.Currency_Id, c.Currency_Name }).ToList();
 
                 string Name(string id) => companies.FirstOrDefault(c => c.Company_Id == id)?.Company_Name ?? counterparties.FirstOrDefault(c => c.CP_Id == id)?.CP_Short_Name ?? id;
                 string Address(string id) => companies.FirstOrDefault(c => c.Company_Id == id)?.Address ?? counterparties.FirstOrDefault(c => c.CP_Id == id)?.CP_Address;

@@ -41,7 +41,8 @@ namespace LANNOTRO.Models
             {
                 using (LANNOTRO_DB_Entities entities = new LANNOTRO_DB_Entities())
                 {
-                    var isFound = entities.LANNOTRO_tbl_Payment_Instructions.Where(w => w.Company_Id == model.Company_Id && w.Currency_Id == model.Currency_Id && w.IsDefault == model.IsDefault).FirstOrDefault();
+                    // The new instruction is the default only when the company has no default one in that currency.
+                    var isFound = entities.LANNOTRO_tbl_Payment_Instructions.Where(w => w.Company_Id == model.Company_Id && w.Currency_Id == model.Currency_Id && w.IsDefault == true && w.Is_Active == true).FirstOrDefault();
 
                     entities.LANNOTRO_tbl_Payment_Instructions.AddObject(new LANNOTRO_tbl_Payment_Instructions
                     {
