@@ -90,6 +90,7 @@ namespace LANNOTRO.Controllers
             #endregion
             ViewBag.User_Id = userId;
             ViewBag.Roles = RoleModel.GetRolesActive();
+            ViewBag.RemainingRoles = RoleModel.GetUmappedRoles(userId);
             return PartialView("MapUserRole", UserRoleMapModel.GetMappedRoles(userId));
         }
 
@@ -114,7 +115,8 @@ namespace LANNOTRO.Controllers
             }
             #endregion
             ViewBag.User_Id = userId;
-            ViewBag.Roles = RoleModel.GetRoles();
+            ViewBag.Roles = RoleModel.GetRolesActive();
+            ViewBag.RemainingRoles = RoleModel.GetUmappedRoles(userId);
             return PartialView("MapUserRole", UserRoleMapModel.GetMappedRoles(userId));
         }
         #endregion
@@ -191,7 +193,6 @@ namespace LANNOTRO.Controllers
                 if (ModelState.IsValid)
                 {
                     Result result = model.UpdateUser(CountryId);
-                    Session["WrongPasswordCounter"] = null;
                     if (result == Result.Success)
                     {
                         TempData[Utility.Message.VIEWDATA_SUCCESS] = String.Format(Utility.Message.UPDATE_CRUD, Utility.Message.USER);

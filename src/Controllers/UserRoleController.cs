@@ -166,6 +166,7 @@ namespace LANNOTRO.Controllers
                 new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
                 ViewData[Message.VIEWDATA_ERROR] = ex.Message;
             }
+            ViewBag.country = RoleModel.GetCountry();
             return PartialView("UserRolePartial", RoleModel.GetRoles());
         }
 
@@ -218,6 +219,7 @@ namespace LANNOTRO.Controllers
             }
             ViewBag.Role_Id = Role_Id;
             ViewBag.Forms = FormRoleModel.GetForms();
+            ViewBag.RemainingForms = FormRoleModel.GetUnmappedForms(Role_Id);
             return PartialView("MapFormRole", FormRoleModel.GetMappedForms(Role_Id));
         }
 
@@ -235,7 +237,7 @@ namespace LANNOTRO.Controllers
                 if (result == Result.Success)
                 {
                     TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.UNMAPPED, formName, roleName);
-                    AuditLog.LogActivity(model.FormId, (int)Operation.Unmap_User_Form, string.Format(Message.UNMAP_USER_FORM_AUDIT, roleName, formName));
+                    AuditLog.LogActivity(FMRMId, (int)Operation.Unmap_User_Form, string.Format(Message.UNMAP_USER_FORM_AUDIT, roleName, formName));
                 }
             }
             catch (Exception ex)
@@ -245,6 +247,7 @@ namespace LANNOTRO.Controllers
             }
             ViewBag.Role_Id = Role_Id;
             ViewBag.Forms = FormRoleModel.GetForms();
+            ViewBag.RemainingForms = FormRoleModel.GetUnmappedForms(Role_Id);
             return PartialView("MapFormRole", FormRoleModel.GetMappedForms(Role_Id));
         }
 
