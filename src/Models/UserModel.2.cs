@@ -117,6 +117,12 @@ public partial class UserModel
             user.Removed_By = DropDownModel.GetUserName();
             user.Removed_DateTime = DateTime.Now;
             user.Removed_MAC_Address = NetworkRepository.GetMAC();
+            foreach (var mapping in context.SEC_tbl_User_Role_Mapping.Where(m => m.User_Id == UserId && m.IsActive == true).ToList())
+            {
+                mapping.IsActive = false;
+                mapping.Removed_By = user.Removed_By;
+                mapping.Removed_DateTime = user.Removed_DateTime;
+            }
             context.SaveChanges();
             return Result.Success;
         }
