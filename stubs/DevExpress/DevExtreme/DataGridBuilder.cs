@@ -199,6 +199,7 @@ namespace DevExtreme.AspNet.Mvc
         public GridColumnBuilder<T> DataType(GridColumnDataType value) => Set("dataType", value);
         public GridColumnBuilder<T> Type(GridCommandColumnType value) => Set("type", value);
         public GridColumnBuilder<T> Width(int value) => Set("width", value);
+        public GridColumnBuilder<T> Visible(bool value) => Set("visible", value);
         public GridColumnBuilder<T> Lookup(Action<LookupBuilder> configure) => Set("lookup", Sub(new LookupBuilder(), configure));
         public GridColumnBuilder<T> Buttons(Action<CollectionFactory<GridColumnButtonBuilder>> configure) => Set("buttons", CollectionFactory<GridColumnButtonBuilder>.Build(configure));
         internal GridColumnBuilder<T> DataField(string name, Type type)
