@@ -56,6 +56,7 @@ namespace LANNOTRO.Data
 
         public DbSet<LANNOTRORefNumber> RefNumbersFromSP { get; set; } = null!;
         public DbSet<LANNOTROOpenRefNo> OpenRefNumbersFromSP { get; set; } = null!;
+        public DbSet<spViewTrade> ViewTradeFromSP { get; set; } = null!;
         public DbSet<FxRateCapture> FxRateCapture { get; set; } = null!;
 
         public DbSet<TradeFlowDetail> TradeFlowDetails { get; set; } = null!;
@@ -83,6 +84,7 @@ namespace LANNOTRO.Data
             modelBuilder.Entity<spGetOpenTrades>().HasNoKey();
             modelBuilder.Entity<LANNOTRORefNumber>().HasNoKey();
             modelBuilder.Entity<LANNOTROOpenRefNo>().HasNoKey();
+            modelBuilder.Entity<spViewTrade>().HasNoKey();
 
             // Turning off the OUTPUT clause makes EF Core read generated values another way; SQL
             // Server rejects a plain OUTPUT clause on a table that has triggers.
