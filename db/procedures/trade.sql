@@ -146,6 +146,7 @@ BEGIN
              Estimated_Execution_Month, Estimated_Execution_Year, Estimated_Execution_PNL, Trade_Date, Currency1_Id, usd, Fx_Rate,
              LEFT(SUBSTRING_INDEX(IFNULL(Trade_Flow_No, ''), ',', 1), 10), Comments, 1, 0, NULLIF(Bloomberg_Trade, ''),
              Action_By, NOW(), MAC_Address, fnEncodeAmount(Currency1_Amount), fnEncodeAmount(Currency2_Amount));
+        INSERT INTO LANNOTRO_tbl_Trade_Audit_T (LANNOTRO_Ref_No, Created_By, Created_Date) VALUES (ref, Action_By, NOW());
         SET LANNOTRO_Ref_No_G = ref;
     ELSE
         SET ref = LANNOTRO_Ref_No;
@@ -221,6 +222,7 @@ proc: BEGIN
         INSERT INTO LANNOTRO_tbl_Trade_TradeFlow_T (LANNOTRO_Ref_No, Trade_Flow_No, Added_By, Added_DateTime, Added_MAC_Address)
         SELECT ref, tt.Trade_Flow_No, Action_By, NOW(), MAC_Address
           FROM LANNOTRO_tbl_Trade_TradeFlow_T tt WHERE tt.LANNOTRO_Ref_No = LANNOTRO_Ref_No ORDER BY tt.Id;
+        INSERT INTO LANNOTRO_tbl_Trade_Audit_T (LANNOTRO_Ref_No, Created_By, Created_Date) VALUES (ref, Action_By, NOW());
         SET LANNOTRO_Ref_No_G = ref;
         SET Result = 1;
         LEAVE proc;
@@ -237,6 +239,7 @@ proc: BEGIN
         ELSE
             UPDATE LANNOTRO_tbl_Trades_Origination_T o SET o.Trade_Status_Id = 1, o.Updated_By = Action_By, o.Updated_DateTime = NOW(),
                    o.Updated_MAC_Address = MAC_Address WHERE o.LANNOTRO_Ref_No = LANNOTRO_Ref_No;
+            UPDATE LANNOTRO_tbl_Trade_Audit_T a SET a.Activate_By = Action_By, a.Activate_Date = NOW() WHERE a.LANNOTRO_Ref_No = LANNOTRO_Ref_No;
             SET Result = 1;
         END IF;
         LEAVE proc;
@@ -277,6 +280,12 @@ proc: BEGIN
         SET Message = 'No operation chosen.';
         LEAVE proc;
     END IF;
+    UPDATE LANNOTRO_tbl_Trade_Audit_T a
+       SET a.Void_By = IF(IsVoid = 1, Action_By, a.Void_By), a.Void_Date = IF(IsVoid = 1, NOW(), a.Void_Date),
+           a.Signed_Off_By = IF(IsOpsSignOff = 1, Action_By, a.Signed_Off_By), a.Signed_Off_Date = IF(IsOpsSignOff = 1, NOW(), a.Signed_Off_Date),
+           a.Settled_By = IF(IsSettle = 1, Action_By, a.Settled_By), a.Settled_Date = IF(IsSettle = 1, NOW(), a.Settled_Date),
+           a.Finalized_By = IF(IsFinalize = 1, Action_By, a.Finalized_By), a.Finalized_Date = IF(IsFinalize = 1, NOW(), a.Finalized_Date)
+     WHERE a.LANNOTRO_Ref_No = LANNOTRO_Ref_No;
     SET Result = 1;
 END;;
 
@@ -450,6 +459,91 @@ BEGIN
       LEFT JOIN LANNOTRO_tbl_Month_H m ON m.Month_Id = o.Estimated_Execution_Month
       LEFT JOIN LANNOTRO_tbl_Instrument_Type_M it ON it.Instrument_Type_Id = o.InstrumentType_Id
      WHERE o.LANNOTRO_Ref_No = LANNOTRO_Ref_No;
+END;;
+
+-- The trades the trade-finalize screen lists: open, not void, narrowed by reference, counterparty
+-- and trade date range (each filter optional).
+DROP PROCEDURE IF EXISTS GetTradeFinalizeData;;
+CREATE PROCEDURE GetTradeFinalizeData(IN CFS_Ref_No VARCHAR(50), IN Counter_Party VARCHAR(10), IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+    SELECT o.Trade_Date, o.LANNOTRO_Ref_No, cp.CP_Short_Name, cu.Currency_Name, s.Trade_Status_Name AS Status,
+           fnDecodeAmount(o.EncodedCurrency1_Amount) AS Amount, tt.Transaction_Type_Name AS TransactionType
+      FROM LANNOTRO_tbl_Trades_Origination_T o
+      LEFT JOIN LANNOTRO_tbl_Counter_Party_M cp ON cp.CP_Id = o.CP_Id
+      LEFT JOIN LANNOTRO_tbl_Currency_M cu ON cu.Currency_Id = o.Currency1_Id
+      LEFT JOIN LANNOTRO_tbl_Trade_Status_H s ON s.Trade_Status_Id = o.Trade_Status_Id
+      LEFT JOIN LANNOTRO_tbl_Transaction_Type_H tt ON tt.Transaction_Type_Id = o.Transaction_Type_Id
+     WHERE o.Trade_Status_Id <> 4 AND IFNULL(o.IsVoid, 0) = 0
+       AND (CFS_Ref_No IS NULL OR o.LANNOTRO_Ref_No = CFS_Ref_No)
+       AND (Counter_Party IS NULL OR o.CP_Id = Counter_Party)
+       AND (FromDate IS NULL OR o.Trade_Date >= FromDate)
+       AND (ToDate IS NULL OR o.Trade_Date < DATE_ADD(DATE(ToDate), INTERVAL 1 DAY))
+     ORDER BY o.Trade_Date, o.LANNOTRO_Ref_No;
+END;;
+
+-- The name of an entity of a LANNOTRO string: a legal entity or a counterparty.
+DROP FUNCTION IF EXISTS fnEntityName;;
+CREATE FUNCTION fnEntityName(Entity_Id VARCHAR(10)) RETURNS VARCHAR(100) READS SQL DATA
+BEGIN
+    RETURN IFNULL((SELECT c.Company_Name FROM LANNOTRO_tbl_Company_M c WHERE c.Company_Id = Entity_Id LIMIT 1),
+                  (SELECT cp.CP_Short_Name FROM LANNOTRO_tbl_Counter_Party_M cp WHERE cp.CP_Id = Entity_Id LIMIT 1));
+END;;
+
+-- The LANNOTRO strings (the chain of up to six entities a trade's goods pass through).
+DROP PROCEDURE IF EXISTS spGetShipmentString;;
+CREATE PROCEDURE spGetShipmentString(IN LANNOTRO_Ref_No VARCHAR(50), IN Action_By VARCHAR(50))
+BEGIN
+    SELECT s.LANNOTRO_String_Id, s.LANNOTRO_Ref_No, s.Entity_Id1, s.Entity_Id2, s.Entity_Id3, s.Entity_Id4, s.Entity_Id5, s.Entity_Id6,
+           fnEntityName(s.Entity_Id1) AS Entity1, fnEntityName(s.Entity_Id2) AS Entity2, fnEntityName(s.Entity_Id3) AS Entity3,
+           fnEntityName(s.Entity_Id4) AS Entity4, fnEntityName(s.Entity_Id5) AS Entity5, fnEntityName(s.Entity_Id6) AS Entity6
+      FROM LANNOTRO_tbl_LANNOTROString_T s
+     WHERE s.LANNOTRO_Ref_No = LANNOTRO_Ref_No
+     ORDER BY s.LANNOTRO_String_Id;
+END;;
+
+-- Adds ('A') or edits ('E') a string; the first two entities are required and no entity may
+-- follow itself.
+DROP PROCEDURE IF EXISTS spManipulateLANNOTROString;;
+CREATE PROCEDURE spManipulateLANNOTROString(
+    IN LANNOTRO_Ref_No VARCHAR(50), IN LANNOTRO_String_Id INT, IN Entity_Id1 VARCHAR(10), IN Entity_Id2 VARCHAR(10),
+    IN Entity_Id3 VARCHAR(10), IN Entity_Id4 VARCHAR(10), IN Entity_Id5 VARCHAR(10), IN Entity_Id6 VARCHAR(10),
+    IN IsAdd_Edit_Del VARCHAR(1), OUT Result TINYINT(1))
+BEGIN
+    SET Result = 0;
+    IF IFNULL(Entity_Id1, '') = '' OR IFNULL(Entity_Id2, '') = '' THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'A LANNOTRO string needs at least two entities.';
+    END IF;
+    IF Entity_Id1 = Entity_Id2 OR Entity_Id2 = Entity_Id3 OR Entity_Id3 = Entity_Id4 OR Entity_Id4 = Entity_Id5 OR Entity_Id5 = Entity_Id6 THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Two entities next to each other will not be same.';
+    END IF;
+    IF IsAdd_Edit_Del = 'A' THEN
+        INSERT INTO LANNOTRO_tbl_LANNOTROString_T (LANNOTRO_Ref_No, Entity_Id1, Entity_Id2, Entity_Id3, Entity_Id4, Entity_Id5, Entity_Id6)
+        VALUES (LANNOTRO_Ref_No, Entity_Id1, Entity_Id2, NULLIF(Entity_Id3, ''), NULLIF(Entity_Id4, ''), NULLIF(Entity_Id5, ''), NULLIF(Entity_Id6, ''));
+        SET Result = 1;
+    ELSEIF IsAdd_Edit_Del = 'E' THEN
+        UPDATE LANNOTRO_tbl_LANNOTROString_T s
+           SET s.Entity_Id1 = Entity_Id1, s.Entity_Id2 = Entity_Id2, s.Entity_Id3 = NULLIF(Entity_Id3, ''), s.Entity_Id4 = NULLIF(Entity_Id4, ''),
+               s.Entity_Id5 = NULLIF(Entity_Id5, ''), s.Entity_Id6 = NULLIF(Entity_Id6, '')
+         WHERE s.LANNOTRO_String_Id = LANNOTRO_String_Id;
+        SET Result = ROW_COUNT() >= 0;
+    END IF;
+END;;
+
+DROP PROCEDURE IF EXISTS spDeleteShipmentString;;
+CREATE PROCEDURE spDeleteShipmentString(IN LANNOTRO_String_Id INT, IN Action_By VARCHAR(50), OUT Result TINYINT(1))
+BEGIN
+    DELETE FROM LANNOTRO_tbl_LANNOTROString_T WHERE LANNOTRO_tbl_LANNOTROString_T.LANNOTRO_String_Id = LANNOTRO_String_Id;
+    SET Result = ROW_COUNT() > 0;
+END;;
+
+-- Saves the trade's string from the trade form: replaces the trade's strings with this one.
+DROP PROCEDURE IF EXISTS spAddLANNOTROString;;
+CREATE PROCEDURE spAddLANNOTROString(IN LannoTroNo VARCHAR(50), IN Entity1 VARCHAR(10), IN Entity2 VARCHAR(10), IN Entity3 VARCHAR(10),
+                                     IN Entity4 VARCHAR(10), IN Entity5 VARCHAR(10), IN Entity6 VARCHAR(10))
+BEGIN
+    DELETE FROM LANNOTRO_tbl_LANNOTROString_T WHERE LANNOTRO_Ref_No = LannoTroNo;
+    INSERT INTO LANNOTRO_tbl_LANNOTROString_T (LANNOTRO_Ref_No, Entity_Id1, Entity_Id2, Entity_Id3, Entity_Id4, Entity_Id5, Entity_Id6)
+    VALUES (LannoTroNo, NULLIF(Entity1, ''), NULLIF(Entity2, ''), NULLIF(Entity3, ''), NULLIF(Entity4, ''), NULLIF(Entity5, ''), NULLIF(Entity6, ''));
 END;;
 
 DELIMITER ;
