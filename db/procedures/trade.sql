@@ -546,4 +546,23 @@ BEGIN
     VALUES (LannoTroNo, NULLIF(Entity1, ''), NULLIF(Entity2, ''), NULLIF(Entity3, ''), NULLIF(Entity4, ''), NULLIF(Entity5, ''), NULLIF(Entity6, ''));
 END;;
 
+-- The Bloomberg result of a trade per booking entity (USD): income and cost booked on the trade's
+-- tickets, the net of its option tickets (security types of LANNOTRO_tbl_Security_H) and the PNL.
+DROP PROCEDURE IF EXISTS spGetBloombergPNL;;
+CREATE PROCEDURE spGetBloombergPNL(IN LANNOTRO_Ref_No VARCHAR(50))
+BEGIN
+    SELECT a.Booking_Entity_Id, co.Company_Name,
+           SUM(IF(a.Income_Or_Cost = 'I', a.Amount_In_USD, 0)) AS Income_USD,
+           SUM(IF(a.Income_Or_Cost = 'C', a.Amount_In_USD, 0)) AS Cost_USD,
+           SUM(IF(sh.Security_Type_Code IS NULL, 0, IF(a.Income_Or_Cost = 'I', a.Amount_In_USD, -a.Amount_In_USD))) AS Option_USD,
+           SUM(IF(a.Income_Or_Cost = 'I', a.Amount_In_USD, -a.Amount_In_USD)) AS PNL_USD
+      FROM LANNOTRO_tbl_Bloomberg_Trade_T b
+      JOIN LANNOTRO_tbl_Bloomberg_Accounting_T a ON a.Bloomberg_Tkt_No = b.Bloomberg_Trade_No
+      LEFT JOIN LANNOTRO_tbl_Security_H sh ON sh.Security_Type_Code = b.Security_Type_Id
+      JOIN LANNOTRO_tbl_Company_M co ON co.Company_Id = a.Booking_Entity_Id
+     WHERE b.LANNOTRO_Ref_No = LANNOTRO_Ref_No
+     GROUP BY a.Booking_Entity_Id, co.Company_Name
+     ORDER BY co.Company_Name;
+END;;
+
 DELIMITER ;
