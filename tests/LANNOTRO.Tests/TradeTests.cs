@@ -214,5 +214,81 @@ namespace LANNOTRO.Tests
             Assert.Contains("Shipment deleted successfully.", grid);
             Assert.Equal(0L, Convert.ToInt64(AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo))));
         }
+
+        [Fact]
+        public async Task ShipmentStringsAreAddedEditedRefusedAndDeleted()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string url = "/Trade/ShipmentStringBatchUpdate?_lannotroRefNo=" + refNo;
+            string grid = await Post(client, url, new() { ["Insert[0].Entity_Id1"] = "TRCP1", ["Insert[0].Entity_Id2"] = "TRCP2" });
+            Assert.Contains("Trade Test Buyer → Trade Test Bank", grid);
+
+            grid = await Post(client, url, new() { ["Insert[0].Entity_Id1"] = "TRCP1", ["Insert[0].Entity_Id2"] = "TRCP1" });
+            Assert.Contains("Two entities next to each other will not be same.", grid);
+
+            object id = AppFactory.Scalar("SELECT LANNOTRO_String_Id FROM LANNOTRO_tbl_LANNOTROString_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+            grid = await Post(client, url, new()
+            {
+                ["Update[0].LANNOTRO_String_Id"] = id.ToString(), ["Update[0].LANNOTRO_Ref_No"] = refNo,
+                ["Update[0].Entity_Id1"] = "TRCP2", ["Update[0].Entity_Id2"] = "TRCP1",
+            });
+            Assert.Contains("Trade Test Bank → Trade Test Buyer", grid);
+
+            grid = await Post(client, url, new() { ["DeleteKeys"] = id.ToString() });
+            Assert.DoesNotContain("Trade Test Bank →", grid);
+        }
+
+        [Fact]
+        public async Task BloombergPanelsShowTheTradesTickets()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string ticket = "TRB" + Guid.NewGuid().ToString("N")[..6];
+            AppFactory.Execute(@"
+                INSERT IGNORE INTO LANNOTRO_tbl_Company_M (Company_Id, Company_Name, Country_Id, IsActive, IsDeleted) VALUES ('TRCO1', 'Trade Test Entity', 1, 1, 0);
+                INSERT INTO LANNOTRO_tbl_Bloomberg_Trade_T (Trade_Id, Bloomberg_Trade_No, LANNOTRO_Ref_No, Security_Type_Id, CP_Id, Currency1, Currency2, Amount1, Amount2, IsDirty)
+                SELECT IFNULL(MAX(t.Trade_Id), 0) + 1, @t, @r, 'FWD', 'TRCP1', 'USD', 'EUR', 100, 90, 0 FROM LANNOTRO_tbl_Bloomberg_Trade_T t;
+                INSERT INTO LANNOTRO_tbl_Bloomberg_Accounting_T (Status_Id, Booking_Entity_Id, Posting_Date, Currency_Id, Country_Id, Fx_Rate, Assignment_No, PC_Id, Income_Or_Cost, Amount, Amount_In_USD, Bloomberg_Tkt_No, Added_DateTime, Added_MAC_Address)
+                VALUES (1, 'TRCO1', NOW(), 9971, 1, 1, 'A1', 1, 'I', 150, 150, @t, NOW(), ''), (1, 'TRCO1', NOW(), 9971, 1, 1, 'A2', 1, 'C', 40, 40, @t, NOW(), '');",
+                ("@t", ticket), ("@r", refNo));
+
+            string income = await client.GetStringAsync("/Trade/GetBloombergIncome?lannotroRefNo=" + refNo);
+            Assert.Contains("<td>Trade Test Entity</td>", income);
+            Assert.Contains("<td>Credit</td><td>150.00</td>", income);
+            Assert.Contains("<td>Debit</td><td>40.00</td>", income);
+            string pnl = await client.GetStringAsync("/Trade/GetBloombergPNL?lannotroRefNo=" + refNo);
+            Assert.Contains("<td>Trade Test Entity</td><td>150.00</td><td>40.00</td><td>0.00</td><td>110.00</td>", pnl);
+        }
+
+        [Fact]
+        public async Task TradeFinalizeListsAndFinalizesTrades()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/TradeFinalize")).StatusCode);
+            string list = await client.GetStringAsync("/TradeFinalize/TradeFinalizePartial?CFS_Ref_No=" + refNo + "&Counter_Party=TRCP1");
+            Assert.Contains($"<td>{refNo}</td><td>Trade Test Buyer</td>", list);
+
+            var response = await client.GetAsync("/TradeFinalize/FinalizeTrade?CFS_Ref_No=" + refNo);
+            Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+            Assert.Equal(4, Convert.ToInt32(AppFactory.Scalar("SELECT Trade_Status_Id FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo))));
+            Assert.NotNull(AppFactory.Scalar("SELECT Finalized_By FROM LANNOTRO_tbl_Trade_Audit_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
+            Assert.DoesNotContain($"<td>{refNo}</td>", await client.GetStringAsync("/TradeFinalize/TradeFinalizePartial?CFS_Ref_No=" + refNo));
+        }
+
+        [Fact]
+        public async Task ViewTradeShowsOpenReferencesAndATradesSections()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string page = await client.GetStringAsync("/ViewTrade/Index?lannotroRefNo=" + refNo);
+            Assert.Contains($"\"{refNo}\"", page);
+            string origination = await client.GetStringAsync("/ViewTrade/ViewOrigination?lannotroRefNo=" + refNo);
+            Assert.Contains("Trade Test Buyer", origination);
+            Assert.Contains("5,000.00", origination);
+            string shipments = await client.GetStringAsync("/ViewTrade/GetShipmentJson?lannotroRefNo=" + refNo);
+            Assert.Contains("\"Origin\":\"Trade Test Load\"", shipments);
+        }
     }
 }
