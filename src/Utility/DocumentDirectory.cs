@@ -17,17 +17,17 @@ namespace LANNOTRO.Utility
             {
                 if (!string.IsNullOrEmpty(lannoTro_Ref_No))
                 {
-                    directoryPath = string.Format("{0}{1}\\{3}\\{2}\\", basePath, folderName, lannoTro_Ref_No, DateTime.Now.Year);
+                    directoryPath = string.Format("{0}{1}/{3}/{2}/", basePath, folderName, lannoTro_Ref_No, DateTime.Now.Year);
                 }
                 else
                 {
-                    directoryPath = string.Format("{0}{2}\\{1}\\", basePath, folderName, DateTime.Now.Year);
+                    directoryPath = string.Format("{0}{2}/{1}/", basePath, folderName, DateTime.Now.Year);
                 }
                 
             }
             else
             {
-                directoryPath = string.Format("{0}{1}\\", basePath, DateTime.Now.Year);
+                directoryPath = string.Format("{0}{1}/", basePath, DateTime.Now.Year);
             }
 
             if (!Directory.Exists(directoryPath)) Directory.CreateDirectory(directoryPath);

@@ -290,5 +290,36 @@ namespace LANNOTRO.Tests
             string shipments = await client.GetStringAsync("/ViewTrade/GetShipmentJson?lannotroRefNo=" + refNo);
             Assert.Contains("\"Origin\":\"Trade Test Load\"", shipments);
         }
+
+        [Fact]
+        public async Task TradeDocumentsAreUploadedListedUpdatedDownloadedAndDeleted()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            Assert.Contains("id=\"docCreateForm\"", await client.GetStringAsync("/Trade/DocumentationPartial?_lannotroRefNo=" + refNo));
+
+            var upload = new MultipartFormDataContent
+            {
+                { new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 trade test")), "uploadDocument", "bill.pdf" },
+                { new StringContent("TradeBill"), "hdnDocName" },
+            };
+            Assert.Equal(HttpStatusCode.Redirect, (await client.PostAsync("/Trade/UploadControlPartial", upload)).StatusCode);
+            string grid = await Post(client, "/Trade/CreateDoc?_lannotroRefNo=" + refNo, new() { ["Document_Name"] = "TradeBill", ["DocumentType_Id"] = "1", ["Comments"] = "first" });
+            Assert.Contains(">TradeBill</a>", grid);
+
+            object id = AppFactory.Scalar("SELECT Document_Id FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+            string path = (string)AppFactory.Scalar("SELECT Document_Path FROM LANNOTRO_tbl_Trades_Documentation_T WHERE Document_Id = @i", ("@i", id));
+            var download = await client.GetAsync("/Trade/Download?Document_Path=" + Uri.EscapeDataString(path) + "&lannotro_Ref_No=" + refNo);
+            Assert.Equal("%PDF-1.4 trade test", await download.Content.ReadAsStringAsync());
+
+            grid = await Post(client, "/Trade/UpdateDoc?_lannotroRefNo=" + refNo, new()
+            {
+                ["Document_Id"] = id.ToString(), ["Document_Name"] = "TradeBill", ["DocumentType_Id"] = "1", ["Document_Path"] = path, ["Comments"] = "second",
+            });
+            Assert.Contains("value=\"second\"", grid);
+
+            grid = await Post(client, "/Trade/DeleteDoc?_lannotroRefNo=" + refNo, new() { ["Document_Id"] = id.ToString() });
+            Assert.DoesNotContain(">TradeBill</a>", grid);
+        }
     }
 }
