@@ -255,7 +255,7 @@ namespace LANNOTRO.Controllers
         }
 
         [HttpPost]
-        public ActionResult EditShipmentForSplit(List<ShipmentManupulation> shipments)
+        public ActionResult EditShipmentForSplit([FromBody] List<ShipmentManupulation> shipments)
         {
             TempData["ERROR"] = TradeModel.EditShipmentForSplit(shipments);
             String CFSRefNo = "";

@@ -14,7 +14,7 @@ namespace LANNOTRO.Controllers
             public JsonResult UpdateVesselToTrade(string _lannotroRefNo, string vesselName)
         {
             bool updateVessel = false;
-            if (vesselName != "")
+            if (!string.IsNullOrEmpty(vesselName))
             {
                 updateVessel = TradeModel.UpdateVesselToTrade(_lannotroRefNo, vesselName);
             }

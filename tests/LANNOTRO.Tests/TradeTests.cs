@@ -321,5 +321,23 @@ namespace LANNOTRO.Tests
             grid = await Post(client, "/Trade/DeleteDoc?_lannotroRefNo=" + refNo, new() { ["Document_Id"] = id.ToString() });
             Assert.DoesNotContain(">TradeBill</a>", grid);
         }
+
+        [Fact]
+        public async Task ShipmentIsSplitAndItsVesselSet()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            int shipment = Convert.ToInt32(AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
+            string data = await Post(client, "/Trade/GetShipmentSplitData", new() { ["shipmentId"] = shipment.ToString() });
+            Assert.Contains("\"TotalQuantity\":100", data);
+
+            var split = new StringContent($"[{{\"ShipmentId\":{shipment},\"Quantity\":60,\"Remarks\":\"first\",\"Opp\":2}},{{\"ShipmentId\":{shipment},\"Quantity\":40,\"Remarks\":\"second\",\"Opp\":1}}]",
+                System.Text.Encoding.UTF8, "application/json");
+            Assert.True((await client.PostAsync("/Trade/EditShipmentForSplit", split)).IsSuccessStatusCode);
+            Assert.Equal("40.0000,60.0000", AppFactory.Scalar("SELECT GROUP_CONCAT(fnDecodeQty(EncodedQuantity) ORDER BY fnDecodeQty(EncodedQuantity)) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
+
+            Assert.Equal("\"Vessel Added to Trade\"", await client.GetStringAsync($"/Trade/UpdateVesselToTrade?_lannotroRefNo={refNo}&vesselName=MV%20Trade%20Test"));
+            Assert.Equal("\"\"", await client.GetStringAsync($"/Trade/UpdateVesselToTrade?_lannotroRefNo={refNo}&vesselName="));
+        }
     }
 }
