@@ -1969,7 +1969,7 @@ CREATE TABLE `LANNOTRO_tbl_Trade_Flow_D` (
   `EncodedQuantity` TEXT,
   `Remarks` VARCHAR(250),
   `EncodedBalanceQuantity` TEXT,
-  `IsAdministrational` INT,
+  `IsAdministrational` INT DEFAULT 0,
   PRIMARY KEY (`Id`)
 ) ENGINE=InnoDB;
 
