@@ -149,10 +149,10 @@ namespace LANNOTRO.Tests
             Assert.Equal("m1_desk", AppFactory.Scalar("SELECT Updated_By FROM LANNOTRO_tbl_Desk_M WHERE Desk_Id = @id AND Desk_Name = @n AND Goods_Id = 1", ("@id", id), ("@n", second + " B")));
             Assert.Equal(2, Convert.ToInt32(Audit(204, "Desk updated for " + second + " B")));
 
-            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, IsDeleted) VALUES ('M1-FLOW', @id, 0)", ("@id", id));
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, IsDeleted) VALUES ('TF-9101', @id, 0)", ("@id", id));
             var refused = await client.DeleteAsync("/Desk/api/delete/" + id);
             Assert.Equal("Can't be deleted as it is in use", await refused.Content.ReadAsStringAsync());
-            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'M1-FLOW'");
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_No = 'TF-9101'");
 
             Assert.True((await client.DeleteAsync("/Desk/api/delete/" + id)).IsSuccessStatusCode);
             Assert.DoesNotContain(second, await client.GetStringAsync("/Desk/api/get"));

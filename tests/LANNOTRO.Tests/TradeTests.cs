@@ -30,7 +30,7 @@ namespace LANNOTRO.Tests
         /// <summary>A trade flow with one goods line of the given quantity, all of it still open.</summary>
         private static string NewTradeFlow(decimal quantity)
         {
-            string flow = "TRT" + Guid.NewGuid().ToString("N")[..8];
+            string flow = "TF-8" + Random.Shared.Next(1000000, 9999999);
             AppFactory.Execute(@"
                 INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, Vessel, Added_By, Added_DateTime, IsDeleted) VALUES (@f, 1, CONCAT('MV ', @f), 'trade', NOW(), 0);
                 INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted, EncodedQuantity, EncodedBalanceQuantity, IsAdministrational)
