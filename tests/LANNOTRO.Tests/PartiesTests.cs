@@ -110,8 +110,10 @@ namespace LANNOTRO.Tests
             AppFactory.Execute(@"DELETE FROM LANNOTRO_tbl_ProfitCenter_Company_Mapping WHERE Company_Id IN (SELECT Company_Id FROM LANNOTRO_tbl_Company_M WHERE Company_Name LIKE 'PTYT %');
                                  DELETE FROM LANNOTRO_tbl_Company_PNL_Mapping WHERE Company_Id IN (SELECT Company_Id FROM LANNOTRO_tbl_Company_M WHERE Company_Name LIKE 'PTYT %');
                                  DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Name LIKE 'PTYT %';");
-            string account = Id("SELECT MIN(PNL_Account_Id) FROM LANNOTRO_tbl_PNL_Account_M");
-            string profitCenter = Id("SELECT MIN(PC_Id) FROM LANNOTRO_tbl_Profit_Center_M");
+            AppFactory.Execute(@"INSERT IGNORE INTO LANNOTRO_tbl_PNL_Account_M (PNL_Account_Id, PNL_Account_No, PNL_Account_Description, IsActive, IsDeleted) VALUES (9931, 'PTYT-PNL', 'PTYT account', 1, 0);
+                                 INSERT IGNORE INTO LANNOTRO_tbl_Profit_Center_M (PC_Id, PC_Name, PC_Description, IsActive, IsDeleted) VALUES (9931, 'PTYTPC', 'PTYT centre', 1, 0);");
+            string account = "9931";
+            string profitCenter = "9931";
             var client = await Admin("t_pty_le");
             Assert.Contains("GetLegalEntity", await client.GetStringAsync("/LegalEntity/Index"));
 
