@@ -11,11 +11,11 @@ namespace LANNOTRO.Controllers
     {
         public ActionResult Index()
         {
-            ViewData["GetLANNOTROReference"] = DropDownModel.GetLANNOTRO_Ref_Numbers(isAllRequired: false);
+            ViewData["GetLANNOTROReference"] = DropDownModel.GetLANNOTRO_Ref_Numbers(false);
 
             if (Request.Form["TA_LANNOTRO_Ref_Number"] != null)
             {
-                return RedirectToAction("Index", "Trade", new { refValue = Encryption.Encrypt(Request.Form["TA_LANNOTRO_Ref_Number"].ToString()), from = "Accounting" });
+                return RedirectToAction("Index", "Trade", new { LANNOTRORefNo = Encryption.Encrypt(Request.Form["TA_LANNOTRO_Ref_Number"].ToString()), from = "Accounting" });
             }
 
             return View();
