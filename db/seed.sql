@@ -239,3 +239,21 @@ INSERT IGNORE INTO LANNOTRO_tbl_Bank_Role_H (Bank_Role_Id, Bank_Role_Name, Added
 INSERT INTO LANNOTRO_tbl_Number_Days_H (Description, Days)
 SELECT 'TradeDateValidation', 30 FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Number_Days_H n WHERE n.Description = 'TradeDateValidation');
+
+-- accounting (issue 8): the statuses of an accounting line (publish status 1 not posted, 2 posted,
+-- 4 posted reversal, as TradeModel.IsPosted and UpdateSAPResponse read them), the SUN journal types
+-- and the SAP document types that the accounting grids offer and SAPPost sends.
+INSERT IGNORE INTO LANNOTRO_tbl_Account_Status_H (Account_Status_Id, Account_Status_Name, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Active', 'admin', NOW(), 1);
+INSERT IGNORE INTO LANNOTRO_tbl_Publish_Status_H (Publish_Status_Id, Publish_Status_Name, Added_By, Added_DateTime, IsActive) VALUES
+(1, 'Not Posted', 'admin', NOW(), 1), (2, 'Posted', 'admin', NOW(), 1), (3, 'Posting Failed', 'admin', NOW(), 1), (4, 'Reversed', 'admin', NOW(), 1);
+INSERT INTO LANNOTRO_tbl_Journal_Type_M (Journal_Type_Code, Journal_Type_Name, Added_By, Added_DateTime, IsActive, IsDeleted)
+SELECT t.Code, t.Name, 'admin', NOW(), 1, 0
+  FROM (SELECT 'D' AS Code, 'Demurrage' AS Name UNION ALL SELECT 'DT', 'Despatch' UNION ALL SELECT 'FV', 'Freight'
+        UNION ALL SELECT 'GEN', 'General') t
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Journal_Type_M j WHERE j.Journal_Type_Code = t.Code);
+INSERT INTO LANNOTRO_tbl_Sap_Document_Type (Document_Type, Description, Added_By, Added_DateTime, IsDeleted)
+SELECT t.Code, t.Name, 'admin', NOW(), 0
+  FROM (SELECT 'FN' AS Code, 'Income' AS Name UNION ALL SELECT 'FP', 'Cost' UNION ALL SELECT 'FR', 'Income (FR)'
+        UNION ALL SELECT 'FT', 'Cost (FT)' UNION ALL SELECT 'FA', 'Third-party income' UNION ALL SELECT 'FC', 'Third-party cost') t
+ WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Sap_Document_Type s WHERE s.Document_Type = t.Code);

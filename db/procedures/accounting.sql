@@ -124,6 +124,18 @@ BEGIN
      ORDER BY x.Booking_Entity_Id, x.Posting_Date;
 END;;
 
+-- The intercompany entities of a trade's line: the legal entities on the trade's LANNOTRO string
+-- other than the booking entity.
+DROP PROCEDURE IF EXISTS spGetIntercompanyBasedOnBE1;;
+CREATE PROCEDURE spGetIntercompanyBasedOnBE1(IN LANNOTRORefNo VARCHAR(50), IN BookingEntity VARCHAR(10), IN Income_Cost CHAR(1))
+BEGIN
+    SELECT DISTINCT c.Company_Id, c.Company_Name, c.Company_Description, c.InterCompany_Code AS Company_Code
+      FROM LANNOTRO_tbl_LANNOTROString_T s
+      JOIN LANNOTRO_tbl_Company_M c ON c.Company_Id IN (s.Entity_Id1, s.Entity_Id2, s.Entity_Id3, s.Entity_Id4, s.Entity_Id5, s.Entity_Id6)
+     WHERE s.LANNOTRO_Ref_No = LANNOTRORefNo AND (IFNULL(BookingEntity, '') = '' OR c.Company_Id <> BookingEntity)
+     ORDER BY c.Company_Name;
+END;;
+
 -- Adds ('A') or edits ('E') an accounting line. A posted line (status 2 or 4) is not changed
 -- (Result 0).
 DROP PROCEDURE IF EXISTS spManipulateAccounting;;
