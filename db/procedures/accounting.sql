@@ -479,4 +479,148 @@ BEGIN
      ORDER BY x.Src, x.Id;
 END;;
 
+-- Before a SAP/SUN posting of the given lines: AccResult 1 when a line lacks its account (P&L
+-- account or SAP/SUN account code) or a balance-sheet line; JResult 1 when a line lacks its journal
+-- type; AmountResult 1 when the lines and their balance-sheet lines don't balance, 2 when a line has
+-- no amount, 3 when a line has no USD amount, 0 otherwise.
+DROP PROCEDURE IF EXISTS spCheckIfAccountingFieldMissing;;
+CREATE PROCEDURE spCheckIfAccountingFieldMissing(IN AccountintId TEXT, OUT AccResult INT, OUT JResult INT, OUT AmountResult INT)
+BEGIN
+    DECLARE ids TEXT DEFAULT REPLACE(IFNULL(AccountintId, ''), ' ', '');
+    SET AccResult = EXISTS (SELECT 1 FROM LANNOTRO_tbl_Trades_Accounting_T a
+                             WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0
+                               AND (IFNULL(a.PNL_Account_No, 0) = 0 OR IFNULL(a.SAP_Account_Code, '') = ''
+                                    OR NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Trades_Accounting_BS_T b WHERE b.Accounting_Id = a.Accounting_Id)));
+    SET JResult = EXISTS (SELECT 1 FROM LANNOTRO_tbl_Trades_Accounting_T a
+                           WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0 AND IFNULL(a.Journal_Type, 0) = 0);
+    SET AmountResult = CASE
+        WHEN EXISTS (SELECT 1 FROM LANNOTRO_tbl_Trades_Accounting_T a
+                      WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0 AND IFNULL(fnDecodeAmount(a.EncodedAmount), 0) = 0) THEN 2
+        WHEN EXISTS (SELECT 1 FROM LANNOTRO_tbl_Trades_Accounting_T a
+                      WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0 AND IFNULL(fnDecodeAmount(a.EncodedAmount_In_USD), 0) = 0) THEN 3
+        WHEN (SELECT ROUND(SUM(IFNULL(fnDecodeAmount(a.EncodedAmount), 0)), 2) FROM LANNOTRO_tbl_Trades_Accounting_T a
+               WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0)
+           + IFNULL((SELECT ROUND(SUM(IFNULL(fnDecodeAmount(b.EncodedAmount), 0)), 2) FROM LANNOTRO_tbl_Trades_Accounting_BS_T b
+                      WHERE FIND_IN_SET(b.Accounting_Id, ids) > 0), 0) <> 0 THEN 1
+        ELSE 0 END;
+END;;
+
+-- The lines of the given ids with their balance-sheet lines as SAP finance documents: one document
+-- (SourceId) a line, its P&L item ('P') and its balance-sheet item ('B'). Income lines are FN
+-- documents (FR for L8 and L10), cost lines FP (FT); a line whose intercompany party is no legal
+-- entity is third party (FA income, FC cost). Income credits the P&L account and debits the
+-- balance sheet, cost the other way; a reversal swaps them. Amounts are positive.
+DROP PROCEDURE IF EXISTS spGetSAPAccountingPostData;;
+CREATE PROCEDURE spGetSAPAccountingPostData(IN AccountintId TEXT, IN IsReverse TINYINT(1))
+BEGIN
+    SELECT ROW_NUMBER() OVER (ORDER BY x.Id, x.PnlOrBalanceSheet DESC) AS RowNumber, x.Id, c.SAP_Code AS CompanyCode,
+           CASE WHEN ic.Company_Id IS NULL AND IFNULL(x.InterComp_Entity_Id, '') <> '' THEN IF(x.Income_Or_Cost = 'I', 'FA', 'FC')
+                WHEN x.Booking_Entity_Id IN ('L8', 'L10') THEN IF(x.Income_Or_Cost = 'I', 'FR', 'FT')
+                ELSE IF(x.Income_Or_Cost = 'I', 'FN', 'FP') END AS DocumentType,
+           IF(x.Dc = 'D', '40', '50') AS PostingKey, x.Dc AS DebitCredit,
+           CURDATE() AS PostingDate, x.Invoice_Date AS DocumentDate, x.Invoice_Date AS TranslationDate,
+           CONCAT('CFS-', x.Assignment_No) AS Reference, CONCAT('CFS_', x.Assignment_No, '_', c.Company_Name) AS HeaderText,
+           x.GLSubledger, IFNULL(x.Text, '') AS Text, ABS(x.Amt) AS Amount, cur.Currency_Name, ABS(x.Usd) AS Amount_In_USD,
+           ABS(x.Usd) AS Base_Amount, 'USD' AS BaseCurrencyName, x.Invoice_Date, IFNULL(x.Due_Date, x.Invoice_Date) AS BaseLineDate,
+           x.Income_Or_Cost, pc.PC_Name, x.Id AS SourceId, 'TRD' AS SourceType, x.InterComp_Code AS TradingPartner,
+           x.InterComp_Entity_Id AS CounterPartyId, x.PnlOrBalanceSheet, x.SAP_FX_Rate AS BaseFxRate,
+           x.IsAdditionalCost, x.EffectiveFromDateForAdditionalCost
+      FROM (SELECT a.Accounting_Id AS Id, a.Booking_Entity_Id, a.Assignment_No, a.Income_Or_Cost, a.InterComp_Entity_Id,
+                   a.InterComp_Code, a.Invoice_Date, a.Due_Date, a.Text, a.Currency_Id, a.PC_Id, a.SAP_FX_Rate,
+                   IFNULL(a.PNL_Account_code, a.SAP_Account_Code) AS GLSubledger, 'P' AS PnlOrBalanceSheet,
+                   IF((a.Income_Or_Cost = 'I') XOR IFNULL(IsReverse, 0), 'C', 'D') AS Dc,
+                   fnDecodeAmount(a.EncodedAmount) AS Amt, fnDecodeAmount(a.EncodedAmount_In_USD) AS Usd,
+                   a.IsAdditionalCost, a.EffectiveFromDateForAdditionalCost
+              FROM LANNOTRO_tbl_Trades_Accounting_T a WHERE FIND_IN_SET(a.Accounting_Id, REPLACE(IFNULL(AccountintId, ''), ' ', '')) > 0
+            UNION ALL
+            SELECT a.Accounting_Id, b.Booking_Entity_Id, b.Assignment_No, a.Income_Or_Cost, b.InterComp_Entity_Id,
+                   b.InterComp_Code, b.Invoice_Date, b.Due_Date, b.Text, b.Currency_Id, b.PC_Id, b.SAP_FX_Rate,
+                   IFNULL(b.BS_Account_code, b.SAP_Account_Code), 'B',
+                   IF((a.Income_Or_Cost = 'I') XOR IFNULL(IsReverse, 0), 'D', 'C'),
+                   fnDecodeAmount(b.EncodedAmount), fnDecodeAmount(b.EncodedAmount_In_USD), 0, NULL
+              FROM LANNOTRO_tbl_Trades_Accounting_T a
+              JOIN LANNOTRO_tbl_Trades_Accounting_BS_T b ON b.Accounting_Id = a.Accounting_Id
+             WHERE FIND_IN_SET(a.Accounting_Id, REPLACE(IFNULL(AccountintId, ''), ' ', '')) > 0) x
+      LEFT JOIN LANNOTRO_tbl_Company_M c ON c.Company_Id = x.Booking_Entity_Id
+      LEFT JOIN LANNOTRO_tbl_Company_M ic ON ic.Company_Id = x.InterComp_Entity_Id
+      LEFT JOIN LANNOTRO_tbl_Currency_M cur ON cur.Currency_Id = x.Currency_Id
+      LEFT JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Id = x.PC_Id
+     ORDER BY x.Id, x.PnlOrBalanceSheet DESC;
+END;;
+
+-- The goods of a line's P&L item for SAP: one item a goods shipped on the trade (or the line's
+-- goods), the line's amount shared by quantity; a trade with no shipment gives one item of the
+-- whole amount.
+DROP PROCEDURE IF EXISTS spGetSAPAccountingPostData_For_Goods_Quantity_Amount;;
+CREATE PROCEDURE spGetSAPAccountingPostData_For_Goods_Quantity_Amount(IN AccountintId TEXT, IN DebitCredit VARCHAR(1),
+    IN BaseFxRate DECIMAL(18,9), IN BaseCurrency VARCHAR(10), IN InvoiceNumber VARCHAR(50))
+BEGIN
+    CALL spGetSAPAccountingPostData_For3P_Goods_Quantity_Amount(AccountintId, DebitCredit, BaseFxRate, BaseCurrency);
+END;;
+
+DROP PROCEDURE IF EXISTS spGetSAPAccountingPostData_For3P_Goods_Quantity_Amount;;
+CREATE PROCEDURE spGetSAPAccountingPostData_For3P_Goods_Quantity_Amount(IN AccountintId TEXT, IN DebitCredit VARCHAR(1),
+    IN BaseFxRate DECIMAL(18,9), IN BaseCurrency VARCHAR(10))
+BEGIN
+    DECLARE amt DECIMAL(18,2);
+    DECLARE usd DECIMAL(18,2);
+    DECLARE refNo VARCHAR(50);
+    DECLARE goods INT;
+    DECLARE total DECIMAL(20,4);
+    SELECT ABS(fnDecodeAmount(a.EncodedAmount)), ABS(fnDecodeAmount(a.EncodedAmount_In_USD)), a.Assignment_No, a.Goods_Id
+      INTO amt, usd, refNo, goods
+      FROM LANNOTRO_tbl_Trades_Accounting_T a WHERE a.Accounting_Id = CAST(AccountintId AS SIGNED);
+    SELECT SUM(fnDecodeQty(s.EncodedQuantity)) INTO total FROM LANNOTRO_tbl_Trades_Shipment_T s
+     WHERE s.LANNOTRO_Ref_No = refNo AND (goods IS NULL OR s.Goods_Id = goods);
+    IF IFNULL(total, 0) = 0 THEN
+        SELECT 1 AS RowNumber, CAST(AccountintId AS SIGNED) AS Id, NULL AS InvoiceId, NULL AS InvoiceDId,
+               CAST(goods AS SIGNED) AS GoodsId, NULL AS UnitPerPrice, CAST(0 AS DECIMAL(18,4)) AS Quantity, amt AS SubAmount,
+               usd AS Base_Amount, g.Goods_Name AS GoodsDescription, NULL AS VessleName, NULL AS Loading, NULL AS Discharge
+          FROM (SELECT 1) one LEFT JOIN LANNOTRO_tbl_Goods_M g ON g.Goods_Id = goods;
+    ELSE
+        SELECT ROW_NUMBER() OVER (ORDER BY s.Shipment_Id) AS RowNumber, CAST(AccountintId AS SIGNED) AS Id, NULL AS InvoiceId,
+               NULL AS InvoiceDId, CAST(s.Goods_Id AS SIGNED) AS GoodsId, ROUND(amt / total, 4) AS UnitPerPrice,
+               fnDecodeQty(s.EncodedQuantity) AS Quantity, ROUND(amt * fnDecodeQty(s.EncodedQuantity) / total, 2) AS SubAmount,
+               ROUND(usd * fnDecodeQty(s.EncodedQuantity) / total, 2) AS Base_Amount, g.Goods_Name AS GoodsDescription,
+               s.Vessel AS VessleName, o.Port_Name AS Loading, d.Port_Name AS Discharge
+          FROM LANNOTRO_tbl_Trades_Shipment_T s
+          LEFT JOIN LANNOTRO_tbl_Goods_M g ON g.Goods_Id = s.Goods_Id
+          LEFT JOIN LANNOTRO_tbl_Port_M o ON o.Port_Id = s.Origin_Id
+          LEFT JOIN LANNOTRO_tbl_Port_M d ON d.Port_Id = s.Destination_Id
+         WHERE s.LANNOTRO_Ref_No = refNo AND (goods IS NULL OR s.Goods_Id = goods)
+         ORDER BY s.Shipment_Id;
+    END IF;
+END;;
+
+-- Starts the reversal of a posted line: Result 1 when the line is posted (status 2) and not yet
+-- reversed; it is then marked reversed (a SAP success answer to the reversal sets status 4) and
+-- carries its SAP document (or business document) number as journal number.
+DROP PROCEDURE IF EXISTS spAccountReversePosting;;
+CREATE PROCEDURE spAccountReversePosting(IN AccountId INT, OUT Result TINYINT(1))
+BEGIN
+    UPDATE LANNOTRO_tbl_Trades_Accounting_T a
+       SET a.IsReversed = 1, a.MappedForReversal = 1,
+           a.JV_No = IFNULL(a.JV_No, LEFT(IFNULL((SELECT r.SAP_Doc_No FROM LANNOTRO_tbl_SAP_Posting_Records r
+                                                   WHERE r.Business_Doc_Id = a.Business_Doc_No LIMIT 1), a.Business_Doc_No), 20))
+     WHERE a.Accounting_Id = AccountId AND a.Publish_Status_Id = 2 AND IFNULL(a.IsReversed, 0) = 0;
+    SET Result = ROW_COUNT() > 0;
+END;;
+
+-- Undoes spAccountReversePosting when the reversal could not be sent.
+DROP PROCEDURE IF EXISTS spRollbackAccountReversePosting;;
+CREATE PROCEDURE spRollbackAccountReversePosting(IN AccountId INT)
+BEGIN
+    UPDATE LANNOTRO_tbl_Trades_Accounting_T a SET a.IsReversed = 0, a.MappedForReversal = 0
+     WHERE a.Accounting_Id = AccountId AND a.MappedForReversal = 1 AND a.Publish_Status_Id <> 4;
+END;;
+
+-- A line whose SUN transaction reference is the LANNOTRO one (not CFS): the lines of Bloomberg
+-- postings (SourceType other than the trade's).
+DROP PROCEDURE IF EXISTS spIsLANNOTROTransRef;;
+CREATE PROCEDURE spIsLANNOTROTransRef(IN AccountId INT, OUT IsLANNOTROTransRef TINYINT(1))
+BEGIN
+    SET IsLANNOTROTransRef = EXISTS (SELECT 1 FROM LANNOTRO_tbl_Trades_Accounting_T a
+                                      WHERE a.Accounting_Id = AccountId AND IFNULL(a.SourceType, 'TRD') <> 'TRD');
+END;;
+
 DELIMITER ;

@@ -1844,7 +1844,7 @@ namespace LANNOTRO.Models
         {
             using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
             {
-                return dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(x => accountingIds.Contains(x.Accounting_Id)).Select(x => x.Booking_Entity_Id).Distinct().Count();
+                return dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(x => accountingIds.AsEnumerable().Contains(x.Accounting_Id)).Select(x => x.Booking_Entity_Id).Distinct().Count();
             }
         }
 
@@ -1852,7 +1852,7 @@ namespace LANNOTRO.Models
         {
             using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
             {
-                return dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(x => accountingIds.Contains(x.Accounting_Id)).Select(x => x.Booking_Entity_Id).Distinct().ToList();
+                return dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(x => accountingIds.AsEnumerable().Contains(x.Accounting_Id)).Select(x => x.Booking_Entity_Id).Distinct().ToList();
             }
         }
 
@@ -1934,7 +1934,7 @@ namespace LANNOTRO.Models
                     (from x in dbo.LANNOTRO_tbl_Trades_Accounting_T
                      join y in dbo.LANNOTRO_tbl_Company_M
                      on x.Booking_Entity_Id equals y.Company_Id
-                     where accountingIds.Contains(x.Accounting_Id)
+                     where accountingIds.AsEnumerable().Contains(x.Accounting_Id)
                      select new LegalEntityModel()
                      {
                          Company_Name = y.Company_Name,
