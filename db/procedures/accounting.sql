@@ -623,4 +623,43 @@ BEGIN
                                       WHERE a.Accounting_Id = AccountId AND IFNULL(a.SourceType, 'TRD') <> 'TRD');
 END;;
 
+-- The lines of the given ids and their balance-sheet lines (IsBalance, Id the balance-sheet id) as
+-- SUN journal lines, one journal (JVGroupId) a booking entity and invoice date; Result is the
+-- number of journals. Amounts are positive (the debit/credit side comes from income/cost).
+DROP PROCEDURE IF EXISTS spGetSunAccountingPostDataForAccountingIds;;
+CREATE PROCEDURE spGetSunAccountingPostDataForAccountingIds(IN AccountintId TEXT, OUT Result INT)
+BEGIN
+    DECLARE ids TEXT DEFAULT REPLACE(IFNULL(AccountintId, ''), ' ', '');
+    SELECT COUNT(DISTINCT a.Booking_Entity_Id, DATE(a.Invoice_Date)) INTO Result
+      FROM LANNOTRO_tbl_Trades_Accounting_T a WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0;
+    SELECT x.Id, x.Invoice_Date AS TransactionDate, x.AccountCode AS PNL_Account_No, pc.PC_Name, x.Assignment_No,
+           c.SAP_Code AS Business_unit, x.InterComp_Entity_Id AS CounterParty, '000' AS Loading_Port, '000' AS Discharge_Port,
+           IFNULL(c.Business_Location, '') AS BusinessLocationCode,
+           (SELECT k.Contract_No FROM LANNOTRO_tbl_Contract_T k WHERE k.LANNOTRO_Ref_No = x.Assignment_No ORDER BY k.Contract_ID LIMIT 1) AS ContractNo,
+           IFNULL(x.Text, '') AS Description, ABS(x.Amt) AS Amount, ABS(x.Usd) AS Amount_In_USD, ABS(x.Usd) AS Base_Amount,
+           cur.Currency_Name, x.Invoice_Date, IFNULL(x.Due_Date, x.Invoice_Date) AS Due_Date, x.Income_Or_Cost,
+           g.Sun_Code AS GoodsCode, x.SAP_FX_Rate AS BaseFxRate, fnUsdCurrencyId() AS BaseCurrency, x.Currency_Id AS Currency,
+           IFNULL(j.Journal_Type_Code, 'GEN') AS JournalType,
+           DENSE_RANK() OVER (ORDER BY x.Booking_Entity_Id, DATE(x.Invoice_Date)) AS JVGroupId, x.IsBalance
+      FROM (SELECT a.Accounting_Id AS Id, a.Booking_Entity_Id, a.Invoice_Date, a.Due_Date, a.Assignment_No, a.Text, a.PC_Id,
+                   a.InterComp_Entity_Id, a.Currency_Id, a.SAP_FX_Rate, a.Income_Or_Cost, a.Goods_Id, a.Journal_Type,
+                   IFNULL(a.PNL_Account_code, a.SAP_Account_Code) AS AccountCode,
+                   fnDecodeAmount(a.EncodedAmount) AS Amt, fnDecodeAmount(a.EncodedAmount_In_USD) AS Usd, 0 AS IsBalance
+              FROM LANNOTRO_tbl_Trades_Accounting_T a WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0
+            UNION ALL
+            SELECT b.BlanceSheetID, a.Booking_Entity_Id, a.Invoice_Date, b.Due_Date, b.Assignment_No, b.Text, b.PC_Id,
+                   b.InterComp_Entity_Id, b.Currency_Id, b.SAP_FX_Rate, a.Income_Or_Cost, b.Goods_Id, a.Journal_Type,
+                   IFNULL(b.BS_Account_code, b.SAP_Account_Code),
+                   fnDecodeAmount(b.EncodedAmount), fnDecodeAmount(b.EncodedAmount_In_USD), 1
+              FROM LANNOTRO_tbl_Trades_Accounting_T a
+              JOIN LANNOTRO_tbl_Trades_Accounting_BS_T b ON b.Accounting_Id = a.Accounting_Id
+             WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0) x
+      LEFT JOIN LANNOTRO_tbl_Company_M c ON c.Company_Id = x.Booking_Entity_Id
+      LEFT JOIN LANNOTRO_tbl_Currency_M cur ON cur.Currency_Id = x.Currency_Id
+      LEFT JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Id = x.PC_Id
+      LEFT JOIN LANNOTRO_tbl_Goods_M g ON g.Goods_Id = x.Goods_Id
+      LEFT JOIN LANNOTRO_tbl_Journal_Type_M j ON j.Id = x.Journal_Type
+     ORDER BY x.IsBalance, x.Id;
+END;;
+
 DELIMITER ;
