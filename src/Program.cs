@@ -6,7 +6,6 @@ using LANNOTRO.DataAccess.Repositories;
 using LANNOTRO.DataAccess.Services;
 using LANNOTRO.Middleware;
 using LANNOTRO.Repositories;
-using LANNOTRO.Utilities;
 using LANNOTRO.Utility;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.EntityFrameworkCore;
@@ -24,7 +23,6 @@ builder.Services.AddDbContext<LannotroProdNewDbContext>(UseDatabase);
 
 builder.Services.AddHttpContextAccessor();
 builder.Services.AddScoped<NetworkRepository>();
-builder.Services.AddScoped<ICurrentUser, CurrentUser>();
 builder.Services.AddScoped<IUserRepository, UserRepository>();
 builder.Services.AddScoped<IUserService, UserService>();
 builder.Services.AddScoped<IHomeRepository, HomeRepository>();
