@@ -662,4 +662,57 @@ BEGIN
      ORDER BY x.IsBalance, x.Id;
 END;;
 
+-- The View Trade page's income ('I') or cost ('C') lines of a trade, by name (the trade's country
+-- where the line has none; '' where a name is missing), amounts as spGetAccounts gives them.
+DROP PROCEDURE IF EXISTS spShowTradeAccount;;
+CREATE PROCEDURE spShowTradeAccount(IN LANNOTRO_Ref_No VARCHAR(50), IN Income_Or_Cost CHAR(1), IN User_Id VARCHAR(50))
+BEGIN
+    SELECT a.Accounting_Id, IFNULL(s.Account_Status_Name, '') AS Account_Status_Name, a.Fx_Rate,
+           IFNULL(a.Assignment_No, '') AS Assignment_No,
+           IF(a.Income_Or_Cost = 'I', -1, 1) * fnDecodeAmount(a.EncodedAmount) AS Amount, a.SAP_FX_Rate,
+           IF(a.Income_Or_Cost = 'I', -1, 1) * fnDecodeAmount(a.EncodedAmount_In_USD) AS Amount_In_USD,
+           a.JV_No, DATE_FORMAT(a.Posting_Date, '%Y-%m-%d') AS Posting_Date, IFNULL(ps.Publish_Status_Name, '') AS Publish_Status_Name,
+           fnEntityName(a.Booking_Entity_Id) AS Booking_Entity, IFNULL(cur.Currency_Name, '') AS Currency_Name,
+           IFNULL(a.SAP_Account_Code, '') AS SAP_Account_No,
+           p.PNL_Account_Description AS PNLAccount, IFNULL(fnEntityName(a.InterComp_Entity_Id), '') AS InterComp_Entity,
+           IFNULL(co.Country_Name, '') AS Country_Name, IFNULL(pc.PC_Name, '') AS PC_Name, IFNULL(a.Text, '') AS Text,
+           fnDecodeAmount(a.EncodedAmount) AS Amount_Doc_Currency, fnDecodeAmount(a.EncodedAmount_In_USD) AS Amount_USD
+      FROM LANNOTRO_tbl_Trades_Accounting_T a
+      LEFT JOIN LANNOTRO_tbl_Account_Status_H s ON s.Account_Status_Id = a.Account_Status_Id
+      LEFT JOIN LANNOTRO_tbl_Publish_Status_H ps ON ps.Publish_Status_Id = a.Publish_Status_Id
+      LEFT JOIN LANNOTRO_tbl_Currency_M cur ON cur.Currency_Id = a.Currency_Id
+      LEFT JOIN LANNOTRO_tbl_PNL_Account_M p ON p.PNL_Account_Id = a.PNL_Account_No
+      LEFT JOIN LANNOTRO_tbl_Trades_Origination_T t ON t.LANNOTRO_Ref_No = a.Assignment_No
+      LEFT JOIN LANNOTRO_tbl_Country_M co ON co.Country_Id = IFNULL(a.Country_Id, t.Country_Id)
+      LEFT JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Id = a.PC_Id
+     WHERE a.Assignment_No = LANNOTRO_Ref_No AND a.Income_Or_Cost = Income_Or_Cost
+     ORDER BY a.Accounting_Id;
+END;;
+
+-- The View Trade page's balance-sheet lines of a trade's income or cost lines, by name as in
+-- spShowTradeAccount, amounts as spGetAccountsBalanceSheet gives them.
+DROP PROCEDURE IF EXISTS spShowTradeBSAccount;;
+CREATE PROCEDURE spShowTradeBSAccount(IN LANNOTRO_Ref_No VARCHAR(50), IN Income_Or_Cost CHAR(1), IN User_Id VARCHAR(50))
+BEGIN
+    SELECT b.BlanceSheetID, IFNULL(s.Account_Status_Name, '') AS Account_Status_Name, b.Fx_Rate,
+           IFNULL(b.Assignment_No, '') AS Assignment_No,
+           IF(b.Income_Or_Cost = 'C', -1, 1) * fnDecodeAmount(b.EncodedAmount) AS Amount, b.SAP_FX_Rate,
+           IF(b.Income_Or_Cost = 'C', -1, 1) * IFNULL(fnDecodeAmount(b.EncodedAmount_In_USD), 0) AS Amount_In_USD,
+           b.JV_No, DATE_FORMAT(b.Posting_Date, '%Y-%m-%d') AS Posting_Date, IFNULL(ps.Publish_Status_Name, '') AS Publish_Status_Name,
+           fnEntityName(b.Booking_Entity_Id) AS Booking_Entity, IFNULL(cur.Currency_Name, '') AS Currency_Name,
+           IFNULL(b.SAP_Account_Code, '') AS SAP_Account_No,
+           p.PNL_Account_Description AS PNLAccount, IFNULL(fnEntityName(b.InterComp_Entity_Id), '') AS InterComp_Entity,
+           IFNULL(co.Country_Name, '') AS Country_Name, IFNULL(pc.PC_Name, '') AS PC_Name, IFNULL(b.Text, '') AS Text
+      FROM LANNOTRO_tbl_Trades_Accounting_BS_T b
+      LEFT JOIN LANNOTRO_tbl_Account_Status_H s ON s.Account_Status_Id = b.Account_Status_Id
+      LEFT JOIN LANNOTRO_tbl_Publish_Status_H ps ON ps.Publish_Status_Id = b.Publish_Status_Id
+      LEFT JOIN LANNOTRO_tbl_Currency_M cur ON cur.Currency_Id = b.Currency_Id
+      LEFT JOIN LANNOTRO_tbl_PNL_Account_M p ON p.PNL_Account_Id = b.BS_Account_No
+      LEFT JOIN LANNOTRO_tbl_Trades_Origination_T t ON t.LANNOTRO_Ref_No = b.Assignment_No
+      LEFT JOIN LANNOTRO_tbl_Country_M co ON co.Country_Id = IFNULL(b.Country_Id, t.Country_Id)
+      LEFT JOIN LANNOTRO_tbl_Profit_Center_M pc ON pc.PC_Id = b.PC_Id
+     WHERE b.Assignment_No = LANNOTRO_Ref_No AND b.Income_Or_Cost = Income_Or_Cost
+     ORDER BY b.BlanceSheetID;
+END;;
+
 DELIMITER ;

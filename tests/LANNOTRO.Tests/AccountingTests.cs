@@ -9,9 +9,9 @@ namespace LANNOTRO.Tests
     /// <summary>
     /// Issue 8: a trade's accounting lines (income, cost, their balance-sheet lines, P&amp;L), manual
     /// journal posting and its reversal, posting to SAP (with SAP's answer) and to SUN, the trade
-    /// accounting page and the bulk posting pages, each run as their pages run them. Trades ACT-*,
-    /// legal entities ACTE1 (SUN) and ACTS1 (SAP), the accounts ACT-* and profit centre ACTPC belong to
-    /// these tests.
+    /// accounting page, the View Trade page's accounts and the bulk posting pages, each run as their
+    /// pages run them. Trades ACT-*, legal entities ACTE1 (SUN) and ACTS1 (SAP), the accounts ACT-* and
+    /// profit centre ACTPC belong to these tests.
     /// </summary>
     public class AccountingTests : IClassFixture<AppFactory>
     {
@@ -52,7 +52,8 @@ SELECT 1023, PNL_Account_Id, 0 FROM LANNOTRO_tbl_PNL_Account_M WHERE PNL_Account
 INSERT INTO LANNOTRO_tbl_Profit_Center_M (PC_Name, PC_Description, Added_By, Added_DateTime, IsActive, IsDeleted) VALUES ('ACTPC', 'ACT profit centre', 'test', NOW(), 1, 0);
 INSERT INTO LANNOTRO_tbl_Trades_Origination_T (Trade_Id, LANNOTRO_Ref_No, Year, Country_Id, Trade_Date, Trade_Status_Id, IsVoid, Added_By)
 VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 2026, 1023, NOW(), 1, 0, 'test'),
-       (9803, 'ACT-SAP', 2026, 1023, NOW(), 1, 0, 'test'), (9804, 'ACT-SUN', 2026, 1023, NOW(), 1, 0, 'test'), (9805, 'ACT-BULK', 2026, 1023, NOW(), 1, 0, 'test');");
+       (9803, 'ACT-SAP', 2026, 1023, NOW(), 1, 0, 'test'), (9804, 'ACT-SUN', 2026, 1023, NOW(), 1, 0, 'test'), (9805, 'ACT-BULK', 2026, 1023, NOW(), 1, 0, 'test'),
+       (9806, 'ACT-VIEW', 2026, 1023, NOW(), 1, 0, 'test');");
                 _setUp = true;
             }
         }
@@ -339,6 +340,27 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             var rows = await client.GetStringAsync(grid);
             Assert.Contains("20/11/2026", rows);
             Assert.DoesNotContain("02/11/2026", rows);
+        }
+
+        [Fact]
+        public async Task ShowsATradesLinesOnTheViewTradePage()
+        {
+            Setup();
+            var client = await SignedIn("t_acc_view");
+            await AddLine(client, "ACT-VIEW", "I", "ACTE1", 500m, "view sale", "ACTS1");
+            await AddLine(client, "ACT-VIEW", "C", "ACTE1", 120m, "view cost");
+            await GetJson(client, $"/Trade/PostData?AccountingIds={Ids("ACT-VIEW")}&BalanceSheetIds={BsIds("ACT-VIEW")}&Posting_Type=M&JV_No=ACTJV2");
+
+            var income = (await GetJson(client, "/ViewTrade/GetAccountIncomeJson?lannotroRefNo=ACT-VIEW"))[0];
+            Assert.Equal("view sale", income.GetProperty("Text").GetString());
+            Assert.Equal(500m, income.GetProperty("Amount").GetDecimal());                 // as entered; stored negative
+            Assert.Equal("ACT sales", income.GetProperty("PNLAccount").GetString());
+            Assert.Equal("ACT Sap Entity", income.GetProperty("InterComp_Entity").GetString());
+            Assert.Equal("ACTJV2", income.GetProperty("JV_No").GetString());
+            Assert.Equal("view cost", (await GetJson(client, "/ViewTrade/GetAccountCostJson?lannotroRefNo=ACT-VIEW"))[0].GetProperty("Text").GetString());
+            Assert.Equal(500m, (await GetJson(client, "/ViewTrade/GetAccountIncomeBSJson?lannotroRefNo=ACT-VIEW"))[0].GetProperty("Amount").GetDecimal());
+            Assert.Equal(120m, (await GetJson(client, "/ViewTrade/GetAccountCostBSJson?lannotroRefNo=ACT-VIEW"))[0].GetProperty("Amount").GetDecimal());
+            Assert.Equal("ACTJV2", (await GetJson(client, "/ViewTrade/GetPostedDataJson?lannotroRefNo=ACT-VIEW"))[0].GetProperty("JV_No").GetString());
         }
     }
 }
