@@ -13,6 +13,7 @@ namespace LANNOTRO.Tests
     /// pages run them. Trades ACT-*, legal entities ACTE1 (SUN) and ACTS1 (SAP), the accounts ACT-* and
     /// profit centre ACTPC belong to these tests.
     /// </summary>
+    [Collection("SAP port")]
     public class AccountingTests : IClassFixture<AppFactory>
     {
         private const string Password = "Pass!word#2026";

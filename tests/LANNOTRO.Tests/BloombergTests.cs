@@ -10,6 +10,8 @@ namespace LANNOTRO.Tests
     /// and SAP's answer, each run through the program as its page runs it. Tickets 77xxxx, the legal
     /// entity BBGCO and the profit centre BBGPC belong to these tests.
     /// </summary>
+    // Both classes listen on the SAP stand-in's port, so they take turns.
+    [Collection("SAP port")]
     public class BloombergTests : IClassFixture<AppFactory>
     {
         private const string Password = "Pass!word#2026";
