@@ -26,19 +26,6 @@ namespace LANNOTRO.Utility
             return (ConfigurationManager.AppSettings["fileSharedPath"] ?? string.Empty).TrimEnd('/', '\\');
         }
 
-        /// <summary>
-        /// The staging table (an entity set of LANNOTRO_DB_Entities) that each file type's rows are loaded into;
-        /// the file's header names the table's columns (README, "Upload layouts").
-        /// </summary>
-        private static readonly Dictionary<FileType, string> StagingTables = new Dictionary<FileType, string>
-        {
-            { FileType.BLOOMBERG, "LANNOTRO_tbl_Bloomberg_Trade_Temp" },
-            { FileType.MTM, "LANNOTRO_tbl_MTM_Temp" },
-            { FileType.INTRAS, "LANNOTRO_tbl_INTRAS_Temp" },
-            { FileType.OPTIONS, "LANNOTRO_tbl_Options_Trade_Temp" },
-            { FileType.MTMDATA, "LANNOTRO_tbl_MTM_Rate_Temp" }
-        };
-
         /// <summary>Copies the file to the local folder and loads its rows into the file type's staging table.</summary>
         public bool FileUpload(FileExtension fileExtension, FileType fileType)
         {
@@ -167,20 +154,6 @@ namespace LANNOTRO.Utility
                         db.SaveChanges();
                         return true;
 
-                    case FileType.BLOOMBERG:
-                        // New ticket numbers are staged; spProcessBloombergData takes them on from there.
-                        var tickets = new HashSet<string>(db.LANNOTRO_tbl_Bloomberg_Trade_Temp.Select(t => t.Bloomberg_Tkt_No).ToList());
-                        foreach (var trade in Load<LANNOTRO_tbl_Bloomberg_Trade_Temp>(rows, fileType).Where(t => tickets.Add(t.Bloomberg_Tkt_No)))
-                        {
-                            trade.Added_By = user;
-                            trade.Added_DateTime = now;
-                            trade.Added_MAC_Address = address;
-                            db.LANNOTRO_tbl_Bloomberg_Trade_Temp.AddObject(trade);
-                        }
-                        db.SaveChanges();
-                        ObjectParameter bloombergResult = new ObjectParameter("Result", typeof(int));
-                        db.spProcessBloombergData(user, bloombergResult);
-                        return Convert.ToInt32(bloombergResult.Value) == 1;
                 }
             }
             return false;
@@ -309,7 +282,6 @@ namespace LANNOTRO.Utility
         /// <summary>The column each layout must hold, that names its row.</summary>
         private static readonly Dictionary<FileType, string> KeyColumns = new Dictionary<FileType, string>
         {
-            { FileType.BLOOMBERG, "Bloomberg_Tkt_No" },
             { FileType.MTM, "Pair" },
             { FileType.INTRAS, "Bloomberg_Trade_No" },
             { FileType.OPTIONS, "Bloomberg_Trade_No" },
