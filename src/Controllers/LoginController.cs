@@ -262,7 +262,7 @@ namespace LANNOTRO.Controllers
         public IActionResult Welcome() => View();
 
 
-        //XML Logs
+        // The latest errors that CustomException.LogException wrote
         public IActionResult ApplicationStatus()
         {
             var errors = ReadErrorLogs();
@@ -275,26 +275,15 @@ namespace LANNOTRO.Controllers
 
             try
             {
-                var filePath = Path.Combine(_env.WebRootPath, "AppLog", "Error.xml");
-                if (!System.IO.File.Exists(filePath)) return errorList;
-
-                var doc = new System.Xml.XmlDocument();
-                doc.Load(filePath);
-
-                var errorNodes = doc.SelectNodes("//Error");
-                foreach (System.Xml.XmlNode node in errorNodes.Cast<System.Xml.XmlNode>().Reverse().Take(10))
+                using (LANNOTRO_DB_Entities _db = new LANNOTRO_DB_Entities())
                 {
-                    errorList.Add(new ErrorLogViewModel
-                    {
-                        ErrorId = node["ErrorId"]?.InnerText,
-                        Description = node["ErrorDesc"]?.InnerText,
-                        LoggedAt = DateTime.TryParse(node["ErrorDateTime"]?.InnerText, out var dt) ? dt : DateTime.MinValue
-                    });
+                    errorList = _db.LANNOTRO_tbl_Error_Logging.OrderByDescending(e => e.Error_Id).Take(10).AsEnumerable()
+                        .Select(e => new ErrorLogViewModel { ErrorId = e.Error_Id.ToString(), Description = e.Error_Message, LoggedAt = e.Error_DateTime ?? DateTime.MinValue }).ToList();
                 }
             }
             catch (Exception ex)
             {
-                _logger.LogError(ex, "Error reading XML logs");
+                _logger.LogError(ex, "Error reading error logs");
             }
 
             return errorList;
