@@ -97,9 +97,8 @@ namespace LANNOTRO.Middleware
                     // continues without the header.
                     if (!string.IsNullOrEmpty(sessionExpiryString) && DateTime.TryParse(sessionExpiryString, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var sessionExpiry))
                     {
-                        // The expiry is set only when the session is rebuilt and never extended
-                        // here, so a session ends ten minutes after it was rebuilt, whatever the
-                        // activity.
+                        // The expiry is set when the session is rebuilt and moved only by the
+                        // layout's script through api/session/extend while the user works.
                         if (DateTime.UtcNow > sessionExpiry)
                         {
                             // Session has expired - log the user out

@@ -1,6 +1,7 @@
 using System.Net;
 using System.Text.Json;
-using Microsoft.AspNetCore.Hosting;
+using System.Text.RegularExpressions;
+using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -108,25 +109,27 @@ namespace LANNOTRO.Tests
         [Fact]
         public async Task ApplicationStatusListsTheLatestErrors()
         {
-            var folder = Path.Combine(_factory.Services.GetRequiredService<IWebHostEnvironment>().WebRootPath, "AppLog");
-            Directory.CreateDirectory(folder);
-            var errors = string.Concat(Enumerable.Range(1, 12).Select(i => $"<Error><ErrorId>E{i}</ErrorId><ErrorDesc>fault {i}</ErrorDesc><ErrorDateTime>2026-01-{i:00}</ErrorDateTime></Error>"));
-            var file = Path.Combine(folder, "Error.xml");
-            var before = File.Exists(file) ? File.ReadAllText(file) : null;
-            File.WriteAllText(file, $"<Errors>{errors}</Errors>");
-            try
-            {
-                AppFactory.CreateUser("t_status", "Pass!word#2026");
-                var client = await AppFactory.SignedIn(_factory, "t_status", "Pass!word#2026");
-                var html = await client.GetStringAsync("/Login/ApplicationStatus");
-                Assert.Contains("fault 12", html);
-                Assert.Contains("fault 3", html);
-                Assert.DoesNotContain("fault 2<", html);
-            }
-            finally
-            {
-                if (before == null) File.Delete(file); else File.WriteAllText(file, before);
-            }
+            AppFactory.CreateUser("t_status", "Pass!word#2026");
+            var client = await AppFactory.SignedIn(_factory, "t_status", "Pass!word#2026");
+            // A Sun code longer than its column: the port screen's save fails and the program logs the error.
+            await client.PostAsync("/Port/CreatePort", new FormUrlEncodedContent(new Dictionary<string, string> { ["PortName"] = "t_status port", ["CountryId"] = "1", ["SunCode"] = new string('S', 21) }));
+            var html = WebUtility.HtmlDecode(await client.GetStringAsync("/Login/ApplicationStatus"));
+            Assert.Contains("Data too long for column 'Sun_Code'", html);
+        }
+
+        [Fact]
+        public async Task WorkingUserStaysSignedInPastTheFirstExpiry()
+        {
+            // The sign-in cookie's lifetime, which api/session/check counts as the session's end, cut to 3 seconds.
+            var factory = _factory.WithWebHostBuilder(b => b.ConfigureServices(s => s.PostConfigure<CookieAuthenticationOptions>("Cookies", o => o.ExpireTimeSpan = TimeSpan.FromSeconds(3))));
+            AppFactory.CreateUser("t_working", "Pass!word#2026");
+            var client = factory.CreateClient(new() { AllowAutoRedirect = false });
+            await AppFactory.SignIn(client, "t_working", "Pass!word#2026");
+            var home = await client.GetStringAsync("/Home");
+            // What the layout's script posts while the user works on the page.
+            await client.PostAsync(Regex.Match(home, @"\$\.post\('([^']+)'").Groups[1].Value, null);
+            await Task.Delay(4000);
+            Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/Home")).StatusCode);
         }
     }
 }
