@@ -2203,7 +2203,7 @@ CREATE TABLE `LANNOTRO_tbl_Trades_Origination_T` (
   `Currency1_Id` INT,
   `Currency2_Id` INT,
   `Fx_Rate` DECIMAL(20,6),
-  `Trade_Flow_No` VARCHAR(10),
+  `Trade_Flow_No` VARCHAR(20),
   `Comments` VARCHAR(1000),
   `Vessel` VARCHAR(100),
   `Trade_Status_Id` INT,

@@ -144,7 +144,7 @@ BEGIN
         VALUES ((SELECT IFNULL(MAX(t.Trade_Id), 0) + 1 FROM LANNOTRO_tbl_Trades_Origination_T t), ref, YEAR(NOW()), 0, NULL,
              CP_Id, Risk_Issuer_Id, Transaction_Type_Id, Country_Id, InstrumentType_Id, Strategy_Id, StrategySub_Id, Tenure_Days,
              Estimated_Execution_Month, Estimated_Execution_Year, Estimated_Execution_PNL, Trade_Date, Currency1_Id, usd, Fx_Rate,
-             LEFT(SUBSTRING_INDEX(IFNULL(Trade_Flow_No, ''), ',', 1), 10), Comments, 1, 0, NULLIF(Bloomberg_Trade, ''),
+             LEFT(SUBSTRING_INDEX(IFNULL(Trade_Flow_No, ''), ',', 1), 20), Comments, 1, 0, NULLIF(Bloomberg_Trade, ''),
              Action_By, NOW(), MAC_Address, fnEncodeAmount(Currency1_Amount), fnEncodeAmount(Currency2_Amount));
         INSERT INTO LANNOTRO_tbl_Trade_Audit_T (LANNOTRO_Ref_No, Created_By, Created_Date) VALUES (ref, Action_By, NOW());
         SET LANNOTRO_Ref_No_G = ref;
@@ -162,7 +162,7 @@ BEGIN
                o.StrategySub_Id = StrategySub_Id, o.Tenure_Days = Tenure_Days, o.Estimated_Execution_Month = Estimated_Execution_Month,
                o.Estimated_Execution_Year = Estimated_Execution_Year, o.Estimated_Execution_PNL = Estimated_Execution_PNL,
                o.Trade_Date = Trade_Date, o.Currency1_Id = Currency1_Id, o.Currency2_Id = usd, o.Fx_Rate = Fx_Rate,
-               o.Trade_Flow_No = LEFT(SUBSTRING_INDEX(IFNULL(Trade_Flow_No, ''), ',', 1), 10), o.Comments = Comments,
+               o.Trade_Flow_No = LEFT(SUBSTRING_INDEX(IFNULL(Trade_Flow_No, ''), ',', 1), 20), o.Comments = Comments,
                o.Bloomberg_Trade = NULLIF(Bloomberg_Trade, ''),
                o.EncodedCurrency1_Amount = fnEncodeAmount(Currency1_Amount), o.EncodedCurrency2_Amount = fnEncodeAmount(Currency2_Amount),
                o.Updated_By = Action_By, o.Updated_DateTime = NOW(), o.Updated_MAC_Address = MAC_Address
@@ -563,6 +563,53 @@ BEGIN
      WHERE b.LANNOTRO_Ref_No = LANNOTRO_Ref_No
      GROUP BY a.Booking_Entity_Id, co.Company_Name
      ORDER BY co.Company_Name;
+END;;
+
+-- The number of finalized invoices that bill shipments of this goods line of a trade flow.
+DROP PROCEDURE IF EXISTS spCheckInvoiceForTradeFlow;;
+CREATE PROCEDURE spCheckInvoiceForTradeFlow(IN TradeFlowId INT)
+BEGIN
+    SELECT COUNT(DISTINCT iv.Id) AS Value
+      FROM LANNOTRO_tbl_Trades_Shipment_T s
+      JOIN LANNOTRO_tbl_Contract_String_D csd ON csd.ShipmentId = s.Shipment_Id
+      JOIN LANNOTRO_tbl_Invoice_D ivd ON ivd.ContractString_D_Id = csd.Id
+      JOIN LANNOTRO_tbl_Invoice iv ON iv.Id = ivd.Invoice_Id AND iv.Finalized = 1
+     WHERE s.Trade_Flow_Detail_Id = TradeFlowId;
+END;;
+
+-- The fx rate of a currency on a date (yyyy-MM-dd): the latest one captured (FxRateCapture) on or
+-- before it. Without one the rate is null and Message tells why.
+DROP PROCEDURE IF EXISTS spGetFxRate;;
+CREATE PROCEDURE spGetFxRate(IN CurrencyId INT, IN Date VARCHAR(20), OUT Message VARCHAR(500))
+BEGIN
+    DECLARE rate DECIMAL(25,20) DEFAULT (SELECT f.ConversionValue FROM FxRateCapture f
+        JOIN LANNOTRO_tbl_Currency_M c ON c.Currency_Name = f.Currency
+       WHERE c.Currency_Id = CurrencyId AND f.Date <= DATE(Date) ORDER BY f.Date DESC, f.Serial_Number DESC LIMIT 1);
+    SET Message = IF(rate IS NULL, CONCAT('No fx rate is captured for the currency on or before ', Date, '.'), '');
+    SELECT rate AS FxRate;
+END;;
+
+-- The SAP fx rate of a currency on a date, as spGetFxRate.
+DROP PROCEDURE IF EXISTS spGetSAPFxRate;;
+CREATE PROCEDURE spGetSAPFxRate(IN CurrencyId INT, IN Date VARCHAR(20), OUT Message VARCHAR(500))
+BEGIN
+    DECLARE rate DECIMAL(25,5) DEFAULT (SELECT f.SAP_FxRate FROM FxRateCapture f
+        JOIN LANNOTRO_tbl_Currency_M c ON c.Currency_Name = f.Currency
+       WHERE c.Currency_Id = CurrencyId AND f.Date <= DATE(Date) AND f.SAP_FxRate IS NOT NULL
+       ORDER BY f.Date DESC, f.Serial_Number DESC LIMIT 1);
+    SET Message = IF(rate IS NULL, CONCAT('No SAP fx rate is captured for the currency on or before ', Date, '.'), '');
+    SELECT rate AS FxRate;
+END;;
+
+-- The booking entities of a trade's accounting: the legal entities on the trade's LANNOTRO string.
+DROP PROCEDURE IF EXISTS spGetEntityForAccountingEdit;;
+CREATE PROCEDURE spGetEntityForAccountingEdit(IN LANNOTRO_Ref_No VARCHAR(50), IN User_Id VARCHAR(50))
+BEGIN
+    SELECT DISTINCT c.Company_Id, c.Company_Name
+      FROM LANNOTRO_tbl_LANNOTROString_T s
+      JOIN LANNOTRO_tbl_Company_M c ON c.Company_Id IN (s.Entity_Id1, s.Entity_Id2, s.Entity_Id3, s.Entity_Id4, s.Entity_Id5, s.Entity_Id6)
+     WHERE s.LANNOTRO_Ref_No = LANNOTRO_Ref_No
+     ORDER BY c.Company_Name;
 END;;
 
 DELIMITER ;

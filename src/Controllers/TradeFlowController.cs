@@ -8,6 +8,7 @@ using LANNOTRO.Models;
 using DevExtreme.AspNet.Data;
 using DevExtreme.AspNet.Mvc;
 using LANNOTRO.Data;
+using LANNOTRO.Utility;
 
 namespace LANNOTRO.Controllers
 {
@@ -210,16 +211,15 @@ namespace LANNOTRO.Controllers
             try
             {
                 var model =
-                    new TradeFlowDetailViewModel();
+                    new TradeFlowDetailModel();
 
                 JsonConvert.PopulateObject(
                     values,
                     model
                 );
 
-                _repo.AddTradeFlowDetail(model);
-
-                result.Status = true;
+                result.Message = model.AddTradeFlowDetail();
+                result.Status = model.Success;
             }
             catch (Exception ex)
             {
@@ -250,7 +250,7 @@ namespace LANNOTRO.Controllers
                     );
 
                 var model =
-                    new TradeFlowDetailViewModel();
+                    new TradeFlowDetailModel();
 
                 JsonConvert.PopulateObject(
                     values,
@@ -262,9 +262,8 @@ namespace LANNOTRO.Controllers
                 model.Trade_Flow_No =
                     existing.Trade_Flow_No;
 
-                _repo.UpdateTradeFlowDetail(model);
-
-                result.Status = true;
+                result.Message = model.UpdateTradeFlowDetail();
+                result.Status = model.Success;
             }
             catch (Exception ex)
             {
@@ -283,9 +282,13 @@ namespace LANNOTRO.Controllers
 
             try
             {
-                _repo.DeleteTradeFlowDetail(key);
+                var deleted = new TradeFlowDetailModel { Id = key }
+                    .DeleteTradeFlowDetail(out _);
 
-                result.Status = true;
+                result.Status = deleted == Result.Success;
+                result.Message = deleted == Result.Dependent
+                    ? Message.TradeFlowDependency
+                    : result.Status ? null : Message.ERROR;
             }
             catch (Exception ex)
             {

@@ -41,4 +41,5 @@ public class TradeFlowDetail
     public string? EncodedQuantity { get; set; }
 
     public string? Remarks { get; set; }
+    public int? IsAdministrational { get; set; }
 }

@@ -13,6 +13,7 @@ public class TradeFlowDetailViewModel
     public string? Discharge_Port_Name { get; set; }
     public int? Goods_Id { get; set; }
     public string? Goods_Name { get; set; }
+    public DateTime? BL_Date { get; set; }
     public decimal? Quantity { get; set; }
     public string? Remarks { get; set; }
 }

@@ -101,15 +101,15 @@ namespace LANNOTRO.Tests
             Assert.True(updated.GetProperty("Status").GetBoolean());
             Assert.Equal("t_flow", AppFactory.Scalar("SELECT Updated_By FROM LANNOTRO_tbl_Trade_Flow_T WHERE Trade_Flow_Id = @id", ("@id", id)));
 
-            await Json(await Send(client, HttpMethod.Post, "/TradeFlow/CreateTradeFlowDetail", new() { ["values"] = $"{{\"Trade_Flow_No\":\"{flowNo}\",\"Loading_Port_Id\":1,\"Discharge_Port_Id\":2,\"Goods_Id\":1,\"Quantity\":1.5}}" }));
-            await Json(await Send(client, HttpMethod.Post, "/TradeFlow/CreateTradeFlowDetail", new() { ["values"] = $"{{\"Trade_Flow_No\":\"{flowNo}\",\"Goods_Id\":2,\"Quantity\":7}}" }));
+            await Json(await Send(client, HttpMethod.Post, "/TradeFlow/CreateTradeFlowDetail", new() { ["values"] = $"{{\"Trade_Flow_No\":\"{flowNo}\",\"Loading_Port_Id\":1,\"Discharg_Port_Id\":2,\"BL_Date\":\"2026-12-01\",\"Goods_Id\":1,\"Quantity\":1.5}}" }));
+            await Json(await Send(client, HttpMethod.Post, "/TradeFlow/CreateTradeFlowDetail", new() { ["values"] = $"{{\"Trade_Flow_No\":\"{flowNo}\",\"Loading_Port_Id\":2,\"Discharg_Port_Id\":1,\"BL_Date\":\"2026-12-01\",\"Goods_Id\":2,\"Quantity\":7}}" }));
             var details = Rows(await Json(await client.GetAsync("/TradeFlow/GetTradeFlowDetail?Trade_Flow_No=" + flowNo)));
             Assert.Equal(2, details.Count);
             Assert.Equal("Jurong", details[0].GetProperty("Discharge_Port_Name").GetString());
             Assert.Equal(1.5m, details[0].GetProperty("Quantity").GetDecimal());
 
             var detailId = details[0].GetProperty("Id").GetInt32();
-            await Json(await Send(client, HttpMethod.Put, "/TradeFlow/UpdateTradeFlowDetail", new() { ["key"] = detailId.ToString(), ["values"] = "{\"Goods_Id\":1,\"Quantity\":2.25,\"Remarks\":\"edited\"}" }));
+            await Json(await Send(client, HttpMethod.Put, "/TradeFlow/UpdateTradeFlowDetail", new() { ["key"] = detailId.ToString(), ["values"] = "{\"Loading_Port_Id\":1,\"Discharg_Port_Id\":2,\"BL_Date\":\"2026-12-01\",\"Goods_Id\":1,\"Quantity\":2.25,\"Remarks\":\"edited\"}" }));
             await Json(await Send(client, HttpMethod.Post, "/TradeFlow/DeleteTradeFlowDetail", new() { ["key"] = details[1].GetProperty("Id").GetInt32().ToString() }));
             var detail = Rows(await Json(await client.GetAsync("/TradeFlow/GetTradeFlowDetail?Trade_Flow_No=" + flowNo))).Single();
             Assert.Equal(2.25m, detail.GetProperty("Quantity").GetDecimal());

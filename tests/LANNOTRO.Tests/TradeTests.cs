@@ -22,21 +22,30 @@ namespace LANNOTRO.Tests
                 INSERT IGNORE INTO LANNOTRO_tbl_Counter_Party_M (CP_Id, CP_Short_Name, CP_Country, IsActive, IsDeleted) VALUES ('TRCP1', 'Trade Test Buyer', 1, 1, 0), ('TRCP2', 'Trade Test Bank', 1, 1, 0);
                 INSERT IGNORE INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, IsActive, IsDeleted) VALUES (9971, 'Trade Test Load', 1, 1, 0), (9972, 'Trade Test Discharge', 1, 1, 0);
                 INSERT IGNORE INTO LANNOTRO_tbl_Goods_M (Goods_Id, Goods_Name, IsActive, IsDeleted) VALUES (9971, 'Trade Test Sugar', 1, 0);
-                INSERT IGNORE INTO LANNOTRO_tbl_Instrument_Type_M (Instrument_Type_Id, Instrument_Type_Name, IsActive, IsDeleted) VALUES (9971, 'Trade Test LC', 1, 0);");
+                INSERT IGNORE INTO LANNOTRO_tbl_Instrument_Type_M (Instrument_Type_Id, Instrument_Type_Name, IsActive, IsDeleted) VALUES (9971, 'Trade Test LC', 1, 0);
+                -- A deleted header, so that the Trade Flow screen numbers the test's flows after it with 11 characters.
+                INSERT IGNORE INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, Vessel, Added_By, Added_DateTime, IsDeleted) VALUES ('TF-80000000', 1, 'MV TRT', 'trade', NOW(), 1);");
         }
 
         private static string Encode(string text) => Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(text));
 
-        /// <summary>A trade flow with one goods line of the given quantity, all of it still open.</summary>
-        private static string NewTradeFlow(decimal quantity)
+        /// <summary>
+        /// A trade flow made on the Trade Flow screen with one goods line of the given quantity, all of
+        /// it still open (made synchronously, so that a test passes its number straight on).
+        /// </summary>
+        private string NewTradeFlow(decimal quantity) => Task.Run(async () =>
         {
-            string flow = "TF-8" + Random.Shared.Next(1000000, 9999999);
-            AppFactory.Execute(@"
-                INSERT INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, Vessel, Added_By, Added_DateTime, IsDeleted) VALUES (@f, 1, CONCAT('MV ', @f), 'trade', NOW(), 0);
-                INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted, EncodedQuantity, EncodedBalanceQuantity, IsAdministrational)
-                VALUES (@f, 9971, 9972, NOW(), 9971, 'trade', NOW(), 0, @q, @q, 0);", ("@f", flow), ("@q", Encode(quantity.ToString())));
+            var client = await Client();
+            string vessel = "MV TRT " + Guid.NewGuid().ToString("N")[..8];
+            await Post(client, "/TradeFlow/CreateTradeFlow", new() { ["values"] = $"{{\"Desk_Id\":1,\"Vessel\":\"{vessel}\"}}" });
+            string flow = (string)AppFactory.Scalar("SELECT Trade_Flow_No FROM LANNOTRO_tbl_Trade_Flow_T WHERE Vessel = @v", ("@v", vessel));
+            Assert.Contains("\"Status\":true", await Post(client, "/TradeFlow/CreateTradeFlowDetail", new() { ["values"] = Line(flow, 9972, quantity) }));
             return flow;
-        }
+        }).GetAwaiter().GetResult();
+
+        /// <summary>The values the Trade Flow screen posts for a goods line from the test load port.</summary>
+        private static string Line(string flow, int dischargePort, decimal quantity) =>
+            $"{{\"Trade_Flow_No\":\"{flow}\",\"Loading_Port_Id\":9971,\"Discharg_Port_Id\":{dischargePort},\"BL_Date\":\"2026-12-01\",\"Goods_Id\":9971,\"Quantity\":{quantity}}}";
 
         private async Task<HttpClient> Client()
         {
@@ -75,6 +84,71 @@ namespace LANNOTRO.Tests
             {
                 ["LANNOTRO_Ref_No"] = refNo, ["whichOperation"] = operation, ["ActivateSFB"] = activate, ["voidanceReason"] = reason,
             }));
+
+        private static decimal Balance(int line) =>
+            Convert.ToDecimal(AppFactory.Scalar("SELECT fnDecodeQty(EncodedBalanceQuantity) FROM LANNOTRO_tbl_Trade_Flow_D WHERE Id = @i", ("@i", line)));
+
+        [Fact]
+        public async Task TradeFlowScreenLinesCarryATradeAndKeepTheirBalance()
+        {
+            var client = await Client();
+            string flow = NewTradeFlow(100);
+            string detail = "/TradeFlow/CreateTradeFlowDetail";
+            Assert.Contains("Loading and discharge port should be different", await Post(client, detail, new() { ["values"] = Line(flow, 9971, 50) }));
+            await Post(client, detail, new() { ["values"] = Line(flow, 9972, 50) });
+
+            string refNo = await NewTrade(client, flow);
+            string shipments = "FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r AND fnDecodeQty(EncodedQuantity) = 100";
+            Assert.Equal("50.0000,100.0000", AppFactory.Scalar("SELECT GROUP_CONCAT(fnDecodeQty(EncodedQuantity) ORDER BY fnDecodeQty(EncodedQuantity)) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
+            int line = Convert.ToInt32(AppFactory.Scalar("SELECT Trade_Flow_Detail_Id " + shipments, ("@r", refNo)));
+            Assert.Equal(0m, Balance(line));
+
+            // A quantity edited on the screen moves the balance by as much; a deleted shipment gives its quantity back.
+            var edit = await client.PutAsync("/TradeFlow/UpdateTradeFlowDetail", new FormUrlEncodedContent(new Dictionary<string, string> { ["key"] = line.ToString(), ["values"] = Line(flow, 9972, 120) }));
+            Assert.Contains("\"Status\":true", await edit.Content.ReadAsStringAsync());
+            Assert.Equal(20m, Balance(line));
+            object shipment = AppFactory.Scalar("SELECT Shipment_Id " + shipments, ("@r", refNo));
+            await Post(client, "/Trade/ShipmentBatchUpdate?_lannotroRefNo=" + refNo, new() { ["DeleteKeys"] = shipment.ToString() });
+            Assert.Equal(120m, Balance(line));
+        }
+
+        [Fact]
+        public async Task TradeKeepsItsWholeTradeFlowNumber()
+        {
+            var client = await Client();
+            string flow = NewTradeFlow(10);
+            string refNo = await NewTrade(client, flow);
+            Assert.True(flow.Length >= 11, flow);
+            Assert.Equal(flow, AppFactory.Scalar("SELECT Trade_Flow_No FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
+        }
+
+        [Fact]
+        public async Task FxRateAndBookingEntityLookupsAnswer()
+        {
+            var client = await Client();
+            AppFactory.Execute(@"
+                INSERT IGNORE INTO LANNOTRO_tbl_Company_M (Company_Id, Company_Name, Country_Id, IsActive, IsDeleted) VALUES ('TRCO1', 'Trade Test Entity', 1, 1, 0);
+                DELETE FROM FxRateCapture WHERE Currency = 'TRD';
+                INSERT INTO FxRateCapture (Date, Currency, ConversionValue) VALUES ('2026-01-15', 'TRD', 1.25);");
+            Assert.Equal("1.250000000", await client.GetStringAsync("/Trade/GetFxRate?currencyID=9971&pDate=2026-01-20"));
+            Assert.Contains("\"errMsg\":\"No fx rate is captured", await client.GetStringAsync("/Trade/GetOriginationFxRate?currencyID=9971&pDate=2026-01-10"));
+            Assert.Equal("0", await client.GetStringAsync("/Trade/GetSAPFxRate?currencyID=9971&pDate=2026-01-20"));
+
+            string refNo = await NewTrade(client, NewTradeFlow(10));
+            await Post(client, "/Trade/ShipmentStringBatchUpdate?_lannotroRefNo=" + refNo, new() { ["Insert[0].Entity_Id1"] = "TRCO1", ["Insert[0].Entity_Id2"] = "TRCP1" });
+            Assert.Equal("{\"AccountingBookingEntity\":[{\"Company_Id\":\"TRCO1\",\"Company_Name\":\"Trade Test Entity\"}]}",
+                await client.GetStringAsync("/Trade/GetBookingEntity?goodsId=9971&lannotroNo=" + refNo));
+        }
+
+        [Fact]
+        public async Task HomeListLinkOpensTheTrade()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(10));
+            string list = await client.GetStringAsync("/Home/TradeDetails?selectedRefNo=" + refNo);
+            string link = System.Text.RegularExpressions.Regex.Match(list, $"href=\"([^\"]+)\">{refNo}<").Groups[1].Value;
+            Assert.Contains($"<option value=\"{refNo}\" selected=\"selected\">", await client.GetStringAsync(WebUtility.HtmlDecode(link)));
+        }
 
         [Fact]
         public async Task OpenTradeShowsItsOrigination()
@@ -166,8 +240,8 @@ namespace LANNOTRO.Tests
             string goods = await client.GetStringAsync($"/Trade/GetTradeFlowGoods?tradeFlowNo={flow}&strategyTypeValue=1");
             Assert.Contains("Trade Test Sugar", goods);
             Assert.Contains("\"Quantity\":80", goods);
-            // Strategy type 1019 draws on the administrational copy of the lines, which this flow lacks.
-            Assert.Equal("[]", await client.GetStringAsync($"/Trade/GetTradeFlowGoods?tradeFlowNo={flow}&strategyTypeValue=1019"));
+            // Strategy type 1019 draws on the administrational copy of the lines, which the screen makes too.
+            Assert.Contains("\"Quantity\":80", await client.GetStringAsync($"/Trade/GetTradeFlowGoods?tradeFlowNo={flow}&strategyTypeValue=1019"));
 
             string issuers = await client.GetStringAsync("/Trade/RiskIssuerComboPartial?countryID=1");
             Assert.Contains("Trade Test Buyer", issuers);

@@ -44,7 +44,8 @@ namespace LANNOTRO.DataAccess.Repositories
 
         /// <summary>
         /// Detail lines of one flow that are not deleted, with port and goods names and the
-        /// decoded quantity.
+        /// decoded quantity; of each line's pair of rows (TradeFlowDetailModel) the one that is not
+        /// the administrational copy.
         /// </summary>
         public List<TradeFlowDetailViewModel> GetTradeFlowDetails(string tradeFlowNo)
         {
@@ -55,7 +56,7 @@ namespace LANNOTRO.DataAccess.Repositories
                         from dp in pdJoin.DefaultIfEmpty()
                         join g in _context.Goods on d.Goods_Id equals g.GoodsId into gJoin
                         from g in gJoin.DefaultIfEmpty()
-                        where d.Trade_Flow_No == tradeFlowNo && d.IsDeleted != true
+                        where d.Trade_Flow_No == tradeFlowNo && d.IsDeleted != true && d.IsAdministrational != 1
                         orderby d.Id
                         select new { d, Loading_Port_Name = lp.PortName, Discharge_Port_Name = dp.PortName, g.GoodsName })
                        .ToList();
@@ -70,6 +71,7 @@ namespace LANNOTRO.DataAccess.Repositories
                 Discharge_Port_Name = x.Discharge_Port_Name,
                 Goods_Id = x.d.Goods_Id,
                 Goods_Name = x.GoodsName,
+                BL_Date = x.d.BL_Date,
                 Quantity = string.IsNullOrEmpty(x.d.EncodedQuantity) ? null : SafeConvertToDecimal(x.d.EncodedQuantity),
                 Remarks = x.d.Remarks
             }).ToList();
@@ -284,7 +286,7 @@ namespace LANNOTRO.DataAccess.Repositories
                         into deskJoin
                     from desk in deskJoin.DefaultIfEmpty()
 
-                    join d in _context.TradeFlowDetails.Where(x => x.IsDeleted != true)
+                    join d in _context.TradeFlowDetails.Where(x => x.IsDeleted != true && x.IsAdministrational != 1)
                         on tf.Trade_Flow_No equals d.Trade_Flow_No
                         into detailsJoin
                     from d in detailsJoin.DefaultIfEmpty()
