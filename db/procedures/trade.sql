@@ -75,7 +75,7 @@ DROP PROCEDURE IF EXISTS spGetOrigination;;
 CREATE PROCEDURE spGetOrigination(IN LANNOTRO_Ref_No VARCHAR(50), IN Action_By VARCHAR(50))
 BEGIN
     SELECT o.LANNOTRO_Ref_No,
-           IF(IFNULL(o.IsClone, 0) = 1, LEFT(o.LANNOTRO_Ref_No, CHAR_LENGTH(o.LANNOTRO_Ref_No) - 1), NULL) AS Parent_LANNOTRO_Ref_No,
+           IF(IFNULL(o.IsClone, 0) = 1, LEFT(o.LANNOTRO_Ref_No, CHAR_LENGTH(o.LANNOTRO_Ref_No) - 1), '') AS Parent_LANNOTRO_Ref_No,
            IF(IFNULL(o.IsVoid, 0) = 1, 'Void', s.Trade_Status_Name) AS Trade_Status_Name,
            o.Added_By AS Created_By,
            DATE_FORMAT(o.Added_DateTime, '%d/%m/%Y') AS Created_On,

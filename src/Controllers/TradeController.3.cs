@@ -56,7 +56,7 @@ namespace LANNOTRO.Controllers
                         if (TradeModel.DistributionOperation(distritutions, "A"))
                         {
                             LANNOTRO.Utility.AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), 1, string.Format(Message.ADD_AUDIT, Message.DISTRIBUTION, " CFS Ref No " + distritutions.LANNOTRO_Ref_No));
-                            TempData["Success"] = Message.SUBMITTED; 
+                            TempData["Success"] = string.Format(Message.SUBMITTED, Message.DISTRIBUTION); 
                         }
 
                     }
@@ -98,7 +98,7 @@ namespace LANNOTRO.Controllers
                         if (TradeModel.DistributionOperation(distritutions, "E"))
                         {
                             LANNOTRO.Utility.AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), 1, string.Format(Message.EDIT_AUDIT, Message.DISTRIBUTION, " Distribution ID " + distritutions.Distribution_Id));
-                            TempData["Success"] = Message.UPDATE_CRUD;
+                            TempData["Success"] = string.Format(Message.UPDATE_CRUD, Message.DISTRIBUTION);
                         }
                     }
 
@@ -118,7 +118,7 @@ namespace LANNOTRO.Controllers
                     if (TradeModel.DeleteDistribution(Convert.ToInt32(i)))
                     {
                         LANNOTRO.Utility.AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), 1, string.Format(Message.DELETE_AUDIT, Message.DISTRIBUTION, " Distribution ID " +i));
-                        TempData["Success"] = Message.DELETE_CRUD;
+                        TempData["Success"] = string.Format(Message.DELETE_CRUD, Message.DISTRIBUTION);
 
                     }
                  

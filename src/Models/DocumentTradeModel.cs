@@ -178,7 +178,7 @@ namespace LANNOTRO.Models
                         table.Document_Name = model.Document_Name;
                         table.Purchase_Entity = model.Purchase_Entity;
                         table.Sale_Entity = model.Sale_Entity;
-                        if (model.Document_Path != null)
+                        if (model.Document_Path != null && model.Document_Path != table.Document_Path)
                         {
                             if (table.Document_Path != null)
                             {

@@ -6,7 +6,7 @@
         var url = div.getAttribute('data-url');
         if (!url) return;
         fetch(url, { credentials: 'same-origin' }).then(function (r) { return r.text(); })
-            .then(function (html) { div.innerHTML = html; });
+            .then(function (html) { $(div).html(html); });
     }
     window.reloadSection = function (id) { var d = document.getElementById(id); if (d) load(d); };
     document.addEventListener('DOMContentLoaded', function () {
@@ -20,12 +20,14 @@
         e.preventDefault();
         fetch(form.action, { method: 'POST', body: new FormData(form), credentials: 'same-origin' })
             .then(function (r) { return r.text(); })
-            .then(function (html) { document.getElementById(section).innerHTML = html; });
+            .then(function (html) { $('#' + section).html(html); });
     });
 
     function value(id) { var el = document.getElementById(id); return el ? el.value : null; }
     function field(id) { return { GetValue: function () { return value(id); }, SetValue: function (v) { var el = document.getElementById(id); if (el) el.value = v; } }; }
     ['_Balance_Quantity', '_Ship_Quantity', '_Total_Quantity', '_Shipment_ID'].forEach(function (id) { window[id] = window[id] || field(id); });
+    // Held before the pop-up's div comes, so that the page's own Show/Hide stand-in takes this name, not the div.
+    window.popSplitShipment = null;
     window.gdGetShipment = window.gdGetShipment || { PerformCallback: function () { reloadSection('divShipment'); } };
     window.UploadDoc_Complete = window.UploadDoc_Complete || function () { };
 
