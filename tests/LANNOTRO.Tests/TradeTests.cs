@@ -339,5 +339,77 @@ namespace LANNOTRO.Tests
             Assert.Equal("\"Vessel Added to Trade\"", await client.GetStringAsync($"/Trade/UpdateVesselToTrade?_lannotroRefNo={refNo}&vesselName=MV%20Trade%20Test"));
             Assert.Equal("\"\"", await client.GetStringAsync($"/Trade/UpdateVesselToTrade?_lannotroRefNo={refNo}&vesselName="));
         }
+
+        [Fact]
+        public async Task TradeDocumentUpdatedWithoutANewFileKeepsItsFile()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            var upload = new MultipartFormDataContent
+            {
+                { new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 kept")), "uploadDocument", "kept.pdf" },
+                { new StringContent("KeptBill"), "hdnDocName" },
+            };
+            await client.PostAsync("/Trade/UploadControlPartial", upload);
+            await Post(client, "/Trade/CreateDoc?_lannotroRefNo=" + refNo, new() { ["Document_Name"] = "KeptBill", ["DocumentType_Id"] = "1" });
+            object id = AppFactory.Scalar("SELECT Document_Id FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+            string path = (string)AppFactory.Scalar("SELECT Document_Path FROM LANNOTRO_tbl_Trades_Documentation_T WHERE Document_Id = @i", ("@i", id));
+
+            // The row's form posts its stored path with the new comment.
+            string grid = await Post(client, "/Trade/UpdateDoc?_lannotroRefNo=" + refNo, new()
+            {
+                ["Document_Id"] = id.ToString(), ["Document_Name"] = "KeptBill", ["DocumentType_Id"] = "1", ["Document_Path"] = path, ["Comments"] = "no new file",
+            });
+            Assert.Contains("/Trade/UpdateDoc?_lannotroRefNo=" + refNo, grid);
+            var download = await client.GetAsync("/Trade/Download?Document_Path=" + Uri.EscapeDataString(path) + "&lannotro_Ref_No=" + refNo);
+            Assert.Equal("%PDF-1.4 kept", await download.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task BloombergPartialHoldsTheTradesPanels()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            var response = await client.GetAsync("/Trade/BloombergPartial?lannotroRefNo=" + refNo);
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains("/Trade/GetBloombergPNL?lannotroRefNo=" + refNo, await response.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task DistributionIsEditedWithItsMessages()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string url = "/Trade/DistributionBatchUpdate?_lannotroRefNo=" + refNo;
+            string grid = await Post(client, url, new()
+            {
+                ["Insert[0].Investor_Bank1_Id"] = "1", ["Insert[0].CP1_Id"] = "TRCP2", ["Insert[0].Amount"] = "2001",
+                ["Insert[0].Discount_Date"] = "2026-12-01", ["Insert[0].Maturity_Date"] = "2027-03-01",
+            });
+            Assert.Contains("Data submitted successfully for Trade Distribution", grid);
+
+            object id = AppFactory.Scalar("SELECT Distribution_Id FROM LANNOTRO_tbl_Trades_Distribution_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+            grid = await Post(client, url, new()
+            {
+                ["Update[0].Distribution_Id"] = id.ToString(), ["Update[0].Investor_Bank2_Id"] = "", ["Update[0].CP2_Id"] = "",
+                ["Update[0].Investor_Bank1_Id"] = "1", ["Update[0].CP1_Id"] = "TRCP2", ["Update[0].Amount"] = "2002",
+                ["Update[0].Discount_Date"] = "2026-12-01", ["Update[0].Maturity_Date"] = "2027-03-01", ["Update[0].LC_No"] = "LC2002",
+            });
+            Assert.Contains("Trade Distribution modified successfully", grid);
+            Assert.Contains("<td>2002.00</td>", grid);
+
+            grid = await Post(client, url, new() { ["DeleteKeys"] = id.ToString() });
+            Assert.Contains("Trade Distribution deleted successfully", grid);
+        }
+
+        [Fact]
+        public async Task ViewTradeHeaderScriptAndItsOrigination()
+        {
+            var client = await Client();
+            string refNo = await NewTrade(client, NewTradeFlow(100));
+            Assert.Contains("urlGetOrigination", await client.GetStringAsync("/Scripts/ClientScript/ViewTradeSearch.js"));
+            string origination = await client.GetStringAsync("/Trade/GetOrigination?lannotroRefNo=" + refNo);
+            Assert.Contains("\"Trade_Status_Name\":\"Open\"", origination);
+        }
     }
 }
