@@ -13,13 +13,14 @@ INSERT INTO LANNOTRO_tbl_Continent_M (Continent_Id, Continent_Name, Added_By, Ad
 (6, 'Oceania', 'admin', NOW(), 1, 0),
 (7, 'South America', 'admin', NOW(), 1, 0);
 
--- The administrator's role belongs to this country; HasFullAccess lets its users see every entity.
+-- The administrator's role belongs to country 1023 (below), the head country that the code names
+-- by id; HasFullAccess lets a country's users see every entity.
 INSERT INTO LANNOTRO_tbl_Country_M (Country_Id, Continent_Id, Country_Name, SunISOCode, SAP_ISO_Code, HasFullAccess,
                                 Added_By, Added_DateTime, IsActive, IsDeleted) VALUES
 (1, 3, 'Singapore', 'SG', 'SG', 1, 'admin', NOW(), 1, 0);
 
 INSERT INTO SEC_tbl_Role_M (Role_Id, Role_Name, Country_Id, Added_By, Added_DateTime, IsActive, IsDeleted) VALUES
-(1, 'Admin', 1, 'admin', NOW(), 1, 0);
+(1, 'Admin', 1023, 'admin', NOW(), 1, 0);
 
 -- Password is Admin@Pass#2026, stored as Utility/Encryption.Encrypt gives it.
 INSERT INTO SEC_tbl_User_M (User_Id, User_Name, Password, Email_Id, Added_By, Added_DateTime, IsActive, IsDeleted,
@@ -225,7 +226,7 @@ INSERT INTO LANNOTRO_tbl_Trades_Document_Type_H (Document_Type_Id, Document_Type
 -- Invoice mails (ContractString Finalize) always copy the operations and accounting desks of
 -- country 1023, the head office, which the code names by id.
 INSERT INTO LANNOTRO_tbl_Country_M (Country_Id, Continent_Id, Country_Name, IsActive, IsDeleted, SunISOCode, HasFullAccess, OperationEmail, AccountingEmail, SAP_ISO_Code, Added_By, Added_DateTime) VALUES
-(1023, 3, 'Head Office', 1, 0, 'SG', 0, 'operations@lannotro.local', 'accounting@lannotro.local', 'SG', 'admin', NOW());
+(1023, 3, 'Head Office', 1, 0, 'SG', 1, 'operations@lannotro.local', 'accounting@lannotro.local', 'SG', 'admin', NOW());
 
 -- trade (issue 7): the trade statuses the trade procedures set (1 open, 2 signed off, 3 settled,
 -- 4 finalized), the transaction types and investor bank roles the trade form lists, and the days a

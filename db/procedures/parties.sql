@@ -4,10 +4,10 @@
 
 DELIMITER ;;
 
--- Adds a counterparty (a new CP_Id from the 'Counterparty' counter when none is given) or updates
+-- Adds a counterparty (a new CP_Id C<n> from the 'Counterparty' counter when none is given) or updates
 -- the one with this CP_Id, keeps its history row, its roles (cpRoles: role ids, comma separated)
 -- and the branches whose parent it is (cpBranch: CP ids, comma separated). Result 0 when another
--- counterparty that isn't deleted has the same short name.
+-- counterparty that isn't deleted has the same short name. A save that fails leaves nothing behind.
 DROP PROCEDURE IF EXISTS spManipulateCounterparty;;
 CREATE PROCEDURE spManipulateCounterparty(
     IN CP_Id VARCHAR(10), IN CP_Code VARCHAR(50), IN SAPPartnerId VARCHAR(50),
@@ -30,6 +30,7 @@ proc: BEGIN
     DECLARE id VARCHAR(10) DEFAULT NULLIF(TRIM(CP_Id), '');
     DECLARE item VARCHAR(100);
     DECLARE rest VARCHAR(4000);
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
 
     IF EXISTS (SELECT 1 FROM LANNOTRO_tbl_Counter_Party_M m
                 WHERE m.CP_Short_Name = CP_Short_Name AND m.IsDeleted = 0 AND (id IS NULL OR m.CP_Id <> id)) THEN
@@ -37,16 +38,18 @@ proc: BEGIN
         LEAVE proc;
     END IF;
 
+    START TRANSACTION;
+
     IF id IS NULL OR NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Counter_Party_M m WHERE m.CP_Id = id) THEN
         IF id IS NULL THEN
             IF NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Company_Counterparty_Counter c WHERE c.Entity = 'Counterparty') THEN
                 INSERT INTO LANNOTRO_tbl_Company_Counterparty_Counter (Entity, Counter) VALUES ('Counterparty', 1);
             END IF;
             SELECT c.Counter INTO @cpCounter FROM LANNOTRO_tbl_Company_Counterparty_Counter c WHERE c.Entity = 'Counterparty' FOR UPDATE;
-            SET id = CONCAT('CP', LPAD(@cpCounter, 5, '0'));
+            SET id = CONCAT('C', @cpCounter);
             WHILE EXISTS (SELECT 1 FROM LANNOTRO_tbl_Counter_Party_M m WHERE m.CP_Id = id) DO
                 SET @cpCounter = @cpCounter + 1;
-                SET id = CONCAT('CP', LPAD(@cpCounter, 5, '0'));
+                SET id = CONCAT('C', @cpCounter);
             END WHILE;
             UPDATE LANNOTRO_tbl_Company_Counterparty_Counter c SET c.Counter = @cpCounter + 1 WHERE c.Entity = 'Counterparty';
         END IF;
@@ -126,6 +129,7 @@ proc: BEGIN
         END WHILE;
     END IF;
 
+    COMMIT;
     SET Result = 1;
 END;;
 
@@ -143,7 +147,9 @@ END;;
 -- Adds a legal entity (a new Company_Id from the 'Company' counter when none is given) or updates
 -- the one with this CompanyID, and maps it to the P&L accounts of PNLAccount (ids, comma
 -- separated). Result 0 when another entity that isn't deleted has the same name in the country,
--- or the same SAP account number.
+-- or the same SAP account number. The entity is in force from its effective date on; an edit keeps
+-- the row as it was in the history, in force until the new one starts. A new entity is a SUN one
+-- (IsSap 0). A save that fails leaves nothing behind.
 DROP PROCEDURE IF EXISTS spManipulateCompany;;
 CREATE PROCEDURE spManipulateCompany(
     IN CompanyID VARCHAR(10), IN Company_Name VARCHAR(255), IN Company_Description VARCHAR(1000),
@@ -156,6 +162,7 @@ proc: BEGIN
     DECLARE id VARCHAR(10) DEFAULT NULLIF(TRIM(CompanyID), '');
     DECLARE item VARCHAR(100);
     DECLARE rest VARCHAR(4000);
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
 
     IF EXISTS (SELECT 1 FROM LANNOTRO_tbl_Company_M c
                 WHERE c.IsDeleted = 0 AND (id IS NULL OR c.Company_Id <> id)
@@ -165,6 +172,7 @@ proc: BEGIN
         LEAVE proc;
     END IF;
 
+    START TRANSACTION;
     IF id IS NULL OR NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Company_M c WHERE c.Company_Id = id) THEN
         IF id IS NULL THEN
             IF NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Company_Counterparty_Counter c WHERE c.Entity = 'Company') THEN
@@ -178,9 +186,11 @@ proc: BEGIN
             END WHILE;
             UPDATE LANNOTRO_tbl_Company_Counterparty_Counter c SET c.Counter = @coCounter + 1 WHERE c.Entity = 'Company';
         END IF;
-        INSERT INTO LANNOTRO_tbl_Company_M (Company_Id, Country_Id, Added_By, Added_DateTime, Added_MAC_Address, IsActive, IsDeleted)
-        VALUES (id, Country_Id, Action_By, NOW(3), MAC_Address, 1, 0);
+        INSERT INTO LANNOTRO_tbl_Company_M (Company_Id, Country_Id, Added_By, Added_DateTime, Added_MAC_Address, IsActive, IsDeleted, IsSap)
+        VALUES (id, Country_Id, Action_By, NOW(3), MAC_Address, 1, 0, 0);
     ELSE
+        INSERT INTO LANNOTRO_tbl_Company_M_History SELECT NULL, c.* FROM LANNOTRO_tbl_Company_M c WHERE c.Company_Id = id;
+        UPDATE LANNOTRO_tbl_Company_M_History h SET h.EffectiveToDate = EffectiveFromDate WHERE h.Id = LAST_INSERT_ID();
         UPDATE LANNOTRO_tbl_Company_M c
            SET c.Updated_By = Action_By, c.Updated_DateTime = NOW(3), c.Updated_MAC_Address = MAC_Address
          WHERE c.Company_Id = id;
@@ -192,7 +202,7 @@ proc: BEGIN
            c.SAP_Account_No = SAPAccountNo, c.SAP_Code = SAPCode, c.InterCompany_Code = IntercompanyCode,
            c.Business_Location = Business_Location, c.Global_BU_Id = NULLIF(GlobalBUId, 0),
            c.Regional_BU_Id = NULLIF(RegionalBUId, 0), c.EffectiveFromDate = EffectiveFromDate,
-           c.IsActive = IFNULL(IsActive, 1)
+           c.EffectiveToDate = '9999-12-31', c.IsActive = IFNULL(IsActive, 1)
      WHERE c.Company_Id = id;
 
     IF PNLAccount IS NOT NULL THEN
@@ -208,6 +218,7 @@ proc: BEGIN
         END WHILE;
     END IF;
 
+    COMMIT;
     SET Result = 1;
 END;;
 

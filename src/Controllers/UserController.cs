@@ -23,7 +23,7 @@ namespace LANNOTRO.Controllers
             if ((bool)Session["HasFullAccess"])
             {
                 var mode = MenuModel.GetFormModuleUserAccess(formId, "form", "");
-                ViewBag.insertAccess = mode.InsertFlag;
+                ViewBag.insertAccess = mode == null ? false : mode.InsertFlag;
                 ViewBag.country = RoleModel.GetCountryByRole();
                 return View();
 
@@ -40,8 +40,9 @@ namespace LANNOTRO.Controllers
             int formId = 78;
             var model = UserModel.GetUsers();
             var mode = MenuModel.GetFormModuleUserAccess(formId, "form", "");
-            ViewBag.updateAccess = mode.UpdateFlag;
-            ViewBag.deleteAccess = mode.DeleteFlag;
+            ViewBag.insertAccess = mode == null ? false : mode.InsertFlag;
+            ViewBag.updateAccess = mode == null ? false : mode.UpdateFlag;
+            ViewBag.deleteAccess = mode == null ? false : mode.DeleteFlag;
             return PartialView("Users", UserModel.GetUsers());
         }
         #endregion

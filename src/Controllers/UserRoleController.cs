@@ -26,7 +26,7 @@ namespace LANNOTRO.Controllers
               if ((bool)Session["HasFullAccess"])
               {
                   var roleAccessControlModel = MenuModel.GetFormModuleUserAccess(formId, "form", "");
-                  ViewBag.insertAccess = roleAccessControlModel.InsertFlag;
+                  ViewBag.insertAccess = roleAccessControlModel == null ? false : roleAccessControlModel.InsertFlag;
                   ViewBag.country = RoleModel.GetCountry();
                   return View();
               }
@@ -42,8 +42,9 @@ namespace LANNOTRO.Controllers
          
             ViewBag.country = RoleModel.GetCountry();
             var roleAccessControlModel = MenuModel.GetFormModuleUserAccess(formId, "form", "");
-            ViewBag.updateAccess = roleAccessControlModel.UpdateFlag;
-            ViewBag.deleteAccess = roleAccessControlModel.DeleteFlag;
+            ViewBag.insertAccess = roleAccessControlModel == null ? false : roleAccessControlModel.InsertFlag;
+            ViewBag.updateAccess = roleAccessControlModel == null ? false : roleAccessControlModel.UpdateFlag;
+            ViewBag.deleteAccess = roleAccessControlModel == null ? false : roleAccessControlModel.DeleteFlag;
             return PartialView("UserRolePartial", RoleModel.GetRoles());
         }
 
@@ -58,7 +59,7 @@ namespace LANNOTRO.Controllers
               if ((bool)Session["HasFullAccess"])
               {
                   var roleAccessControlModel = MenuModel.GetFormModuleUserAccess(formId, "form", "");
-                  ViewBag.insertAccess = roleAccessControlModel.InsertFlag;
+                  ViewBag.insertAccess = roleAccessControlModel == null ? false : roleAccessControlModel.InsertFlag;
                   return View();
               }
               else
@@ -296,7 +297,7 @@ namespace LANNOTRO.Controllers
                 ViewBag.Role_Id = roleId;
                 ViewBag.menuId = menuId;
                 ViewBag.FormsCombo = model;
-                ViewBag.insertAccess = roleAccessControlModel.InsertFlag;
+                ViewBag.insertAccess = roleAccessControlModel == null ? false : roleAccessControlModel.InsertFlag;
                 return PartialView("FormRoleMappingPartial", model);
             }
             catch (Exception ex)

@@ -110,9 +110,11 @@ namespace LANNOTRO.Models
                     profitCenterName = oldPcNewPGU.Old_PC;
                     oldPcNewPGU.Removed_By = DropDownModel.GetUserName();
                     oldPcNewPGU.Removed_DateTime = DateTime.Now;
-                    // The row stays, marked deleted, so the list no longer shows it.
+                    // The removal audit fields are set first, but DeleteObject below removes the
+                    // row itself at SaveChanges.
                     oldPcNewPGU.IsDeleted = true;
                     oldPcNewPGU.Removed_MAC_Address = NetworkRepository.GetIPAddress();
+                    dbEntities.DeleteObject(oldPcNewPGU);
                     dbEntities.SaveChanges();
                     return Result.Success;
                 }

@@ -104,6 +104,7 @@ namespace LANNOTRO.Models
                     var mapping = context.LANNOTRO_tbl_ProfitCenter_Company_Mapping.Where(p => p.Id == Id).FirstOrDefault<LANNOTRO_tbl_ProfitCenter_Company_Mapping>();
                     // The PC_Id is read before the delete so the caller still gets it afterwards.
                     profitCenterName = mapping.PC_Id;
+                    context.DeleteObject(mapping);
                     mapping.Removed_By = DropDownModel.GetUserName();
                     mapping.Removed_DateTime = DateTime.Now;
                     mapping.IsDeleted = true;

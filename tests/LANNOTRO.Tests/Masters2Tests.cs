@@ -139,7 +139,7 @@ namespace LANNOTRO.Tests
             await Post(client, "/PGU/CreatePGUStrategy", ("PC_Id", pc), ("Strategy_Id", strategy), ("IsActive", "true"));
             var map = Id("SELECT Id FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE PC_Id = @pc", ("@pc", pc));
             await Post(client, "/PGU/DeletePGUStrategy", ("Id", map), ("PC_Id", pc));
-            Assert.Equal("1|" + User, Id("SELECT CONCAT(IsDeleted + 0, '|', Removed_By) FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE Id = @id", ("@id", map)));
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE Id = @id", ("@id", map)));
             Assert.DoesNotContain("id=\"pgus" + map + "\"", await Get(client, "/PGU/GetPGUStrategy?pc_Id=" + pc));
         }
 
@@ -309,7 +309,7 @@ namespace LANNOTRO.Tests
             Assert.Contains("Profit Center deleted successfully", grid);
             Assert.Contains("M2T mapping entity", grid);
             Assert.DoesNotContain("M2T-OLD3", grid);
-            Assert.Equal("1|" + User, Id("SELECT CONCAT(IsDeleted + 0, '|', Removed_By) FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Id = @id", ("@id", old2)));
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Id = @id", ("@id", old2)));
             Assert.True(Audits(221, "Profit Center deleted for M2T-OLD3") > 0);
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Id = 'M2TOP'");
         }

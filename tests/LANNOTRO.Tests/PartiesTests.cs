@@ -129,21 +129,26 @@ namespace LANNOTRO.Tests
             edit["Company_Id"] = a;
             edit["City"] = "Singapore";
             Assert.Contains("modified", await Post(client, "/LegalEntity/UpdateLegalEntity", edit));
-            Assert.Contains("PTYT Entity A", await client.GetStringAsync("/LegalEntity/GetLegalEntity"));
+            var grid = await client.GetStringAsync("/LegalEntity/GetLegalEntity");
+            Assert.Contains("PTYT Entity A", grid);
+            Assert.Contains(">PTYT account</option>", grid);
 
             // Profit-centre sub-grid; the mapping makes the entity in use.
             Assert.Contains("added", await Post(client, "/LegalEntity/CreateProfitCenter", new() { ["Company_Id"] = a, ["PC_Id"] = profitCenter, ["IsActive"] = "true" }));
             Assert.Contains("lepc" + Id("SELECT MAX(Id) FROM LANNOTRO_tbl_ProfitCenter_Company_Mapping WHERE Company_Id = @c", ("@c", a)), await client.GetStringAsync("/LegalEntity/GetProfitCenters?company_Id=" + a));
             Assert.Contains("in use", await Post(client, "/LegalEntity/DeleteLegalEntity", new() { ["Company_Id"] = a }));
             Assert.Equal("1", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_Company_PNL_Mapping WHERE Company_Id = @c", ("@c", a)));
+            // Its profit centre removed, the entity can go.
+            Assert.Contains("deleted", await Post(client, "/LegalEntity/DeleteProfitCenter", new() { ["Id"] = Id("SELECT MAX(Id) FROM LANNOTRO_tbl_ProfitCenter_Company_Mapping WHERE Company_Id = @c", ("@c", a)), ["Company_Id"] = a }));
+            Assert.Contains("deleted", await Post(client, "/LegalEntity/DeleteLegalEntity", new() { ["Company_Id"] = a }));
 
             Assert.Contains("deleted", await Post(client, "/LegalEntity/DeleteLegalEntity", new() { ["Company_Id"] = b }));
             Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_Company_PNL_Mapping WHERE Company_Id = @c", ("@c", b)));
             Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_Company_M WHERE Company_Id = @c", ("@c", b)));
         }
 
-        /// <summary>A contract string, two invoices of seller L5 and one contract for a reference.</summary>
-        private static void Reference(string refNo, string contractNo)
+        /// <summary>A contract string, two invoices of seller L5 (or another) and one contract for a reference.</summary>
+        private static void Reference(string refNo, string contractNo, string seller = "L5")
         {
             AppFactory.Execute(@"
                 DELETE FROM LANNOTRO_tbl_Telredex_CALVIDEX_Payment_Instruction WHERE LANNOTRO_Ref_No = @r;
@@ -152,11 +157,11 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = @r;
                 INSERT INTO LANNOTRO_tbl_Contract_String (LANNOTRO_Ref_No, EntityID, Sequence, Currency) VALUES (@r, 'L5', 1, 1);
                 INSERT INTO LANNOTRO_tbl_Invoice (LANNOTRO_Ref_No, Invoice_No, Seller_ID, ContractStringId, Invoice_Date, Due_Date, Finalized, Is_Deleted)
-                SELECT @r, CONCAT(@r, '-I1'), 'L5', Id, NOW(), NOW(), 0, 0 FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = @r
-                UNION ALL SELECT @r, CONCAT(@r, '-I2'), 'L5', Id, NOW(), NOW(), 0, 0 FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = @r;
+                SELECT @r, CONCAT(@r, '-I1'), @s, Id, NOW(), NOW(), 0, 0 FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = @r
+                UNION ALL SELECT @r, CONCAT(@r, '-I2'), @s, Id, NOW(), NOW(), 0, 0 FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = @r;
                 INSERT INTO LANNOTRO_tbl_Contract_T (ContractStringID, Contract_No, LANNOTRO_Ref_No, Buyer_ID, Seller_ID, Is_Active, Is_Deleted, Added_DateTime)
                 SELECT Id, @c, @r, 'L5', 'L5', 1, 0, NOW() FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = @r;",
-                ("@r", refNo), ("@c", contractNo));
+                ("@r", refNo), ("@c", contractNo), ("@s", seller));
         }
 
         [Fact]
@@ -326,6 +331,97 @@ namespace LANNOTRO.Tests
             Assert.Contains("deleted", await Post(client, "/User/DeleteUser", new() { ["UserId"] = "pty_r2" }));
             Assert.Contains("deleted", await Post(client, "/UserRole/DeleteRole", new() { ["Role_Id"] = limited }));
             Assert.Equal("1", Id("SELECT IsDeleted + 0 FROM SEC_tbl_Role_M WHERE Role_Id = @r", ("@r", limited)));
+        }
+
+        /// <summary>A legal entity added on its screen; its Company_Id.</summary>
+        private static async Task<string> NewEntity(HttpClient client, string name, Dictionary<string, string> fields = null)
+        {
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Name = @n", ("@n", name));
+            fields ??= new();
+            fields["Company_Name"] = name;
+            fields.TryAdd("Country_Id", "1");
+            fields["IsActive"] = "true";
+            Assert.Contains("added", await Post(client, "/LegalEntity/CreateLegalEntity", fields));
+            return Id("SELECT Company_Id FROM LANNOTRO_tbl_Company_M WHERE Company_Name = @n", ("@n", name));
+        }
+
+        [Fact]
+        public async Task ACounterpartyThatFailsToSaveLeavesNoRowAndTheNextIsNumberedAsInvoicesReadIt()
+        {
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Counter_Party_M WHERE Added_By = 't_pty_cpf'");
+            var client = await Admin("t_pty_cpf");
+            Task<HttpResponseMessage> Add(string regNo) => client.PostAsync("/CounterParty/CreateCounterParty", new FormUrlEncodedContent(new Dictionary<string, string>
+            { ["values"] = "{\"CP_Short_Name\":\"PTYF Bank\",\"CP_Full_Name\":\"PTYF Bank Ltd\",\"CP_Reg_No\":\"" + regNo + "\",\"CP_Address\":\"x\",\"CP_State\":\"x\",\"CP_Country\":1,\"IsBank\":true,\"CP_Role_Id\":2}" }));
+            Assert.Contains("Data too long", await (await Add("PTYF-0123456789-0123456789")).Content.ReadAsStringAsync());
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_Counter_Party_M WHERE Added_By = 't_pty_cpf'"));
+            Assert.Equal(HttpStatusCode.OK, (await Add("PTYF-1")).StatusCode);
+            Assert.Matches("^C[0-9]+$", Id("SELECT CP_Id FROM LANNOTRO_tbl_Counter_Party_M WHERE Added_By = 't_pty_cpf'"));
+        }
+
+        [Fact]
+        public async Task InvoicesOfALegalEntityMadeOnItsScreenAreSentBeforeAndAfterAnEdit()
+        {
+            var client = await Admin("t_pty_inv");
+            var fields = new Dictionary<string, string> { ["EffectiveFromDate"] = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd") };
+            fields["Company_Id"] = await NewEntity(client, "PTYI Entity", fields);
+            Reference("PTYT-I1", "PTYTS03", fields["Company_Id"]);
+            async Task<string> Send() => await client.GetStringAsync("/ContractString/Finalize?lannotroRefNo=PTYT-I1&counterPartyId=L5");
+            Assert.Contains("\"status\":1", await Send());
+
+            // The edit starts a new row after today; today's invoices fall to the row it keeps.
+            fields["EffectiveFromDate"] = DateTime.Today.AddDays(30).ToString("yyyy-MM-dd");
+            Assert.Contains("modified", await Post(client, "/LegalEntity/UpdateLegalEntity", fields));
+            Assert.Contains("\"status\":1", await Send());
+        }
+
+        [Fact]
+        public async Task ALegalEntityMadeOnItsScreenIsASunEntity()
+        {
+            var client = await Admin("t_pty_sun");
+            string entity = await NewEntity(client, "PTYS Entity", new() { ["SAPAccountNo"] = "PTYS-SUN1" });
+            Assert.Equal("\"PTYS-SUN1\"", await client.GetStringAsync("/Trade/GetSAP_PNLByBookingEntity?entityId=" + entity));
+        }
+
+        [Fact]
+        public async Task TheAdministratorsRoleIsInTheHeadCountryAndIsOfferedEveryLegalEntity()
+        {
+            var client = await Admin("t_pty_head");
+            await NewEntity(client, "PTYH Entity 1");
+            await NewEntity(client, "PTYH Entity 2", new() { ["Country_Id"] = "1023" });
+            var deposits = await client.GetStringAsync("/Deposit/GetDeposits?LANNOTRO_Ref_No=-1");
+            Assert.Contains(">PTYH Entity 1</option>", deposits);
+            Assert.Contains(">PTYH Entity 2</option>", deposits);
+        }
+
+        [Fact]
+        public async Task ARoleWithoutRightsOrTheInsertRightGetsNoAddRow()
+        {
+            AppFactory.Execute(@"DELETE FROM SEC_tbl_User_Role_Mapping WHERE User_Id = 'pty_x1';
+                                 DELETE FROM SEC_tbl_User_M WHERE User_Id = 'pty_x1';
+                                 DELETE FROM SEC_tbl_Form_Role_Mapping WHERE Role_Id IN (SELECT Role_Id FROM SEC_tbl_Role_M WHERE Role_Name = 'PTYX Clerk');
+                                 DELETE FROM LANNOTRO_tbl_Form_Module_Role_Mapping WHERE Role_Id IN (SELECT Role_Id FROM SEC_tbl_Role_M WHERE Role_Name = 'PTYX Clerk');
+                                 DELETE FROM SEC_tbl_Role_M WHERE Role_Name = 'PTYX Clerk';");
+            var client = await Admin("t_pty_rights");
+            Assert.Contains("added", await Post(client, "/UserRole/AddRole", new() { ["RoleName"] = "PTYX Clerk", ["Country_Id"] = "1023", ["IsActive"] = "true" }));
+            string role = Id("SELECT Role_Id FROM SEC_tbl_Role_M WHERE Role_Name = 'PTYX Clerk'");
+            await client.PostAsync("/UserRole/MapForm", new FormUrlEncodedContent(new Dictionary<string, string> { ["Role_Id"] = role, ["hdnFormIds"] = "78,79" }));
+            Assert.Contains("added", await Post(client, "/User/CreateUser", new()
+            {
+                ["UserId"] = "pty_x1", ["UserName"] = "pty_x1", ["EmailId"] = "pty_x1@example.com", ["Password"] = "Pty@Pass#4", ["ConfirmPassword"] = "Pty@Pass#4",
+                ["CountryId"] = "1023", ["RoleId"] = role, ["IsActive"] = "true",
+            }));
+            var clerk = await AppFactory.SignedIn(_factory, "pty_x1", "Pty@Pass#4");
+
+            // No rights row yet: the screens open, with no rights.
+            Assert.Equal(HttpStatusCode.OK, (await clerk.GetAsync("/User/Index")).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await clerk.GetAsync("/UserRole/Index")).StatusCode);
+            Assert.DoesNotContain("<button>Save</button>", await clerk.GetStringAsync("/UserRole/GetRoles"));
+
+            // Read and update but no insert: rows can be saved, none added.
+            await Post(client, $"/UserRole/FormRoleUpdate?roleId={role}&menuId=6", new() { ["Update[0].SectionId"] = "78", ["Update[0].ReadFlag"] = "true", ["Update[0].UpdateFlag"] = "true" });
+            var users = await clerk.GetStringAsync("/User/GetUsers");
+            Assert.Contains("<button>Save</button>", users);
+            Assert.DoesNotContain("<button>Add</button>", users);
         }
     }
 }
