@@ -118,7 +118,7 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
-        public async Task PGUStrategyDeleteKeepsTheRowMarkedDeletedAndAFaultyPostKeepsTheStrategyList()
+        public async Task PGUStrategyDeleteRemovesTheRowAndAFaultyPostKeepsTheStrategyList()
         {
             AppFactory.Execute(@"DELETE m FROM LANNOTRO_tbl_PGU_Strategy_Mapping m JOIN LANNOTRO_tbl_Profit_Center_M p ON p.PC_Id = m.PC_Id WHERE p.PC_Name = 'M2TPCS';
                 DELETE FROM LANNOTRO_tbl_Profit_Center_M WHERE PC_Name = 'M2TPCS';
@@ -281,7 +281,7 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
-        public async Task OldPCNewPGUMappingAddsEditsAndMarksRowsDeleted()
+        public async Task OldPCNewPGUMappingAddsEditsAndDeletesRows()
         {
             AppFactory.Execute(@"DELETE FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Old_PC LIKE 'M2T%';
                 DELETE FROM LANNOTRO_tbl_Profit_Center_M WHERE PC_Name IN ('M2TNEW1', 'M2TNEW2');
