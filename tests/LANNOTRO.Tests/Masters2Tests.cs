@@ -118,7 +118,7 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
-        public async Task PGUStrategyDeleteKeepsTheRowMarkedDeletedAndAFaultyPostKeepsTheStrategyList()
+        public async Task PGUStrategyDeleteRemovesTheRowAndAFaultyPostKeepsTheStrategyList()
         {
             AppFactory.Execute(@"DELETE m FROM LANNOTRO_tbl_PGU_Strategy_Mapping m JOIN LANNOTRO_tbl_Profit_Center_M p ON p.PC_Id = m.PC_Id WHERE p.PC_Name = 'M2TPCS';
                 DELETE FROM LANNOTRO_tbl_Profit_Center_M WHERE PC_Name = 'M2TPCS';
@@ -139,7 +139,7 @@ namespace LANNOTRO.Tests
             await Post(client, "/PGU/CreatePGUStrategy", ("PC_Id", pc), ("Strategy_Id", strategy), ("IsActive", "true"));
             var map = Id("SELECT Id FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE PC_Id = @pc", ("@pc", pc));
             await Post(client, "/PGU/DeletePGUStrategy", ("Id", map), ("PC_Id", pc));
-            Assert.Equal("1|" + User, Id("SELECT CONCAT(IsDeleted + 0, '|', Removed_By) FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE Id = @id", ("@id", map)));
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE Id = @id", ("@id", map)));
             Assert.DoesNotContain("id=\"pgus" + map + "\"", await Get(client, "/PGU/GetPGUStrategy?pc_Id=" + pc));
         }
 
@@ -281,7 +281,7 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
-        public async Task OldPCNewPGUMappingAddsEditsAndMarksRowsDeleted()
+        public async Task OldPCNewPGUMappingAddsEditsAndDeletesRows()
         {
             AppFactory.Execute(@"DELETE FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Old_PC LIKE 'M2T%';
                 DELETE FROM LANNOTRO_tbl_Profit_Center_M WHERE PC_Name IN ('M2TNEW1', 'M2TNEW2');
@@ -309,7 +309,7 @@ namespace LANNOTRO.Tests
             Assert.Contains("Profit Center deleted successfully", grid);
             Assert.Contains("M2T mapping entity", grid);
             Assert.DoesNotContain("M2T-OLD3", grid);
-            Assert.Equal("1|" + User, Id("SELECT CONCAT(IsDeleted + 0, '|', Removed_By) FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Id = @id", ("@id", old2)));
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Id = @id", ("@id", old2)));
             Assert.True(Audits(221, "Profit Center deleted for M2T-OLD3") > 0);
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Id = 'M2TOP'");
         }
