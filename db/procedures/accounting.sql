@@ -416,7 +416,7 @@ BEGIN
      ORDER BY MIN(pd.Added_DateTime);
 END;;
 
--- The journals of a trade that can be reversed (posted, not reversed).
+-- The manual journals of a trade that can be reversed (posted manually, not reversed).
 DROP PROCEDURE IF EXISTS spGetPostingDataToReverse;;
 CREATE PROCEDURE spGetPostingDataToReverse(IN LannoTroRefNo VARCHAR(50))
 BEGIN
@@ -425,7 +425,7 @@ BEGIN
            fnEntityName(MIN(a.Booking_Entity_Id)) AS BookingEntity
       FROM LANNOTRO_tbl_Trades_Posting_D pd
       JOIN LANNOTRO_tbl_Trades_Accounting_T a ON pd.EntityType = 'A' AND a.Accounting_Id = pd.Acc_BS_Id
-     WHERE pd.LANNOTRORefNo = LannoTroRefNo AND IFNULL(pd.IsReversed, 0) = 0
+     WHERE pd.LANNOTRORefNo = LannoTroRefNo AND IFNULL(pd.IsReversed, 0) = 0 AND pd.Posting_Type = 'M'
      GROUP BY pd.JV_No
      ORDER BY MIN(pd.Added_DateTime);
 END;;
@@ -440,7 +440,7 @@ BEGIN
     SET Result = 0;
     START TRANSACTION;
     UPDATE LANNOTRO_tbl_Trades_Posting_D pd SET pd.IsReversed = 1
-     WHERE pd.JV_No = JV_No AND IFNULL(pd.IsReversed, 0) = 0;
+     WHERE pd.JV_No = JV_No AND IFNULL(pd.IsReversed, 0) = 0 AND pd.Posting_Type = Posting_Type;
     IF ROW_COUNT() > 0 THEN
         UPDATE LANNOTRO_tbl_Trades_Accounting_T a
            SET a.JV_No = NULL, a.Publish_Status_Id = 1, a.Posting_Date = NULL, a.Updated_By = Action_By,
@@ -625,7 +625,8 @@ END;;
 
 -- The lines of the given ids and their balance-sheet lines (IsBalance, Id the balance-sheet id) as
 -- SUN journal lines, one journal (JVGroupId) a booking entity and invoice date; Result is the
--- number of journals. Amounts are positive (the debit/credit side comes from income/cost).
+-- number of journals. Amounts are positive (the debit/credit side comes from income/cost; a line
+-- mapped for reversal gives the other side, so its journal reverses the posted one).
 DROP PROCEDURE IF EXISTS spGetSunAccountingPostDataForAccountingIds;;
 CREATE PROCEDURE spGetSunAccountingPostDataForAccountingIds(IN AccountintId TEXT, OUT Result INT)
 BEGIN
@@ -637,18 +638,19 @@ BEGIN
            IFNULL(c.Business_Location, '') AS BusinessLocationCode,
            (SELECT k.Contract_No FROM LANNOTRO_tbl_Contract_T k WHERE k.LANNOTRO_Ref_No = x.Assignment_No ORDER BY k.Contract_ID LIMIT 1) AS ContractNo,
            IFNULL(x.Text, '') AS Description, ABS(x.Amt) AS Amount, ABS(x.Usd) AS Amount_In_USD, ABS(x.Usd) AS Base_Amount,
-           cur.Currency_Name, x.Invoice_Date, IFNULL(x.Due_Date, x.Invoice_Date) AS Due_Date, x.Income_Or_Cost,
+           cur.Currency_Name, x.Invoice_Date, IFNULL(x.Due_Date, x.Invoice_Date) AS Due_Date,
+           IF(IFNULL(x.MappedForReversal, 0) = 1, IF(x.Income_Or_Cost = 'I', 'C', 'I'), x.Income_Or_Cost) AS Income_Or_Cost,
            g.Sun_Code AS GoodsCode, x.SAP_FX_Rate AS BaseFxRate, fnUsdCurrencyId() AS BaseCurrency, x.Currency_Id AS Currency,
            IFNULL(j.Journal_Type_Code, 'GEN') AS JournalType,
            DENSE_RANK() OVER (ORDER BY x.Booking_Entity_Id, DATE(x.Invoice_Date)) AS JVGroupId, x.IsBalance
       FROM (SELECT a.Accounting_Id AS Id, a.Booking_Entity_Id, a.Invoice_Date, a.Due_Date, a.Assignment_No, a.Text, a.PC_Id,
-                   a.InterComp_Entity_Id, a.Currency_Id, a.SAP_FX_Rate, a.Income_Or_Cost, a.Goods_Id, a.Journal_Type,
+                   a.InterComp_Entity_Id, a.Currency_Id, a.SAP_FX_Rate, a.Income_Or_Cost, a.Goods_Id, a.Journal_Type, a.MappedForReversal,
                    IFNULL(a.PNL_Account_code, a.SAP_Account_Code) AS AccountCode,
                    fnDecodeAmount(a.EncodedAmount) AS Amt, fnDecodeAmount(a.EncodedAmount_In_USD) AS Usd, 0 AS IsBalance
               FROM LANNOTRO_tbl_Trades_Accounting_T a WHERE FIND_IN_SET(a.Accounting_Id, ids) > 0
             UNION ALL
             SELECT b.BlanceSheetID, a.Booking_Entity_Id, a.Invoice_Date, b.Due_Date, b.Assignment_No, b.Text, b.PC_Id,
-                   b.InterComp_Entity_Id, b.Currency_Id, b.SAP_FX_Rate, a.Income_Or_Cost, b.Goods_Id, a.Journal_Type,
+                   b.InterComp_Entity_Id, b.Currency_Id, b.SAP_FX_Rate, a.Income_Or_Cost, b.Goods_Id, a.Journal_Type, a.MappedForReversal,
                    IFNULL(b.BS_Account_code, b.SAP_Account_Code),
                    fnDecodeAmount(b.EncodedAmount), fnDecodeAmount(b.EncodedAmount_In_USD), 1
               FROM LANNOTRO_tbl_Trades_Accounting_T a

@@ -124,7 +124,8 @@ namespace LANNOTRO.Models
                             // A Journal_Id of "-1" is stored as an empty JV_No, so a "-1" journal
                             // number never reaches the accounting rows.
                             accounting_Data.JV_No = (sunPostingModel.Journal_Id == "-1" ? "" : sunPostingModel.Journal_Id);
-                            accounting_Data.Publish_Status_Id = sunPostingModel.Status;
+                            // A posted reversal ends at 4, as SAP's answer to a reversal sets it.
+                            accounting_Data.Publish_Status_Id = sunPostingModel.Status == 2 && accounting_Data.IsReversed == true ? 4 : sunPostingModel.Status;
                             // Posting_Date is set only for Status 2; other statuses change the
                             // status and JV_No but leave the date as it was.
                             if (sunPostingModel.Status == 2)

@@ -37,7 +37,7 @@
         });
     };
     window.showPostLines = function (accIds, bsIds) {
-        fetch(base + 'AccountPostGridDebitCreditPopUp?' + new URLSearchParams({ AccountingIDs: accIds, BalanceSheetIDs: bsIds, _lannotroRefNo: ref() }), { credentials: 'same-origin' })
+        fetch(base + 'AccountPostGridDebitCreditPopUp?' + new URLSearchParams({ AccountingIDs: accIds, BalanceSheetIDs: bsIds, _lannotroRefNo: plainRef() }), { credentials: 'same-origin' })
             .then(function (r) { return r.text(); }).then(function (h) { document.getElementById('divAccPostDetail').innerHTML = h; });
     };
     window.printJournal = function (jv) {
