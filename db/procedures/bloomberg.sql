@@ -260,11 +260,11 @@ END;;
 
 -- Option opportunities of an entity: its option trades (FXO) of the strategy and trade currency
 -- fixed on or before the date, one row per LANNOTRO reference. Trade_Id is the key the posting
--- screens pass on: the trade ids joined by '.', a comma, their count (e.g. "1.2,2").
+-- screens pass on: the trade ids joined by ',' (e.g. "1,2").
 DROP PROCEDURE IF EXISTS spGetOptionOpportunity;;
 CREATE PROCEDURE spGetOptionOpportunity(IN Entity VARCHAR(50), IN Strategy VARCHAR(50), IN Currency VARCHAR(10), IN date DATETIME)
 BEGIN
-    SELECT CONCAT(GROUP_CONCAT(t.Trade_Id ORDER BY t.Trade_Id SEPARATOR '.'), ',', COUNT(*)) AS Trade_Id,
+    SELECT GROUP_CONCAT(t.Trade_Id ORDER BY t.Trade_Id) AS Trade_Id,
            t.LANNOTRO_Ref_No, MIN(t.PC) AS PC, MIN(co.Company_Name) AS Company_Name, MIN(t.TradeCurrency) AS TradeCurrency,
            MIN(t.Strategy) AS Strategy, MAX(t.Fixing_Date) AS Fixing_Date, MAX(t.Settle_Date) AS Settle_Date,
            MIN(IFNULL(t.IsPosted, 0)) AS IsPosted, MIN(IFNULL(t.IsOptionOpportunityPosted, 0)) AS IsOptionOpportunityPosted,
@@ -284,7 +284,7 @@ END;;
 DROP PROCEDURE IF EXISTS spGetOptionOpportunityMaturity;;
 CREATE PROCEDURE spGetOptionOpportunityMaturity(IN Entity VARCHAR(50), IN Strategy VARCHAR(50), IN Currency VARCHAR(10), IN date DATETIME)
 BEGIN
-    SELECT CONCAT(GROUP_CONCAT(t.Trade_Id ORDER BY t.Trade_Id SEPARATOR '.'), ',', COUNT(*)) AS Trade_Id,
+    SELECT GROUP_CONCAT(t.Trade_Id ORDER BY t.Trade_Id) AS Trade_Id,
            t.LANNOTRO_Ref_No, MIN(t.PC) AS PC, MIN(co.Company_Name) AS Company_Name, MIN(t.TradeCurrency) AS TradeCurrency,
            MIN(t.Strategy) AS Strategy, MAX(t.Fixing_Date) AS Fixing_Date, MAX(t.Settle_Date) AS Settle_Date,
            MIN(IFNULL(t.IsPosted, 0)) AS IsPosted, MIN(IFNULL(t.IsOptionOpportunityPosted, 0)) AS IsOptionOpportunityPosted,
@@ -308,7 +308,7 @@ END;;
 DROP PROCEDURE IF EXISTS spGetOptionOpportunityDetails;;
 CREATE PROCEDURE spGetOptionOpportunityDetails(IN TradeIds VARCHAR(500))
 BEGIN
-    DECLARE vIds VARCHAR(500) DEFAULT REPLACE(SUBSTRING_INDEX(TradeIds, ',', 1), '.', ',');
+    DECLARE vIds VARCHAR(500) DEFAULT TradeIds;
     DECLARE vUsd INT;
     SELECT c.Currency_Id INTO vUsd FROM LANNOTRO_tbl_Currency_M c WHERE c.Currency_Name = 'USD' LIMIT 1;
 

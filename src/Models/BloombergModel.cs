@@ -72,7 +72,7 @@ namespace LANNOTRO.Models
         /// <summary>
         /// Get Option Opportunity Details For OptOpp.
         /// </summary>
-        /// <param name="TradeIds">e.g. 1.2,2</param>
+        /// <param name="TradeIds">e.g. 1,2</param>
         /// <returns>Return List of Sun Post Detail object</returns>
         internal static List<SunPostDetail> GetOptionOpportunityDetailsForOptOpp(string TradeIds)
         {
@@ -110,7 +110,7 @@ namespace LANNOTRO.Models
         /// <summary>
         /// Get Option Opportunity Details For OptOpp.
         /// </summary>
-        /// <param name="TradeIds">e.g. 1.2,2</param>
+        /// <param name="TradeIds">e.g. 1,2</param>
         /// <returns>Return List of Sun Post Detail object</returns>
         internal static List<SunPostDetail> GetOptionOpportunityDetailsForOptOppData(string TradeIds)
         {
@@ -207,7 +207,7 @@ namespace LANNOTRO.Models
         /// <summary>
         /// Get Option Opportunity Maturity Details For OptOpp.
         /// </summary>
-        /// <param name="TradeIds">e.g. 1.2,2</param>
+        /// <param name="TradeIds">e.g. 1,2</param>
         /// <returns>Return List of Sun Post Detail object</returns>
         internal static List<SunPostDetail> GetOptionOpportunityMaturityDetailsForOptOppM(string TradeIds)
         {
@@ -239,7 +239,7 @@ namespace LANNOTRO.Models
         /// <summary>
         /// Get Option Opportunity Maturity Details For OptOpp.
         /// </summary>
-        /// <param name="TradeIds">e.g. 1.2,2</param>
+        /// <param name="TradeIds">e.g. 1,2</param>
         /// <returns>Return List of Sun Post Detail object</returns>
         internal static List<SunPostDetail> GetOptionOpportunityMaturityDetailsForOptOppMData(string TradeIds)
         {
@@ -321,7 +321,7 @@ namespace LANNOTRO.Models
         /// <summary>
         /// Get Option Opportunity Details.
         /// </summary>
-        /// <param name="TradeIds">e.g. 1.2,2</param>
+        /// <param name="TradeIds">e.g. 1,2</param>
         /// <returns>Return List of spGetOptionOpportunityDetails_Result object</returns>
         internal static List<spGetOptionOpportunityDetails_Result> GetOptionOpportunityDetails(string TradeIds)
         {
@@ -1085,17 +1085,14 @@ namespace LANNOTRO.Models
 
                                     // The document id is the first trade id of the group joined to
                                     // an HHmmssfff time stamp. For example, "12,13" at
-                                    // 10:15:30.123 gives "12_101530123". A group without a comma
-                                    // leaves the id null.
+                                    // 10:15:30.123 gives "12_101530123", a group of one trade
+                                    // "12" the same.
                                     string timeForUniqueID = DateTime.Now.ToString("HHmmssfff");
                                     string uniqueTitleNo = null;
                                     if (item != null)
                                     {
-                                        if (item.Contains(','))
-                                        {
-                                            var multiplerow = item.Split(',');
-                                            uniqueTitleNo = multiplerow[0] + '_' + timeForUniqueID;
-                                        }
+                                        var multiplerow = item.Split(',');
+                                        uniqueTitleNo = multiplerow[0] + '_' + timeForUniqueID;
                                     }
                                     // The id of the last document sent is kept, so the maturity
                                     // accounting rows below carry the Miratia document id as
