@@ -82,6 +82,8 @@ namespace LANNOTRO.Controllers
             {
                 string lcNo = string.Empty;
 
+                // A delete posts only the id: the other fields' errors are not shown
+                if (delete == "true") ModelState.Clear();
                 //Check whether model is valid else return to view
                 if (ModelState.IsValid || delete == "true")
                 {
