@@ -54,7 +54,7 @@ INSERT INTO LANNOTRO_tbl_Profit_Center_M (PC_Name, PC_Description, Added_By, Add
 INSERT INTO LANNOTRO_tbl_Trades_Origination_T (Trade_Id, LANNOTRO_Ref_No, Year, Country_Id, Trade_Date, Trade_Status_Id, IsVoid, Added_By)
 VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 2026, 1023, NOW(), 1, 0, 'test'),
        (9803, 'ACT-SAP', 2026, 1023, NOW(), 1, 0, 'test'), (9804, 'ACT-SUN', 2026, 1023, NOW(), 1, 0, 'test'), (9805, 'ACT-BULK', 2026, 1023, NOW(), 1, 0, 'test'),
-       (9806, 'ACT-VIEW', 2026, 1023, NOW(), 1, 0, 'test');");
+       (9806, 'ACT-VIEW', 2026, 1023, NOW(), 1, 0, 'test'), (9807, 'ACT-SUNR', 2026, 1023, NOW(), 1, 0, 'test');");
                 _setUp = true;
             }
         }
@@ -311,12 +311,37 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
 
             using (var listener = ListenAs("sun", "77001"))
             {
-                if (listener == null) return;                                       // the stand-in itself holds the port
+                Assert.NotNull(listener);                                           // the port is free (no stand-in running)
                 var posted = await GetJson(client, $"/Trade/PostAccount?accountingIds={ids}&lannotroRefNo=ACT-SUN&postingType=S&journalNo=&isSAP=false");
                 Assert.Equal("Posted successfully \n", posted.GetProperty("Message").GetString());
             }
             Assert.Equal(2L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Accounting_T WHERE Assignment_No = 'ACT-SUN' AND JV_No = '77001' AND Publish_Status_Id = 2"));
             Assert.Equal(2L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Accounting_BS_T WHERE Assignment_No = 'ACT-SUN' AND JV_No = '77001'"));
+        }
+
+        [Fact]
+        public async Task ReversesASunLineBySunNotByHand()
+        {
+            Setup();
+            var client = await SignedIn("t_acc_sunr");
+            await AddLine(client, "ACT-SUNR", "I", "ACTE1", 310m, "sun sale r", "ACTS1");
+            var sale = Ids("ACT-SUNR");
+            using (var listener = ListenAs("sun", "77101"))
+            {
+                Assert.NotNull(listener);
+                await GetJson(client, $"/Trade/PostAccount?accountingIds={sale}&lannotroRefNo=ACT-SUNR&postingType=S&journalNo=&isSAP=false");
+            }
+            // A SUN journal is no manual one: not offered for a manual reversal, nor reversed by hand.
+            Assert.DoesNotContain("77101", await client.GetStringAsync($"/Trade/ReversePostGridPartial?_lannotroRefNo={Enc("ACT-SUNR")}"));
+            Assert.Equal("Error while manual posting", (await GetJson(client, "/Trade/ReversePostData?JV_No=77101")).GetString());
+
+            using (ListenAs("sun", "77102"))
+            {
+                Assert.Equal("Reverse Posted successfully", (await GetJson(client, $"/Trade/AccountReversePosting?accountingId={sale}&lannotroNo=ACT-SUNR")).GetString());
+            }
+            var sent = AppFactory.Scalar("SELECT Sun_Request FROM LANNOTRO_tbl_Sun_Posting_Records WHERE Entry_Id = @e AND Journal_Id = '77102'", ("@e", "pnl_" + sale)) as string;
+            Assert.Equal(new[] { "D", "C" }, XDocument.Parse(sent).Descendants().Where(e => e.Name.LocalName == "DebitCredit").Select(e => e.Value));
+            Assert.Equal(4, Convert.ToInt32(Status(long.Parse(sale))));                // reversed, as SAP's answer leaves a reversed line
         }
 
         [Fact]

@@ -311,14 +311,27 @@ namespace LANNOTRO.Tests
             Setup();
             var client = await SignedIn("t_bbg_optopp");
             await Upload(client);
-            var key = TradeId("770005") + ",1";
+            AppFactory.Execute(@"DELETE FROM LANNOTRO_tbl_Bloomberg_Updated_Records_For_OptOpp WHERE RowIdentifier LIKE 'OptOpp%.77000_';
+                INSERT INTO LANNOTRO_tbl_Bloomberg_Trade_Temp (PC, Strategy, Bloomberg_Tkt_No, LANNOTRO_Ref_No, Security_Type, FxMT, Full_Name, Counter_Party, Trade_Date,
+                       Settle_Date, Fixing_Date, Buy_Sell, TradeCurrency, Amount1, Amount2, Premium_Currency, Premium, Security_Type_Id)
+                VALUES ('BBGPC', 'BBG OPT OPP', '770006', 'BBG-0005', 'VANILLA', 'Y', 'USD/INR', 'CITI', '2026-05-11', '2026-07-02', '2026-06-30', 'S', 'INR',
+                       30000, 2520000, 'USD', 600, 'FXO');");
+            var key = TradeId("770005") + "," + TradeId("770006");                // the option trades of one reference
             const string opp = "Strategy=BBG+OPT+OPP&Currency=INR&maturityDate=30/06/2026&Entity=BBGCO";
 
             Assert.Contains($"value=\"{key}\"", await client.GetStringAsync("/BloombergPosting/FxOptionOpportunityPostingPartial?" + opp));
             Assert.True((await GetJson(client, $"/BloombergPosting/CheckBaseRateOptionOpp?bloombergtradeNos={key}&Entity=BBGCO")).GetBoolean());
             var preview = await client.GetStringAsync($"/BloombergPosting/SunPostGridPopUp?bloombergtradeNos={key}&sourceType=OptOpp");
-            Assert.Contains("value=\"OptOpp.1.770005\"", preview);                 // the CAT premium line
+            Assert.Contains("value=\"OptOpp.1.770006\"", preview);                 // the CAT premium lines
             Assert.Contains("value=\"OptOpp.S.2.770005\"", preview);               // the Miratia balancing line
+
+            // The preview's edits are saved once every line has its PGU.
+            var edit = System.Text.RegularExpressions.Regex.Matches(preview, "name=\"(Update\\[\\d+\\]\\.\\w+)\" value=\"([^\"]*)\"")
+                .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value is "" && m.Groups[1].Value.EndsWith("PGU") ? "BBGPC" : m.Groups[2].Value);
+            edit["Update[0].AccountCode"] = "5116000088";
+            edit["sourceType"] = "OptOpp";
+            edit["bloombergtradeNos"] = key;
+            Assert.Contains("value=\"5116000088\"", await (await client.PostAsync("/BloombergPosting/BloombergRecordBatchUpdateOptOpp", new FormUrlEncodedContent(edit))).Content.ReadAsStringAsync());
 
             using (ListenAsSap())
             {
@@ -329,10 +342,13 @@ namespace LANNOTRO.Tests
             Assert.Equal(2, docs.Count);
             await AnswerAsSap(client, docs[0], "SUCCESS", "5100007201");
             await AnswerAsSap(client, docs[1], "SUCCESS", "5100007202");
-            int id = TradeId("770005");
-            await Until(() => "5100007202".Equals(TradeValue(id, "MiratiaJv")));
-            Assert.Equal("5100007201", TradeValue(id, "CatJv"));
-            Assert.True(Convert.ToBoolean(TradeValue(id, "IsOptionOpportunityPosted")));
+            foreach (var id in new[] { TradeId("770005"), TradeId("770006") })
+            {
+                await Until(() => "5100007202".Equals(TradeValue(id, "MiratiaJv")));
+                Assert.Equal("5100007201", TradeValue(id, "CatJv"));
+                Assert.True(Convert.ToBoolean(TradeValue(id, "IsOptionOpportunityPosted")));
+            }
+            Assert.Contains($"value=\"{key}\"", await client.GetStringAsync("/BloombergPosting/FxOptionOpportunityMaturityPostingPartial?" + opp));
         }
 
         [Fact]

@@ -101,6 +101,10 @@ namespace LANNOTRO.Tests
 
             // The same deposit reference twice is refused.
             Assert.Contains("Duplicate entry", await Post(client, "/Deposit/ManipulateDeposit", Deposit("A", 0, "TRS-D2", "2027-02-01", "2027-03-01", "1")));
+            // Without its legal entity nothing is saved, and the page says why.
+            var noEntity = Deposit("A", 0, "TRS-D3", "2027-02-01", "2027-03-01", "1");
+            noEntity["Company_Id"] = "";
+            Assert.Contains("cannot be set to a null value. (Company_Id)", await Post(client, "/Deposit/ManipulateDeposit", noEntity));
 
             int id = Id("SELECT Deposit_Id FROM LANNOTRO_tbl_Deposit_T WHERE Deposit_Ref_No = @key", "TRS-D1");
             // 90 days shared over the months: 17 in January, 28, 31 and 14 in April.
@@ -139,7 +143,9 @@ namespace LANNOTRO.Tests
             Assert.Contains("<td>5593.22</td>", details);      // 15000 over 59 days, 22 of them in January
 
             Assert.Contains("Discount modified successfully", await Post(client, "/Discount/ManipulateDiscount", Lc("Discount_Id", "E", id, "TRS-L1", "1000000", "970000", "2027-01-10", "2027-03-10")));
-            Assert.Contains("Discount deleted successfully", await Post(client, "/Discount/ManipulateDiscount", new() { ["Discount_Id"] = id.ToString(), ["Flag"] = "D", ["delete"] = "true", ["LANNOTRO_Ref_No"] = RefNo }));
+            var deleted = await Post(client, "/Discount/ManipulateDiscount", new() { ["Discount_Id"] = id.ToString(), ["Flag"] = "D", ["delete"] = "true", ["LANNOTRO_Ref_No"] = RefNo });
+            Assert.Contains("Discount deleted successfully", deleted);
+            Assert.DoesNotContain("is required", deleted);                    // the delete posts only the id
             var actions = new List<long>();
             foreach (var type in new[] { 1, 2, 3 })
                 actions.Add((long)AppFactory.Scalar("SELECT COUNT(*) FROM SEC_tbl_Audit_D WHERE Added_By = 't_trs_disc' AND Form_Id = 241 AND Action_Type_Id = @t", ("@t", type)));
