@@ -106,6 +106,7 @@ namespace LANNOTRO.Models
                     foreach (var record in records)
                     {
                         bool isBalance = record.IsBalance ?? false;
+                        bool reversal = false;
                         // This overwrites the caller's Entry_Id, so after the loop the passed
                         // model holds the key of the last record.
                         sunPostingModel.Entry_Id = isBalance ? "bl_" + record.Id : "pnl_" + record.Id;                        
@@ -124,8 +125,10 @@ namespace LANNOTRO.Models
                             // A Journal_Id of "-1" is stored as an empty JV_No, so a "-1" journal
                             // number never reaches the accounting rows.
                             accounting_Data.JV_No = (sunPostingModel.Journal_Id == "-1" ? "" : sunPostingModel.Journal_Id);
-                            // A posted reversal ends at 4, as SAP's answer to a reversal sets it.
-                            accounting_Data.Publish_Status_Id = sunPostingModel.Status == 2 && accounting_Data.IsReversed == true ? 4 : sunPostingModel.Status;
+                            // A posted reversal ends at 4 and its posting row is marked reversed, as
+                            // SAP's answer to a reversal leaves them.
+                            reversal = sunPostingModel.Status == 2 && accounting_Data.IsReversed == true;
+                            accounting_Data.Publish_Status_Id = reversal ? 4 : sunPostingModel.Status;
                             // Posting_Date is set only for Status 2; other statuses change the
                             // status and JV_No but leave the date as it was.
                             if (sunPostingModel.Status == 2)
@@ -156,7 +159,7 @@ namespace LANNOTRO.Models
                                     Posting_Date = DateTime.Now,
                                     Posting_Type = sunPostingModel.Posting_Type,
                                     JV_No = sunPostingModel.Journal_Id,
-                                    IsReversed = false,
+                                    IsReversed = reversal,
                                     Vessel = "",
                                     Added_By = DropDownModel.GetUserName(),
                                     Added_DateTime = DateTime.Now,
