@@ -65,7 +65,7 @@ namespace LANNOTRO.Tests
                 INSERT INTO LANNOTRO_tbl_Trades_Origination_T (Trade_Id, LANNOTRO_Ref_No, CP_Id, Country_Id, Trade_Date, Currency1_Id, Vessel, IsVoid, Trade_Status_Id) VALUES
                  (99501, 'CS-0001', 'CSCP1', 1, '2026-03-10', 9951, 'MV CS', 0, 1);
                 INSERT INTO LANNOTRO_tbl_Trade_Audit_T (Trade_Id, LANNOTRO_Ref_No, Created_By, Created_Date) VALUES (99501, 'CS-0001', 'test', NOW());
-                INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted) VALUES ('TF-9001', 9951, 9952, '2026-03-01', 9951, 'test', NOW(), 0), ('TF-9001', 9951, 9952, '2026-03-02', 9952, 'test', NOW(), 0);
+                INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_By, Added_DateTime, IsDeleted, EncodedQuantity) VALUES ('TF-9001', 9951, 9952, '2026-03-01', 9951, 'test', NOW(), 0, @q1), ('TF-9001', 9951, 9952, '2026-03-02', 9952, 'test', NOW(), 0, @q2);
                 INSERT INTO LANNOTRO_tbl_Trade_TradeFlow_T (LANNOTRO_Ref_No, Trade_Flow_No, Added_By, Added_DateTime) VALUES ('CS-0001', 'TF-9001', 'test', NOW());
                 INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (Shipment_Id, LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity) VALUES
                  (99501, 'CS-0001', 'TF-9001', 9951, 9952, 'MV CS One', 9951, '2026-03-01', 'test', NOW(), @q1),

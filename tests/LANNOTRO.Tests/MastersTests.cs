@@ -177,7 +177,7 @@ namespace LANNOTRO.Tests
             Assert.Equal("Port modified successfully", (await Grid(client, "/Port/UpdatePort", new() { ["PortId"] = id, ["PortName"] = antwerp, ["CountryId"] = "1", ["SunCode"] = "BEANR" })).Success);
             Assert.Equal("BEANR", AppFactory.Scalar("SELECT Sun_Code FROM LANNOTRO_tbl_Port_M WHERE Port_Id = @id", ("@id", id)));
 
-            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, IsDeleted) VALUES ('M1-PORT', @id, 0)", ("@id", id));
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, IsDeleted, EncodedQuantity) VALUES ('M1-PORT', @id, 0, TO_BASE64(CONVERT('1' USING utf16le)))", ("@id", id));
             Assert.Equal("Can't be deleted as it is in use", (await Grid(client, "/Port/DeletePort", new() { ["PortId"] = id })).Error);
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = 'M1-PORT'");
 

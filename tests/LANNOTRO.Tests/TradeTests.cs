@@ -27,7 +27,6 @@ namespace LANNOTRO.Tests
                 INSERT IGNORE INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, Vessel, Added_By, Added_DateTime, IsDeleted) VALUES ('TF-80000000', 1, 'MV TRT', 'trade', NOW(), 1);");
         }
 
-        private static string Encode(string text) => Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(text));
 
         /// <summary>
         /// A trade flow made on the Trade Flow screen with one goods line of the given quantity, all of
