@@ -296,7 +296,7 @@ namespace LANNOTRO.Tests
 
             var result = await Json(client, "/ContractString/Finalize?lannotroRefNo=CS-0001&counterPartyId=CSCP1");
             Assert.Equal(1, result.GetProperty("status").GetInt32());
-            var mail = Directory.GetFiles(pickup, "*.eml").Except(before).Single();
+            var mail = Directory.GetFiles(pickup, "*.eml").Except(before).Single(f => File.ReadAllText(f).Contains("CFS Ref CS-0001"));
             var text = File.ReadAllText(mail);
             Assert.Contains("Subject: CS Alpha Co Purchase/Sales Invoice For CFS Ref CS-0001", text);
             Assert.Contains("95001.pdf", text);

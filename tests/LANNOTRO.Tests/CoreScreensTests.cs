@@ -9,6 +9,8 @@ namespace LANNOTRO.Tests
     /// The ASP.NET Core screens of issue 4: open trades on the home page, trade flows, the country
     /// master and the lookups, each run through the program as its page runs it.
     /// </summary>
+    // The trade flow screen numbers flows from the highest number so far: one class makes flows at a time.
+    [Collection("Trade flow numbers")]
     public class CoreScreensTests : IClassFixture<AppFactory>
     {
         private const string Password = "Pass!word#2026";

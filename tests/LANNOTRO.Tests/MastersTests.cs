@@ -80,7 +80,7 @@ namespace LANNOTRO.Tests
             var before = Convert.ToInt64(AppFactory.Scalar("SELECT IFNULL(MAX(Error_Id), 0) FROM LANNOTRO_tbl_Error_Logging"));
             var failed = await Grid(client, "/Instrument/UpdateInstrument", new() { ["Instrument_Type_Id"] = "999999", ["Instrument_Type_Name"] = Unique("M1 Ghost ") });
             Assert.NotEmpty(failed.Error);
-            Assert.Equal(207, Convert.ToInt32(AppFactory.Scalar("SELECT Form_Id FROM LANNOTRO_tbl_Error_Logging WHERE Error_Id > @b ORDER BY Error_Id DESC LIMIT 1", ("@b", before))));
+            Assert.Equal(207, Convert.ToInt32(AppFactory.Scalar("SELECT Form_Id FROM LANNOTRO_tbl_Error_Logging WHERE Error_Id > @b AND Error_Message LIKE '%InstrumentModel.UpdateInstrument%' ORDER BY Error_Id DESC LIMIT 1", ("@b", before))));
         }
 
         [Fact]
@@ -177,7 +177,7 @@ namespace LANNOTRO.Tests
             Assert.Equal("Port modified successfully", (await Grid(client, "/Port/UpdatePort", new() { ["PortId"] = id, ["PortName"] = antwerp, ["CountryId"] = "1", ["SunCode"] = "BEANR" })).Success);
             Assert.Equal("BEANR", AppFactory.Scalar("SELECT Sun_Code FROM LANNOTRO_tbl_Port_M WHERE Port_Id = @id", ("@id", id)));
 
-            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, IsDeleted, EncodedQuantity) VALUES ('M1-PORT', @id, 0, TO_BASE64(CONVERT('1' USING utf16le)))", ("@id", id));
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Trade_Flow_D (Trade_Flow_No, Loading_Port_Id, Discharge_Port_Id, BL_Date, Goods_Id, Added_DateTime, IsDeleted, EncodedQuantity) VALUES ('M1-PORT', @id, @id, NOW(), 1, NOW(), 0, TO_BASE64(CONVERT('1' USING utf16le)))", ("@id", id));
             Assert.Equal("Can't be deleted as it is in use", (await Grid(client, "/Port/DeletePort", new() { ["PortId"] = id })).Error);
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = 'M1-PORT'");
 

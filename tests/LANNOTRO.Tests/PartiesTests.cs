@@ -281,8 +281,10 @@ namespace LANNOTRO.Tests
                                  DELETE FROM SEC_tbl_Form_Role_Mapping WHERE Role_Id IN (SELECT Role_Id FROM SEC_tbl_Role_M WHERE Role_Name LIKE 'PTYT %');
                                  DELETE FROM LANNOTRO_tbl_Form_Module_Role_Mapping WHERE Role_Id IN (SELECT Role_Id FROM SEC_tbl_Role_M WHERE Role_Name LIKE 'PTYT %');
                                  DELETE FROM SEC_tbl_Role_M WHERE Role_Name LIKE 'PTYT %';");
-            string limitedCountry = Id("SELECT MIN(Country_Id) FROM LANNOTRO_tbl_Country_M WHERE IFNULL(HasFullAccess, 0) = 0 AND IsActive = 1 AND IsDeleted = 0");
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Country_M WHERE Country_Name = 'PTYT Land'");
             var client = await Admin("t_pty_role");
+            await Send(client, HttpMethod.Post, "/Country/CreateCountry", new() { ["values"] = "{\"Country_Name\":\"PTYT Land\",\"Continent_Id\":4,\"IsActive\":true}" });
+            string limitedCountry = Id("SELECT Country_Id FROM LANNOTRO_tbl_Country_M WHERE Country_Name = 'PTYT Land'");
             Assert.Contains("GetRoles", await client.GetStringAsync("/UserRole/Index"));
 
             Assert.Contains("added", await Post(client, "/UserRole/AddRole", new() { ["RoleName"] = "PTYT Full", ["Country_Id"] = "1", ["IsActive"] = "true" }));

@@ -7,8 +7,10 @@ namespace LANNOTRO.Tests
     /// <summary>
     /// The trade screen of issue 7 (TradeController), run through the program as Trade/Index and its
     /// partials call it: open a trade, save an origination, trade operations, lookups, distribution
-    /// and shipments. Each test makes its own trade flow (TRT...) and trades.
+    /// and shipments. Each test makes its own trade flow on the Trade Flow screen, and its trades.
     /// </summary>
+    // The trade flow screen numbers flows from the highest number so far: one class makes flows at a time.
+    [Collection("Trade flow numbers")]
     public class TradeTests : IClassFixture<AppFactory>
     {
         private const string Password = "Pass!word#2026";
