@@ -311,11 +311,6 @@ namespace LANNOTRO.Tests
             Assert.Equal("1|0", Id("SELECT CONCAT(ReadFlag, '|', DeleteFlag) FROM LANNOTRO_tbl_Form_Module_Role_Mapping WHERE Role_Id = @r AND Section_Id = @m AND Section_Type = 'module'", ("@r", full), ("@m", module)));
 
             // A user of each role: the menu holds the mapped forms; the country decides full access.
-            Dictionary<string, string> User(string id, string role, string country) => new()
-            {
-                ["UserId"] = id, ["UserName"] = id, ["EmailId"] = id + "@example.com", ["Password"] = "Pty@Pass#3", ["ConfirmPassword"] = "Pty@Pass#3",
-                ["CountryId"] = country, ["RoleId"] = role, ["IsActive"] = "true",
-            };
             Assert.Contains("added", await Post(client, "/User/CreateUser", User("pty_r1", full, "1")));
             Assert.Contains("added", await Post(client, "/User/CreateUser", User("pty_r2", limited, limitedCountry)));
             var fullUser = await AppFactory.SignedIn(_factory, "pty_r1", "Pty@Pass#3");
@@ -334,6 +329,13 @@ namespace LANNOTRO.Tests
             Assert.Contains("deleted", await Post(client, "/UserRole/DeleteRole", new() { ["Role_Id"] = limited }));
             Assert.Equal("1", Id("SELECT IsDeleted + 0 FROM SEC_tbl_Role_M WHERE Role_Id = @r", ("@r", limited)));
         }
+
+        /// <summary>The fields the User screen posts for a user of the role and country (password Pty@Pass#3).</summary>
+        private static Dictionary<string, string> User(string id, string role, string country) => new()
+        {
+            ["UserId"] = id, ["UserName"] = id, ["EmailId"] = id + "@example.com", ["Password"] = "Pty@Pass#3", ["ConfirmPassword"] = "Pty@Pass#3",
+            ["CountryId"] = country, ["RoleId"] = role, ["IsActive"] = "true",
+        };
 
         /// <summary>A legal entity added on its screen; its Company_Id.</summary>
         private static async Task<string> NewEntity(HttpClient client, string name, Dictionary<string, string> fields = null)
@@ -407,12 +409,8 @@ namespace LANNOTRO.Tests
             Assert.Contains("added", await Post(client, "/UserRole/AddRole", new() { ["RoleName"] = "PTYX Clerk", ["Country_Id"] = "1023", ["IsActive"] = "true" }));
             string role = Id("SELECT Role_Id FROM SEC_tbl_Role_M WHERE Role_Name = 'PTYX Clerk'");
             await client.PostAsync("/UserRole/MapForm", new FormUrlEncodedContent(new Dictionary<string, string> { ["Role_Id"] = role, ["hdnFormIds"] = "78,79" }));
-            Assert.Contains("added", await Post(client, "/User/CreateUser", new()
-            {
-                ["UserId"] = "pty_x1", ["UserName"] = "pty_x1", ["EmailId"] = "pty_x1@example.com", ["Password"] = "Pty@Pass#4", ["ConfirmPassword"] = "Pty@Pass#4",
-                ["CountryId"] = "1023", ["RoleId"] = role, ["IsActive"] = "true",
-            }));
-            var clerk = await AppFactory.SignedIn(_factory, "pty_x1", "Pty@Pass#4");
+            Assert.Contains("added", await Post(client, "/User/CreateUser", User("pty_x1", role, "1023")));
+            var clerk = await AppFactory.SignedIn(_factory, "pty_x1", "Pty@Pass#3");
 
             // No rights row yet: the screens open, with no rights.
             Assert.Equal(HttpStatusCode.OK, (await clerk.GetAsync("/User/Index")).StatusCode);

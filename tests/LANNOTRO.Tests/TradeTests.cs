@@ -29,20 +29,15 @@ namespace LANNOTRO.Tests
                 INSERT IGNORE INTO LANNOTRO_tbl_Trade_Flow_T (Trade_Flow_No, Desk_Id, Vessel, Added_By, Added_DateTime, IsDeleted) VALUES ('TF-80000000', 1, 'MV TRT', 'trade', NOW(), 1);");
         }
 
-
-        /// <summary>
-        /// A trade flow made on the Trade Flow screen with one goods line of the given quantity, all of
-        /// it still open (made synchronously, so that a test passes its number straight on).
-        /// </summary>
-        private string NewTradeFlow(decimal quantity) => Task.Run(async () =>
+        /// <summary>A trade flow made on the Trade Flow screen with one goods line of the given quantity, all of it still open.</summary>
+        private static async Task<string> NewTradeFlow(HttpClient client, decimal quantity)
         {
-            var client = await Client();
             string vessel = "MV TRT " + Guid.NewGuid().ToString("N")[..8];
             await Post(client, "/TradeFlow/CreateTradeFlow", new() { ["values"] = $"{{\"Desk_Id\":1,\"Vessel\":\"{vessel}\"}}" });
             string flow = (string)AppFactory.Scalar("SELECT Trade_Flow_No FROM LANNOTRO_tbl_Trade_Flow_T WHERE Vessel = @v", ("@v", vessel));
             Assert.Contains("\"Status\":true", await Post(client, "/TradeFlow/CreateTradeFlowDetail", new() { ["values"] = Line(flow, 9972, quantity) }));
             return flow;
-        }).GetAwaiter().GetResult();
+        }
 
         /// <summary>The values the Trade Flow screen posts for a goods line from the test load port.</summary>
         private static string Line(string flow, int dischargePort, decimal quantity) =>
@@ -93,7 +88,7 @@ namespace LANNOTRO.Tests
         public async Task TradeFlowScreenLinesCarryATradeAndKeepTheirBalance()
         {
             var client = await Client();
-            string flow = NewTradeFlow(100);
+            string flow = await NewTradeFlow(client, 100);
             string detail = "/TradeFlow/CreateTradeFlowDetail";
             Assert.Contains("Loading and discharge port should be different", await Post(client, detail, new() { ["values"] = Line(flow, 9971, 50) }));
             await Post(client, detail, new() { ["values"] = Line(flow, 9972, 50) });
@@ -117,7 +112,7 @@ namespace LANNOTRO.Tests
         public async Task TradeKeepsItsWholeTradeFlowNumber()
         {
             var client = await Client();
-            string flow = NewTradeFlow(10);
+            string flow = await NewTradeFlow(client, 10);
             string refNo = await NewTrade(client, flow);
             Assert.True(flow.Length >= 11, flow);
             Assert.Equal(flow, AppFactory.Scalar("SELECT Trade_Flow_No FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
@@ -135,7 +130,7 @@ namespace LANNOTRO.Tests
             Assert.Contains("\"errMsg\":\"No fx rate is captured", await client.GetStringAsync("/Trade/GetOriginationFxRate?currencyID=9971&pDate=2026-01-10"));
             Assert.Equal("0", await client.GetStringAsync("/Trade/GetSAPFxRate?currencyID=9971&pDate=2026-01-20"));
 
-            string refNo = await NewTrade(client, NewTradeFlow(10));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 10));
             await Post(client, "/Trade/ShipmentStringBatchUpdate?_lannotroRefNo=" + refNo, new() { ["Insert[0].Entity_Id1"] = "TRCO1", ["Insert[0].Entity_Id2"] = "TRCP1" });
             Assert.Equal("{\"AccountingBookingEntity\":[{\"Company_Id\":\"TRCO1\",\"Company_Name\":\"Trade Test Entity\"}]}",
                 await client.GetStringAsync("/Trade/GetBookingEntity?goodsId=9971&lannotroNo=" + refNo));
@@ -145,7 +140,7 @@ namespace LANNOTRO.Tests
         public async Task HomeListLinkOpensTheTrade()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(10));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 10));
             string list = await client.GetStringAsync("/Home/TradeDetails?selectedRefNo=" + refNo);
             string link = System.Text.RegularExpressions.Regex.Match(list, $"href=\"([^\"]+)\">{refNo}<").Groups[1].Value;
             Assert.Contains($"<option value=\"{refNo}\" selected=\"selected\">", await client.GetStringAsync(WebUtility.HtmlDecode(link)));
@@ -155,7 +150,7 @@ namespace LANNOTRO.Tests
         public async Task OpenTradeShowsItsOrigination()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
 
             string page = await client.GetStringAsync("/Trade/Index?LANNOTRORefNo=" + Uri.EscapeDataString(refNo));
             Assert.Contains("id=\"LANNOTRO_Ref_Number\"", page);
@@ -171,9 +166,9 @@ namespace LANNOTRO.Tests
         public async Task OriginationIsCreatedUpdatedAndRefusedWithoutQuantity()
         {
             var client = await Client();
-            string flow = NewTradeFlow(100);
+            string flow = await NewTradeFlow(client, 100);
             string first = await NewTrade(client, flow);
-            string second = await NewTrade(client, NewTradeFlow(50));
+            string second = await NewTrade(client, await NewTradeFlow(client, 50));
             Assert.NotEqual(first, second);
             // The trade took the flow's quantity as its shipment.
             Assert.Equal(100m, Convert.ToDecimal(AppFactory.Scalar("SELECT fnDecodeQty(EncodedQuantity) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", first))));
@@ -187,12 +182,12 @@ namespace LANNOTRO.Tests
             Assert.Equal("There is no quantity for trade creation in " + flow, refused);
 
             // A trade without its instrument type is refused with the procedure's message.
-            var incomplete = Origination("1", NewTradeFlow(10));
+            var incomplete = Origination("1", await NewTradeFlow(client, 10));
             incomplete.Remove("InstrumentType_Id");
             Assert.Contains("instrument type, tenure days", JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", incomplete)));
 
             // A Bloomberg trade that is not booked is refused with its message.
-            var withTicket = Origination("1", NewTradeFlow(10));
+            var withTicket = Origination("1", await NewTradeFlow(client, 10));
             withTicket["Bloomberg_Trade"] = "NOSUCH1";
             Assert.Contains("Bloomberg trade NOSUCH1 does not exist", JsonSerializer.Deserialize<string>(await Post(client, "/Trade/OriginationOperation", withTicket)));
         }
@@ -201,7 +196,7 @@ namespace LANNOTRO.Tests
         public async Task TradeOperationsChangeTheTradeStatus()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             int Status() => Convert.ToInt32(AppFactory.Scalar("SELECT Trade_Status_Id FROM LANNOTRO_tbl_Trades_Origination_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
 
             Assert.Equal("Trade Signed Off  ", await Operation(client, refNo, "Sign Off"));
@@ -229,7 +224,7 @@ namespace LANNOTRO.Tests
         public async Task CopyTakesANewNumberOnlyWhileTheFlowHasQuantity()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             Assert.Equal("You can't copy the Trade as there is no quantity for trade creation", await Operation(client, refNo, "Copy"));
         }
 
@@ -237,7 +232,7 @@ namespace LANNOTRO.Tests
         public async Task LookupsOfTheTradeForm()
         {
             var client = await Client();
-            string flow = NewTradeFlow(80);
+            string flow = await NewTradeFlow(client, 80);
             string goods = await client.GetStringAsync($"/Trade/GetTradeFlowGoods?tradeFlowNo={flow}&strategyTypeValue=1");
             Assert.Contains("Trade Test Sugar", goods);
             Assert.Contains("\"Quantity\":80", goods);
@@ -253,7 +248,7 @@ namespace LANNOTRO.Tests
         public async Task DistributionIsAddedDeletedAndRefusedOnceFinalized()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             string url = "/Trade/DistributionBatchUpdate?_lannotroRefNo=" + refNo;
             Dictionary<string, string> Row(string amount) => new()
             {
@@ -280,7 +275,7 @@ namespace LANNOTRO.Tests
         public async Task ShipmentIsDeletedUnlessAFinalizedInvoiceBillsIt()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             string grid = await client.GetStringAsync("/Trade/GetShipmentOption?_LANNOTRORefNo=" + refNo);
             Assert.Contains("Trade Test Load", grid);
             object shipment = AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
@@ -294,7 +289,7 @@ namespace LANNOTRO.Tests
         public async Task ShipmentStringsAreAddedEditedRefusedAndDeleted()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             string url = "/Trade/ShipmentStringBatchUpdate?_lannotroRefNo=" + refNo;
             string grid = await Post(client, url, new() { ["Insert[0].Entity_Id1"] = "TRCP1", ["Insert[0].Entity_Id2"] = "TRCP2" });
             Assert.Contains("Trade Test Buyer → Trade Test Bank", grid);
@@ -318,7 +313,7 @@ namespace LANNOTRO.Tests
         public async Task BloombergPanelsShowTheTradesTickets()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             string ticket = "TRB" + Guid.NewGuid().ToString("N")[..6];
             AppFactory.Execute(@"
                 INSERT IGNORE INTO LANNOTRO_tbl_Company_M (Company_Id, Company_Name, Country_Id, IsActive, IsDeleted) VALUES ('TRCO1', 'Trade Test Entity', 1, 1, 0);
@@ -340,7 +335,7 @@ namespace LANNOTRO.Tests
         public async Task TradeFinalizeListsAndFinalizesTrades()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/TradeFinalize")).StatusCode);
             string list = await client.GetStringAsync("/TradeFinalize/TradeFinalizePartial?CFS_Ref_No=" + refNo + "&Counter_Party=TRCP1");
             Assert.Contains($"<td>{refNo}</td><td>Trade Test Buyer</td>", list);
@@ -356,7 +351,7 @@ namespace LANNOTRO.Tests
         public async Task ViewTradeShowsOpenReferencesAndATradesSections()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             string page = await client.GetStringAsync("/ViewTrade/Index?lannotroRefNo=" + refNo);
             Assert.Contains($"\"{refNo}\"", page);
             string origination = await client.GetStringAsync("/ViewTrade/ViewOrigination?lannotroRefNo=" + refNo);
@@ -370,7 +365,7 @@ namespace LANNOTRO.Tests
         public async Task TradeDocumentsAreUploadedListedUpdatedDownloadedAndDeleted()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             Assert.Contains("id=\"docCreateForm\"", await client.GetStringAsync("/Trade/DocumentationPartial?_lannotroRefNo=" + refNo));
 
             var upload = new MultipartFormDataContent
@@ -401,7 +396,7 @@ namespace LANNOTRO.Tests
         public async Task ShipmentIsSplitAndItsVesselSet()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             int shipment = Convert.ToInt32(AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
             string data = await Post(client, "/Trade/GetShipmentSplitData", new() { ["shipmentId"] = shipment.ToString() });
             Assert.Contains("\"TotalQuantity\":100", data);
@@ -419,7 +414,7 @@ namespace LANNOTRO.Tests
         public async Task TradeDocumentUpdatedWithoutANewFileKeepsItsFile()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             var upload = new MultipartFormDataContent
             {
                 { new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 kept")), "uploadDocument", "kept.pdf" },
@@ -444,7 +439,7 @@ namespace LANNOTRO.Tests
         public async Task BloombergPartialHoldsTheTradesPanels()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             var response = await client.GetAsync("/Trade/BloombergPartial?lannotroRefNo=" + refNo);
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Contains("/Trade/GetBloombergPNL?lannotroRefNo=" + refNo, await response.Content.ReadAsStringAsync());
@@ -454,7 +449,7 @@ namespace LANNOTRO.Tests
         public async Task DistributionIsEditedWithItsMessages()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             string url = "/Trade/DistributionBatchUpdate?_lannotroRefNo=" + refNo;
             string grid = await Post(client, url, new()
             {
@@ -481,7 +476,7 @@ namespace LANNOTRO.Tests
         public async Task ViewTradeHeaderScriptAndItsOrigination()
         {
             var client = await Client();
-            string refNo = await NewTrade(client, NewTradeFlow(100));
+            string refNo = await NewTrade(client, await NewTradeFlow(client, 100));
             Assert.Contains("urlGetOrigination", await client.GetStringAsync("/Scripts/ClientScript/ViewTradeSearch.js"));
             string origination = await client.GetStringAsync("/Trade/GetOrigination?lannotroRefNo=" + refNo);
             Assert.Contains("\"Trade_Status_Name\":\"Open\"", origination);
