@@ -412,6 +412,7 @@ namespace LANNOTRO.Controllers
                             arrLineItem.Add(arrLineItemDetail);
                             linearrayCount++;
                             currRowNo++;
+                            accdbdCode = arrLineItemDetail.DebitCreditIndicator.ToString();
                             // accountCodedb1 is set only for rows 2 and 3. The business object
                             // therefore changes only when one of those rows resolves to these
                             // accounts, and the change applies to the whole document header.
