@@ -249,8 +249,8 @@ namespace LANNOTRO.Controllers
                                     subledgeritem1.AmountInDocumentCurrency = amount;
                                     subledgeritem1.Assignment = reference != null ? reference : PostingData.Strategy;
                                     DateTime tradeDate2 = Convert.ToDateTime(PostingData.TradeDate);
-                                    // Only the customer item sets BaselineDateSpecified. The
-                                    // vendor item below sets a baseline date but not the flag.
+                                    // The baseline date is sent only when BaselineDateSpecified
+                                    // is set with it.
                                     subledgeritem1.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(tradeDate2));
                                     subledgeritem1.BaselineDateSpecified = true;
                                     DateTime dueDate1 = Convert.ToDateTime(PostingData.DueDate);
@@ -283,6 +283,7 @@ namespace LANNOTRO.Controllers
                                     subledgeritem2.Assignment = reference != null ? reference : PostingData.Strategy;
                                     DateTime tradeDate3 = Convert.ToDateTime(PostingData.TradeDate);
                                     subledgeritem2.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(tradeDate3));
+                                    subledgeritem2.BaselineDateSpecified = true;
                                     DateTime dueDate2 = Convert.ToDateTime(PostingData.DueDate);
                                     subledgeritem2.NetDueDate = Convert.ToDateTime(AddTimeZoneToDate(dueDate2));
                                     subledgeritem.Add(subledgeritem2);
