@@ -391,6 +391,7 @@ namespace LANNOTRO.Controllers
                                 IdentifierNo++;
                                 CurrencyNo++;
 
+                                DrorCR = glitem.DebitCreditIndicator.ToString();
                                 if (GLAccount == "2111100008" || GLAccount == "2111100000")
                                 {
                                     if (GLAccount == "2111100008" && DrorCR == "C")
