@@ -108,7 +108,7 @@ namespace LANNOTRO.Controllers
                         // refNum otherwise. Direction trades use Strategy.
                         if(direction == "N")
                         {
-                            DT_FinanceDocumentHeader.HeaderText = data.LANNOTRO_Ref_No.Contains("CFS-") ? data.LANNOTRO_Ref_No : refNum;
+                            DT_FinanceDocumentHeader.HeaderText = (data.LANNOTRO_Ref_No != null && data.LANNOTRO_Ref_No.Contains("CFS-")) ? data.LANNOTRO_Ref_No : refNum;
                         }
                         else if(direction == "Y")
                         {
@@ -197,7 +197,7 @@ namespace LANNOTRO.Controllers
 
                                 if (direction == "N")
                                 {
-                                    subLine1.Assignment = data.LANNOTRO_Ref_No.Contains("CFS-") ? data.LANNOTRO_Ref_No : refNum;
+                                    subLine1.Assignment = (data.LANNOTRO_Ref_No != null && data.LANNOTRO_Ref_No.Contains("CFS-")) ? data.LANNOTRO_Ref_No : refNum;
                                 }
                                 else if (direction == "Y")
                                 {
@@ -261,7 +261,7 @@ namespace LANNOTRO.Controllers
                                 glLine1.AmountInDocumentCurrency = amount;
                                 if (direction == "N")
                                 {
-                                    glLine1.Assignment = data.LANNOTRO_Ref_No.Contains("CFS-") ? data.LANNOTRO_Ref_No : refNum;
+                                    glLine1.Assignment = (data.LANNOTRO_Ref_No != null && data.LANNOTRO_Ref_No.Contains("CFS-")) ? data.LANNOTRO_Ref_No : refNum;
                                 }
                                 else if (direction == "Y")
                                 {
