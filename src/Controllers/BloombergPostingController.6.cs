@@ -580,6 +580,7 @@ namespace LANNOTRO.Controllers
             catch (Exception ex)
             {
                 new CustomException(ex, 0);
+                _response = ex.Message;
             }
 
             return Json(new
