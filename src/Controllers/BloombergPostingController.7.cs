@@ -169,7 +169,7 @@ namespace LANNOTRO.Controllers
                             // A reference that already carries "CFS-" is used as is for header
                             // text, reference number and every item assignment. The computed
                             // assignment is used only when the reference has no "CFS-".
-                            objFinHeader.HeaderText = objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
+                            objFinHeader.HeaderText = objResult.LANNOTRO_Ref_No != null && objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
                             objFinHeader.LegalEntity = Entity == "CAT" ? Convert.ToString(8912) : Convert.ToString(1345);
                             DateTime freetext = Convert.ToDateTime(objResult.TransactionDate);
                             // Posting and document dates both come from the transaction date,
@@ -183,7 +183,7 @@ namespace LANNOTRO.Controllers
                             // posting as failed.
                             objFinHeader.DocumentCurrency = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderDocumentCurrency)Enum.Parse(typeof(SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderDocumentCurrency), curr);
                             objFinHeader.FrontOfficeUser = DropDownModel.GetUserName();
-                            objFinHeader.ReferenceDocumentNumber = objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
+                            objFinHeader.ReferenceDocumentNumber = objResult.LANNOTRO_Ref_No != null && objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
                             // Reversal type 1 marks a reversal and 0 a normal posting. Reversals
                             // also carry reason "C7" and the original document ID set in line 94.
                             objFinHeader.ReversalType = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderReversalType)(isReversed ? 1 : 0);
@@ -258,7 +258,7 @@ namespace LANNOTRO.Controllers
                                     objDocumentcurr.CurrencyUnit = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit)Enum.Parse(typeof(SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit), objResult.Currency_Name2);
                                     objDocumentcurr.Precision = "1";
                                     objSubledger.AmountInDocumentCurrency = objDocumentcurr;
-                                    objSubledger.Assignment = objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
+                                    objSubledger.Assignment = objResult.LANNOTRO_Ref_No != null && objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
                                     DateTime freetext2 = Convert.ToDateTime(objResult.TradeDate);
                                     objSubledger.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(freetext2));
                                     // BaselineDate is only serialized when its Specified flag is
@@ -295,7 +295,7 @@ namespace LANNOTRO.Controllers
                                     objDocumentcurr.CurrencyUnit = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit)Enum.Parse(typeof(SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit), objResult.Currency_Name3);
                                     objDocumentcurr.Precision = "1";
                                     objSubledger.AmountInDocumentCurrency = objDocumentcurr;
-                                    objSubledger.Assignment = objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
+                                    objSubledger.Assignment = objResult.LANNOTRO_Ref_No != null && objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
                                     DateTime freetext2 = Convert.ToDateTime(objResult.TradeDate);
                                     objSubledger.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(freetext2));
                                     objSubledger.BaselineDateSpecified = true;
@@ -331,7 +331,7 @@ namespace LANNOTRO.Controllers
                                         objDocumentcurr.CurrencyUnit = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit)Enum.Parse(typeof(SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit), objResult.Currency_Name2);
                                         objDocumentcurr.Precision = "1";
                                         objSubledger.AmountInDocumentCurrency = objDocumentcurr;
-                                        objSubledger.Assignment = objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
+                                        objSubledger.Assignment = objResult.LANNOTRO_Ref_No != null && objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
 
                                         DateTime freetext2 = Convert.ToDateTime(objResult.TradeDate);
                                         objSubledger.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(freetext2));
@@ -535,7 +535,7 @@ namespace LANNOTRO.Controllers
                                             objDocumentcurr.Precision = "1";
                                         }
                                         objGItem.AmountInDocumentCurrency = objDocumentcurr;
-                                        objGItem.Assignment = objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
+                                        objGItem.Assignment = objResult.LANNOTRO_Ref_No != null && objResult.LANNOTRO_Ref_No.Contains("CFS-") ? objResult.LANNOTRO_Ref_No : assignment;
                                         GLItem.Add(objGItem);
                                         j++;
                                         i = i + 1;

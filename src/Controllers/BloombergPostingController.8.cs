@@ -169,7 +169,7 @@ namespace LANNOTRO.Controllers
                             // A ref that already contains "CFS-" is sent as is and wins over any
                             // header override. The same rule feeds ReferenceDocumentNumber and
                             // each line's Assignment.
-                            dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.HeaderText = trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
+                            dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.HeaderText = trade.LANNOTRO_Ref_No != null && trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
 
 
                             dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.LegalEntity = Entity == "CAT" ? Convert.ToString(8912) : Convert.ToString(1345);
@@ -188,7 +188,7 @@ namespace LANNOTRO.Controllers
                             dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.DocumentCurrency = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderDocumentCurrency)Enum.Parse(typeof(SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderDocumentCurrency), documentCurrency);
 
                             dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.FrontOfficeUser = Models.DropDownModel.GetUserName();
-                            dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.ReferenceDocumentNumber = trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
+                            dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.ReferenceDocumentNumber = trade.LANNOTRO_Ref_No != null && trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
                             // ReversalType is cast from the integer 1 or 0, so it depends on the
                             // underlying values of the generated enum rather than on member names.
                             dt_FinancePostingsSDMFinanceDocumentFinanceDocumentHeader.ReversalType = (SAPServiceReference.DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderReversalType)(isReversed ? 1 : 0);
@@ -318,7 +318,7 @@ namespace LANNOTRO.Controllers
                                         }
 
                                         dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem.AmountInDocumentCurrency = dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItemAmountInDocumentCurrency;
-                                        dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem.Assignment = trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
+                                        dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem.Assignment = trade.LANNOTRO_Ref_No != null && trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
 
                                         gLItems.Add(dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem);
                                         currentIdentifier++;
@@ -466,7 +466,7 @@ namespace LANNOTRO.Controllers
                                 }
 
                                 dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem1.AmountInDocumentCurrency = dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItemAmountInDocumentCurrency1;
-                                dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem1.Assignment = trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
+                                dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem1.Assignment = trade.LANNOTRO_Ref_No != null && trade.LANNOTRO_Ref_No.Contains("CFS-") ? trade.LANNOTRO_Ref_No : headerText;
 
 
                                 gLItems.Add(dt_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItem1);
