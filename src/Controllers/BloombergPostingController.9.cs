@@ -317,6 +317,7 @@ namespace LANNOTRO.Controllers
                                     item2.AmountInDocumentCurrency = crcy;
                                     item2.Assignment = referenceId != null ? referenceId : result.Strategy;
                                     item2.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(Convert.ToDateTime(result.TradeDate)));
+                                    item2.BaselineDateSpecified = true;
                                     item2.NetDueDate = Convert.ToDateTime(AddTimeZoneToDate(Convert.ToDateTime(result.DueDate)));
                                     subLedgerItems.Add(item2);
                                     itemID++;
