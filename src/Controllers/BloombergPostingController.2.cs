@@ -10,6 +10,14 @@ namespace LANNOTRO.Controllers
     {
         public ActionResult FxJVSGVegoilPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy;
             ViewBag.Currency = Currency;
             ViewBag.MaturityDate = maturityDate;
@@ -53,6 +61,14 @@ namespace LANNOTRO.Controllers
          }
         public ActionResult FxOptionPosting(string Strategy, string Currency, string maturityDate, string Entity, FormCollection frm)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy ?? frm["Strategy"];
             ViewBag.Currency = Currency ?? frm["Currency"];
             ViewBag.MaturityDate = maturityDate ?? Convert.ToString(frm["MaturityDate"]);
@@ -61,6 +77,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy;
             ViewBag.Currency = Currency;
             ViewBag.MaturityDate = maturityDate;
@@ -97,6 +121,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityPosting(string Strategy, string Currency, string maturityDate, string Entity, FormCollection frm)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy ?? frm["Strategy"];
             ViewBag.Currency = Currency ?? frm["Currency"];
             ViewBag.MaturityDate = maturityDate ?? Convert.ToString(frm["MaturityDate"]);
@@ -105,6 +137,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy;
             ViewBag.Currency = Currency;
             ViewBag.MaturityDate = maturityDate;

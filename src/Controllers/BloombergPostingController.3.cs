@@ -56,6 +56,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityMaturityPosting(string Strategy, string Currency, string maturityDate, string Entity, FormCollection frm)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             switch (Entity)
             {
                 case "Aredin":
@@ -75,6 +83,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityMaturityPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
 
             ViewBag.Strategy = Strategy;
             ViewBag.Currency = Currency;

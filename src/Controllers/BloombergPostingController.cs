@@ -48,6 +48,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOpportunityPostingPartial(string Strategy, string Currency, string maturityDate,string Entity)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy;
             ViewBag.Currency = Currency;
             ViewBag.MaturityDate = maturityDate;
@@ -86,6 +94,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxDirectionalPosting(string Strategy, string Currency, string maturityDate,string Entity, FormCollection frm)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy ?? frm["Strategy"];
             ViewBag.Currency = Currency ?? frm["Currency"];
             ViewBag.MaturityDate = maturityDate ?? Convert.ToString(frm["MaturityDate"]);
@@ -94,6 +110,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxDirectionalPostingPartial(string Strategy, string Currency, string maturityDate,string Entity)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy;
             ViewBag.Currency = Currency;
             ViewBag.MaturityDate = maturityDate;
@@ -133,6 +157,14 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxJVSGVegoilPosting(string Strategy, string Currency, string maturityDate,string Entity, FormCollection frm)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
             ViewBag.Strategy = Strategy ?? frm["Strategy"];
             ViewBag.Currency = Currency ?? frm["Currency"];
             ViewBag.MaturityDate = maturityDate ?? Convert.ToString(frm["MaturityDate"]);
