@@ -16,9 +16,8 @@ namespace LANNOTRO.Controllers
         /// <returns></returns>
         public ActionResult SaveDataToMainTable(string lannotroRefNo = "")
         {
-            // Defaults to Add. When an exception is caught before any header is saved, the audit
-            // entry below is still written as an Add, and its text comes from whatever success
-            // message TempData holds.
+            // Defaults to Add. When an exception is caught, no audit entry is written and the user
+            // is sent back to the staged data with the error.
             AuditType auditType = AuditType.Add;
             bool IsExist = false;
             ContractStringModel model = new ContractStringModel();
@@ -61,7 +60,7 @@ namespace LANNOTRO.Controllers
                 var currencyList = CurrencyModel.GetCurrency();
                 var paymentConditionList = DropDownModel.GetPaymentConditions();
                 var portLists = PortModel.GetPorts();
-                var lannotroRefEntityList = midDataList.Where(m => m.LANNOTRORef_No.Trim() == lannotroRefNo).Select(c => c.EntityName).Distinct().ToList();
+                var lannotroRefEntityList = midDataList.Where(m => m.LANNOTRORef_No.Trim() == lannotroRefNo).Select(c => c.EntityName.Trim()).Distinct().ToList();
 
                 var sequence = 1;
 
@@ -110,7 +109,7 @@ namespace LANNOTRO.Controllers
                 }
 
                 // Second pass: one header plus its detail lines per distinct entity name. Grouping
-                // compares EntityName untrimmed, while the list was built from rows filtered by a
+                // compares EntityName trimmed, and the list was built from rows filtered by a
                 // trimmed reference number.
                 foreach (string lannotroEntity in lannotroRefEntityList)
                 {
@@ -120,7 +119,7 @@ namespace LANNOTRO.Controllers
                     int i = 0;
                     foreach (var midData in midDataList)
                     {
-                        if (midData.EntityName == lannotroEntity)
+                        if (midData.EntityName.Trim() == lannotroEntity)
                         {
                             var entityName = (from m in entityList where m.CP_Short_Name == midData.EntityName.Trim() select m.CP_Id).FirstOrDefault();
                             int cuurencyItem = (from m in currencyList where m.Currency_Name == midData.Currency.Trim() select m.Currency_Id).FirstOrDefault();
@@ -194,13 +193,16 @@ namespace LANNOTRO.Controllers
             }
             catch (Exception ex)
             {
-                // The exception is recorded and its message put in ViewData, but ViewData does not
-                // survive the redirect below. The user only sees whatever is in TempData.
+                // The exception is recorded and its message put in TempData, so the user sees it
+                // after the redirect back to the staged data.
                 CustomException cEx = new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
                 ViewData[LANNOTRO.Utility.Message.VIEWDATA_ERROR] = ex.Message;
+                TempData.Remove(Message.VIEWDATA_SUCCESS);
+                TempData["errorShow"] = ex.Message;
+                return RedirectToAction("ShowExcelData", "ContractString", new { lannotroRefNo = lannotroRefNo });
             }
 
-            // Logged whether the save succeeded or failed. The form id comes from the first route
+            // Logged when the save succeeded. The form id comes from the first route
             // value, which is normally the controller name.
             AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)), Convert.ToInt32(auditType),
                     String.Format("{0} for ({1})", TempData[Message.VIEWDATA_SUCCESS], lannotroRefNo));
