@@ -136,7 +136,7 @@ namespace LANNOTRO.Controllers
             {
                 cs.StringDeletion(frm["LANNOTRO_Ref_No"]);
                 CustomException customExceptionObj = new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
-                ViewData[LANNOTRO.Utility.Message.VIEWDATA_ERROR] = Convert.ToString(ex.Message); 
+                this.TempData[LANNOTRO.Utility.Message.VIEWDATA_ERROR] = Convert.ToString(ex.Message); 
             }
             ViewData["GetLANNOTROReference"] = DropDownModel.GetLANNOTRO_Ref_Numbers(false);
             ViewData["GetCounterParty"] = DropDownModel.GetCounterparties();
@@ -144,7 +144,7 @@ namespace LANNOTRO.Controllers
             ViewData["Currency"] = DropDownModel.GetCurrencies();
             ViewData["Ports"] = DropDownModel.GetPorts();
             AuditLog.LogActivity(LANNOTRO.Utility.RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)), (int)auditType,
-                    String.Format("{0} for ({1})",this.TempData[LANNOTRO.Utility.Message.VIEWDATA_SUCCESS], frm["LANNOTRO_Ref_No"])); //Log Activity here
+                    String.Format("{0} for ({1})",this.TempData[LANNOTRO.Utility.Message.VIEWDATA_SUCCESS] ?? this.TempData[LANNOTRO.Utility.Message.VIEWDATA_ERROR], frm["LANNOTRO_Ref_No"])); //Log Activity here
             return RedirectToAction("Show", "ContractString", new { lannotroRefNo = Encryption.Encrypt(frm["LANNOTRO_Ref_No"]), Message = this.TempData[LANNOTRO.Utility.Message.VIEWDATA_SUCCESS] }); // Bind grid after submit
         }
 
@@ -196,7 +196,7 @@ namespace LANNOTRO.Controllers
         {
             IList<ContractStringModel> csm = null;
             var model = new ContractStringModel();
-            var goodsLst = DropDownModel.GetGoodsByLANNOTRORefNo(lannotroRefNo).ToList<Object>();
+            var goodsLst = DropDownModel.GetGoodsByLANNOTRORefNo(lannotroRefNo.Count() > 8 ? Encryption.Decrypt(lannotroRefNo) : lannotroRefNo).ToList<Object>();
             if (Session["HasFullAccess"] == null)
             {
                 Session["HasFullAccess"] = MenuModel.HasFullAccess("");
