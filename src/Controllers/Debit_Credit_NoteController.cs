@@ -92,11 +92,16 @@ namespace LANNOTRO.Controllers
                 if (ModelState.IsValid)
                 {
                     var result = model.UpdateDebitCredit();
-                    drcrdetails.CreateDrCr(model.Id);
                     if (result == Result.Success)
                     {
+                        drcrdetails.CreateDrCr(model.Id);
                         this.TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.UPDATE_CRUD, Message.DrOrCr);
                         AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), 2, string.Format(Message.EDIT_AUDIT, Message.DrOrCr, model.Debit_Credit_No));
+                    }
+                    else
+                    {
+                        ViewData[Message.VIEWDATA_ERROR] = Message.ERROR;
+                        ViewData["EditableItem"] = model;
                     }
                 }
                 else
@@ -181,8 +186,11 @@ namespace LANNOTRO.Controllers
             return Json(DebitCreditNoteModel.GetContractNo(LANNOTRO_Ref_No, Issuer, IssuedTo, DrCrId) ?? string.Empty);
         }
         #region Finalize
+        [AuthorizeAttribute]
         public ActionResult Finaized(string debitCreditIDs)
         {
+            if (!ShowFinalize())
+                return new StatusCodeResult(403);
             DebitCreditNoteModel.FinalizeDebitCredit(debitCreditIDs, DropDownModel.GetUserName(), NetworkRepository.GetMAC());
             ViewBag.IsFinalizeVisible = ShowFinalize();
             SetDrCrFormAccessControl();
@@ -191,6 +199,7 @@ namespace LANNOTRO.Controllers
         }
         #endregion
         #region Void
+        [AuthorizeAttribute]
         public ActionResult VoidDrCr(int Id)
         {
             DebitCreditNoteModel.VoidDrCr(Id);
