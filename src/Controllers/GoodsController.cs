@@ -123,6 +123,16 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteGoods([ModelBinder(typeof(DevExpressEditorsBinder))] GoodsModel model)
         {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess();
+            }
+
+            if (!(bool)Session["HasFullAccess"])
+            {
+                return RedirectToAction("Index", "Home");
+            }
+
             try
             {
                 string name = string.Empty;
