@@ -172,6 +172,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult EditShow(DefaultDataInvoiceset model)
         {
+            SetInvoiceFormAccessControl(DefaultDataInvoiceset.GetParticularEntityId(model.InvoiceId).ToString());
+            if (!Convert.ToBoolean(ViewBag.enableControl))
+                return RedirectToAction("Index", "Home");
+
             if ((model.UpdateInvoice() > 0))
             {
                 ModelState.Clear();
@@ -229,6 +233,10 @@ namespace LANNOTRO.Controllers
 
         public ActionResult Finalize(string ids)
         {            
+            LANNOTRO_tbl_Form_Module_Role_Mapping finalizeAccess = MenuModel.GetFormModuleUserAccess(17, "module");
+            if (finalizeAccess == null || finalizeAccess.ReadFlag != true)
+                return RedirectToAction("Index", "Home");
+
             InvoiceModel.FinalizeInvoice(ids, DropDownModel.GetUserName(), NetworkRepository.GetMAC());
             TempData["msg"] = "Finalized Successfully";
             return RedirectToAction("InvoiceListIndex");
@@ -236,6 +244,10 @@ namespace LANNOTRO.Controllers
 
         public ActionResult VoidInvoice(InvoiceModel model, string LANNOTRO, string entity)
         {
+            LANNOTRO_tbl_Form_Module_Role_Mapping deleteAccess = MenuModel.GetFormModuleUserAccess(161, "form");
+            if (deleteAccess == null || deleteAccess.DeleteFlag != true)
+                return new StatusCodeResult(403);
+
             InvoiceModel.VoidInvoice(model.ID);
             //auditlog
             string invoiceNo = InvoiceModel.GetInvoiceNo(model.ID);
