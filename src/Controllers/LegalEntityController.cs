@@ -57,6 +57,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreateLegalEntity([ModelBinder(typeof(DevExpressEditorsBinder))] LegalEntityModel model, string cpPLA)
         {
+            if (!UserHasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             BindLegalEntityCombo();
             try
             {
@@ -101,6 +105,15 @@ namespace LANNOTRO.Controllers
             return PartialView("LegalEntityPartial", LegalEntityModel.GetLegalEntity());
         }
 
+        private bool UserHasFullAccess()
+        {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess(string.Empty);
+            }
+            return (bool)Session["HasFullAccess"];
+        }
+
         #region Update Legal Entity
 
         /// <summary>
@@ -111,6 +124,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateLegalEntity([ModelBinder(typeof(DevExpressEditorsBinder))] LegalEntityModel model, string cpPLA)
         {
+            if (!UserHasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             BindLegalEntityCombo();
             try
             {
@@ -167,6 +184,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteLegalEntity([ModelBinder(typeof(DevExpressEditorsBinder))] LegalEntityModel model)
         {
+            if (!UserHasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             BindLegalEntityCombo();
             try
             {
