@@ -205,10 +205,18 @@ namespace LANNOTRO.Controllers
                     return RedirectToAction("ChangePassword");
                 }
 
+                if (userEntity.WrongPasswordCounter >= 3)
+                {
+                    TempData["Message"] = "Your account is locked. Contact admin.";
+                    return RedirectToAction("ChangePassword");
+                }
+
                 var decryptedOldPassword = Encryption.Decrypt(userEntity.Password);
 
                 if (decryptedOldPassword != model.OldPassword)
                 {
+                    userEntity.WrongPasswordCounter = (userEntity.WrongPasswordCounter ?? 0) + 1;
+                    await _repository.UpdateAsync(userEntity);
                     TempData["Message"] = "Old password incorrect.";
                     return RedirectToAction("ChangePassword");
                 }
@@ -253,9 +261,16 @@ namespace LANNOTRO.Controllers
         {
             var user = await _repository.GetUserAsync(uid);
             if (user == null) return Json(false);
+            if (user.WrongPasswordCounter >= 3) return Json(false);
 
             var decryptedOldPassword = Encryption.Decrypt(user.Password);
-            return Json(decryptedOldPassword == oldPwd);
+            if (decryptedOldPassword != oldPwd)
+            {
+                user.WrongPasswordCounter = (user.WrongPasswordCounter ?? 0) + 1;
+                await _repository.UpdateAsync(user);
+                return Json(false);
+            }
+            return Json(true);
 
         }
 
