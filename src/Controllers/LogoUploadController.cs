@@ -99,11 +99,15 @@ namespace LANNOTRO.Controllers
                             var uploadDirectory = Path.GetFullPath(imagePhysicalPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                             if (!string.Equals(Path.GetDirectoryName(path), uploadDirectory, StringComparison.OrdinalIgnoreCase))
                                 continue;
-                            if (System.IO.File.Exists(path))
+                            var extension = Path.GetExtension(fileName).ToLowerInvariant();
+                            if (extension == ".png" || extension == ".jpg" || extension == ".jpeg")
                             {
-                                System.IO.File.Delete(path);
+                                if (System.IO.File.Exists(path))
+                                {
+                                    System.IO.File.Delete(path);
+                                }
+                                file.SaveAs(path);
                             }
-                            file.SaveAs(path);
                             var uploadedPath = string.Format("~" + fileUploadPath + fileName);
                             imagePath.Add(fileName);
                             imagePath.Add(uploadedPath);

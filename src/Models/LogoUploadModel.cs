@@ -98,14 +98,14 @@ namespace LANNOTRO.Models
                         {
                             string ext = System.IO.Path.GetExtension(file)?.ToLower(); //extention
                             string[] validExt = new string[] { ".png", ".jpg", ".jpeg" }; //valid extention
-                            if (!File.Exists(file)) //check if file exists or not
-                            {
-                                result = 1;
-                                break;
-                            }
                             if (!validExt.Contains(ext)) //check image type is valid or not
                             {
                                 result = 2;
+                                break;
+                            }
+                            if (!File.Exists(file)) //check if file exists or not
+                            {
+                                result = 1;
                                 break;
                             }
                         }
