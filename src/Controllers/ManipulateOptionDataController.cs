@@ -32,6 +32,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult Command([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] ManipulateOptionDataModel model, LANNOTRO.Common.Enums.Operation operations)
         {
+            if (MenuModel.GetUserRole(SessionUtilities.INSTANCE.BreadCrumbInfo) != (int)Common.Enums.UserRole.Administrator)
+            {
+                return RedirectToAction("Index", "Home");
+            }
             try
             {
                 if (ManipulateOptionDataModel.SaveData(model, operations) == "OK")
