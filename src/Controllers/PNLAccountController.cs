@@ -36,9 +36,22 @@ namespace LANNOTRO.Controllers
             return PartialView("PNLAccounts", PNLAccountModel.GetPNLAccounts());
         }
 
+        private bool HasFullAccess()
+        {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess(string.Empty);
+            }
+            return (bool)Session["HasFullAccess"];
+        }
+
         [HttpPost]
         public ActionResult CreatePNLAccount([ModelBinder(typeof(DevExpressEditorsBinder))] PNLAccountModel model)
         {
+            if (!HasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             try
             {
                 if (ModelState.IsValid)
@@ -72,6 +85,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdatePNLAccount([ModelBinder(typeof(DevExpressEditorsBinder))] PNLAccountModel model)
         {
+            if (!HasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             try
             {
                 if (ModelState.IsValid)
@@ -109,6 +126,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeletePNLAccount([ModelBinder(typeof(DevExpressEditorsBinder))] PNLAccountModel model)
         {
+            if (!HasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             try
             {
                 string aliasName = string.Empty;
