@@ -36,6 +36,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreatePaymentInstructions([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] LANNOTRO.Models.LANNOTRO_tbl_Payment_Instructions model)
         {
+            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
+                Session[SessionUtilities.HAS_FULL_ACCESS] = MenuModel.HasFullAccess(SessionUtilities.INSTANCE.BreadCrumbInfo);
+            if (!(bool)Session[SessionUtilities.HAS_FULL_ACCESS])
+                return RedirectToAction("Index", "Home");
             try
             {
                 if (ModelState.IsValid)
@@ -68,6 +72,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdatePaymentInstructions([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] LANNOTRO.Models.LANNOTRO_tbl_Payment_Instructions model)
         {
+            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
+                Session[SessionUtilities.HAS_FULL_ACCESS] = MenuModel.HasFullAccess(SessionUtilities.INSTANCE.BreadCrumbInfo);
+            if (!(bool)Session[SessionUtilities.HAS_FULL_ACCESS])
+                return RedirectToAction("Index", "Home");
             try
             {
                 if (ModelState.IsValid)
