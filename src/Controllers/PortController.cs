@@ -49,6 +49,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreatePort([ModelBinder(typeof(DevExpressEditorsBinder))]PortModel model)
         {
+            if (!UserHasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             try
             {
                 if (ModelState.IsValid)
@@ -88,6 +92,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdatePort([ModelBinder(typeof(DevExpressEditorsBinder))]PortModel model)
         {
+            if (!UserHasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             BindComboBox();
             try
             {
@@ -126,6 +134,10 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeletePort([ModelBinder(typeof(DevExpressEditorsBinder))]PortModel model)
         {
+            if (!UserHasFullAccess())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             BindComboBox();
             try
             {
@@ -148,6 +160,15 @@ namespace LANNOTRO.Controllers
             }
             return PartialView("GetPorts", PortModel.GetPorts());
         }
+        private bool UserHasFullAccess()
+        {
+            if (Session["HasFullAccess"] == null)
+            {
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            }
+            return (bool)Session["HasFullAccess"];
+        }
+
         public void BindComboBox()
         {
             ViewData["DisplayCountries"] = DropDownModel.GetDisplayCountries();
