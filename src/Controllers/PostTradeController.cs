@@ -34,8 +34,8 @@ namespace LANNOTRO.Controllers
             }
             TempData["LANNOTRORefNo"] = LANNOTRORefNo == null ? frm["TSFM_Ref_Number"] : LANNOTRORefNo;
             TempData["LegalEntity"] = LegalEntity == null ? frm["LegalEntity_VI"] : LegalEntity;
-            TempData["fromDate"] = fromDate == null ? Convert.ToDateTime(frm["FromDate"]) : fromDate;
-            TempData["toDate"] = toDate == null ? Convert.ToDateTime(frm["ToDate"]) : toDate;
+            TempData["fromDate"] = fromDate == null ? Convert.ToDateTime(string.IsNullOrWhiteSpace(frm["FromDate"]) ? null : frm["FromDate"]) : fromDate;
+            TempData["toDate"] = toDate == null ? Convert.ToDateTime(string.IsNullOrWhiteSpace(frm["ToDate"]) ? null : frm["ToDate"]) : toDate;
 
             ViewData["GetLANNOTROReference"] = DropDownModel.GetLANNOTRO_Ref_Numbers(false);
             ViewData["BookingEntity"] = DropDownModel.GetLegalEntities();
