@@ -42,6 +42,8 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreateRegionalBU([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] RegionalBUModel model)
         {
+            if (!UserHasFullAccess())
+                return new StatusCodeResult(403);
             try
             {
                 if (ModelState.IsValid)
@@ -75,6 +77,8 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateRegionalBU([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] RegionalBUModel model)
         {
+            if (!UserHasFullAccess())
+                return new StatusCodeResult(403);
             try
             {
                 if (ModelState.IsValid)
@@ -108,6 +112,8 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteRegionalBU([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] RegionalBUModel model)
         {
+            if (!UserHasFullAccess())
+                return new StatusCodeResult(403);
             try
             {
                 string Regional_BU_Name = string.Empty;
@@ -134,6 +140,13 @@ namespace LANNOTRO.Controllers
         public void BindComboBox()
         {
             ViewData["DisplayGlobalBU"] = DropDownModel.GetGlobalBU();
+        }
+
+        private bool UserHasFullAccess()
+        {
+            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
+                Session[SessionUtilities.HAS_FULL_ACCESS] = MenuModel.HasFullAccess(SessionUtilities.INSTANCE.BreadCrumbInfo);
+            return (bool)Session[SessionUtilities.HAS_FULL_ACCESS];
         }
     }
 }
