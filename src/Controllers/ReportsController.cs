@@ -969,7 +969,7 @@ namespace LANNOTRO.Controllers
                                 range.Style.Font.Bold = true;
                                 range.Style.Font.Color.SetColor(Color.Blue);
                             }
-                            if (model.TransactionAmount)
+                            if (model.TransactionAmount || model.BaseAmount)
                             {
                                 Sheet.Cells[row = row + 3, index + 1].Value = "CurrencyBasedSubTotal";
                                 index++;
@@ -1050,7 +1050,7 @@ namespace LANNOTRO.Controllers
                             range.Style.Font.Bold = true;
                             range.Style.Font.Color.SetColor(Color.Blue);
                         }
-                        if (model.TransactionAmount)
+                        if (model.TransactionAmount || model.BaseAmount)
                         {
                             Sheet.Cells[row = row + 2, index + 1].Value = "Grand Total";
                             index++;
@@ -1349,6 +1349,7 @@ namespace LANNOTRO.Controllers
                     catch (Exception ex)
                     {
                         new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
+                        return View(model);
                     }
                     ExcelPackage Ep = new ExcelPackage();
                     ExcelWorksheet Sheet = Ep.Workbook.Worksheets.Add("TransactionReport");
@@ -1615,6 +1616,7 @@ namespace LANNOTRO.Controllers
                     catch (Exception ex)
                     {
                         new CustomException(ex, RouteUtility.GetFormIdByController(Convert.ToString(RouteData.Values.First().Value)));
+                        return View(model);
                     }
                     ExcelPackage Ep = new ExcelPackage();
                     ExcelWorksheet Sheet = Ep.Workbook.Worksheets.Add("PNLDetailsReport");
@@ -2059,7 +2061,7 @@ namespace LANNOTRO.Controllers
                         }
                         if (model.Income)
                         {
-                            Sheet.Cells[row, index + 1].Value = subNetIncomeAmount;
+                            Sheet.Cells[row, index + 1].Value = subTotalIncomeAmount;
                             Sheet.Cells[row, index + 1].Style.Numberformat.Format = "#,##0.00_ ;[Red](#,##0.00)";
                             index++;
                         }
