@@ -282,6 +282,7 @@ namespace LANNOTRO.Controllers
             catch (Exception ex)
             {
                 new CustomException(ex, 0);
+                result = 1;
             }
 
             return Json(new { success = result, IsSapData = isSapData }, JsonRequestBehavior.AllowGet);
@@ -360,6 +361,10 @@ namespace LANNOTRO.Controllers
             {
                 // Log Error
                 new CustomException(ex, 0);
+                if (isReverse)
+                {
+                    throw;
+                }
             }
             return Json(new { ExcelRefNo = Encryption.Encrypt(lannotroRefNo), Message = message }, JsonRequestBehavior.AllowGet);
         }
