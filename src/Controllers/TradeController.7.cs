@@ -179,7 +179,7 @@ namespace LANNOTRO.Controllers
                                     var transDate = Convert.ToDateTime(list.FirstOrDefault().TranslationDate);
                                     midItem.TranslationDate = Convert.ToDateTime(AddTimeZoneToDate(transDate));
                                     midItem.TaxReportingDate = Convert.ToDateTime(AddTimeZoneToDate(docDate));
-                                    string currency = lstData.Select(w => w.Currency_Name).FirstOrDefault();
+                                    string currency = list.Select(w => w.Currency_Name).FirstOrDefault();
                                     // Enum.Parse throws if the currency name is not a member of
                                     // the generated enum, or if it is null. Either case aborts the
                                     // whole call, including any documents not yet sent.
