@@ -329,6 +329,7 @@ namespace LANNOTRO.Controllers
         }
 
 
+        [HttpPost]
         public JsonResult PostData(String AccountingIds, String BalanceSheetIds, String JV_No, String Posting_Type)
         {
             String resultMessage = "";
@@ -365,6 +366,7 @@ namespace LANNOTRO.Controllers
             return PartialView(TradeModel.GetTradeDatatoReverse(_lannotroRefNo));
         }
 
+        [HttpPost]
         public JsonResult ReversePostData(String JV_No)
         {
             String resultMessage = "";

@@ -10,8 +10,8 @@
             fetch(d.getAttribute('data-url'), { credentials: 'same-origin' }).then(function (r) { return r.text(); }).then(function (h) { d.innerHTML = h; });
         });
     }
-    function get(action, params) {
-        return fetch(base + action + '?' + new URLSearchParams(params), { credentials: 'same-origin' }).then(function (r) { return r.json(); });
+    function get(action, params, method) {
+        return fetch(base + action + '?' + new URLSearchParams(params), { method: method || 'GET', credentials: 'same-origin' }).then(function (r) { return r.json(); });
     }
     // Posts the ticked income/cost lines to SAP or SUN (as the entity is set up) after the checks.
     window.postSelectedLines = function (journalNo) {
@@ -33,7 +33,7 @@
         if (!jv) { say('Enter the JV number.'); return; }
         get('ValidatePosting', { lannotroNo: ref() }).then(function (ok) {
             if (!ok) { say('The lines of this trade do not balance and cannot be posted.'); return; }
-            get('PostData', { AccountingIds: accIds, BalanceSheetIds: bsIds, JV_No: jv, Posting_Type: 'M' }).then(function (m) { say(m); reloadAll(); });
+            get('PostData', { AccountingIds: accIds, BalanceSheetIds: bsIds, JV_No: jv, Posting_Type: 'M' }, 'POST').then(function (m) { say(m); reloadAll(); });
         });
     };
     window.showPostLines = function (accIds, bsIds) {
@@ -50,6 +50,6 @@
         if (document.getElementById('hdnAccRef') && !section.dataset.loaded) { section.dataset.loaded = '1'; reloadAll(); }
     }).observe(section, { childList: true });
     window.reverseJournal = function (jv) {
-        get('ReversePostData', { JV_No: jv }).then(function (m) { say(m); reloadAll(); });
+        get('ReversePostData', { JV_No: jv }, 'POST').then(function (m) { say(m); reloadAll(); });
     };
 })();
