@@ -46,6 +46,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreateStrategySubType([ModelBinder(typeof(DevExpressEditorsBinder))] TradeSubStrategyModel model)
         {
+            if (!HasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 if (ModelState.IsValid)
@@ -85,6 +86,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateStrategySubType([ModelBinder(typeof(DevExpressEditorsBinder))] TradeSubStrategyModel model)
         {
+            if (!HasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 if (ModelState.IsValid)
@@ -124,6 +126,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteStrategySubType([ModelBinder(typeof(DevExpressEditorsBinder))] TradeSubStrategyModel model)
         {
+            if (!HasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 string StrategySubTypeName = string.Empty;
@@ -156,6 +159,12 @@ namespace LANNOTRO.Controllers
         {
             ViewData["EditStrategies"] = DropDownModel.GetStrategyTypes();
             ViewData["DisplayStrategies"] = DropDownModel.GetAllStrategyTypes();
+        }
+
+        private bool HasFullAccess()
+        {
+            if (Session["HasFullAccess"] == null) { Session["HasFullAccess"] = MenuModel.HasFullAccess(""); }
+            return Convert.ToBoolean(Session["HasFullAccess"]);
         }
         #endregion
     }
