@@ -61,6 +61,8 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult MapUserToRole([ModelBinder(typeof(DevExpressEditorsBinder))] UserRoleMapModel model, string userId, string hdnRoleIds)
         {
+            if (!HasFullAccess())
+                return RedirectToAction("Index", "Home");
             try
             {
                 model.UserId = userId;
@@ -134,6 +136,8 @@ namespace LANNOTRO.Controllers
         [AcceptVerbs("POST")]
         public ActionResult CreateUser([ModelBinder(typeof(DevExpressEditorsBinder))] UserModel model, string countries,int CountryId)
         {
+            if (!HasFullAccess())
+                return RedirectToAction("Index", "Home");
             try
             {
                 if (ModelState.IsValid)
@@ -189,6 +193,8 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateUser([ModelBinder(typeof(DevExpressEditorsBinder))] UserModel model, string countries, string userId,int CountryId)
         {
+            if (!HasFullAccess())
+                return RedirectToAction("Index", "Home");
             try
             {
                 if (ModelState.IsValid)
@@ -267,6 +273,13 @@ namespace LANNOTRO.Controllers
             return PartialView("Users", UserModel.GetUsers());
         }
         #endregion
+        private bool HasFullAccess()
+        {
+            if (Session["HasFullAccess"] == null)
+                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+            return (bool)Session["HasFullAccess"];
+        }
+
         public void BindCombo()
         {
             ViewData["RoleName"] = DropDownModel.GetRoles();
