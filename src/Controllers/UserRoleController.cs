@@ -346,7 +346,11 @@ namespace LANNOTRO.Controllers
             try
             {
                 Session["form_Id"] = null;
-                if (updateValues != null)
+                if (Session["HasFullAccess"] == null)
+                {
+                    Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+                }
+                if (updateValues != null && (bool)Session["HasFullAccess"])
                 {
                     foreach (var model in updateValues.Update)
                     {
@@ -368,7 +372,11 @@ namespace LANNOTRO.Controllers
             {
                 AccessLevel accessLevel = AccessLevel.Form;
                 Session["form_Id"] = null;
-                if (updateValues != null)
+                if (Session["HasFullAccess"] == null)
+                {
+                    Session["HasFullAccess"] = MenuModel.HasFullAccess("");
+                }
+                if (updateValues != null && (bool)Session["HasFullAccess"])
                 {
                     foreach (var model in updateValues.Update)
                     {
