@@ -1198,9 +1198,8 @@ namespace LANNOTRO.Models
             {
                 int days, weekendsCounter = 0;
                 days = Convert.ToInt32(_objEntity.LANNOTRO_tbl_Number_Days_H.Where(c2 => c2.Description == type).Select(c2 => c2.Days).FirstOrDefault());
-                // The loop bound re-reads DateTime.Now on each pass; the bound only drifts
-                // forward, so the pass count is unchanged in practice.
-                for (DateTime date = DateTime.Now; date >= DateTime.Now.AddDays(-days); date = date.AddDays(-1))
+                DateTime now = DateTime.Now;
+                for (DateTime date = now; date >= now.AddDays(-days); date = date.AddDays(-1))
                 {
                     if (date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday)
                     {

@@ -79,11 +79,12 @@ public class DropdownModelRepo
         int TotalDays = 0;
 
         DateTime cd = DateTime.Now;
+        DateTime lowerBound = cd.AddDays(-MaxTrade);
         // Counts every Saturday and Sunday in the window from now back MaxTrade days, both ends
         // included, and adds that count so the span still covers MaxTrade weekdays. Example:
         // MaxTrade 5 on a Wednesday walks Wed back to the previous Friday, meets one Saturday and
         // one Sunday, and returns 7.
-        while (cd >= DateTime.Now.AddDays(-MaxTrade))
+        while (cd >= lowerBound)
         {
             // (int)DayOfWeek 0 is Sunday; the single | evaluates both sides, which gives the same
             // result here as ||.
