@@ -88,7 +88,7 @@ namespace LANNOTRO.DataAccess.Repositories
             finally
             {
                 if (conn != null)
-                    conn.Dispose();
+                    conn.Close();
             }
         }
 
@@ -141,7 +141,7 @@ namespace LANNOTRO.DataAccess.Repositories
             finally
             {
                 if (conn != null)
-                    conn.Dispose();
+                    conn.Close();
             }
         }
 
