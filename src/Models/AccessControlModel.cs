@@ -96,6 +96,7 @@ namespace LANNOTRO.Models
 
                     // Runs after SaveChanges in its own context, so the new row is already stored
                     // when module rights are trimmed.
+                    value.UpdateFlag = value.InsertFlag || value.UpdateFlag;
                     TickUntickCheck(value, roleId);
 
                     return Convert.ToBoolean(true);
@@ -134,6 +135,7 @@ namespace LANNOTRO.Models
                         mapper.Modified_By = userName;
                         mapper.Modified_DateTime = DateTime.Now;
                         dbo.SaveChanges();
+                        model.UpdateFlag = model.InsertFlag || model.UpdateFlag;
                         TickUntickCheck(model, roleId);
                     }
                     else
@@ -215,7 +217,7 @@ namespace LANNOTRO.Models
         {
             try
             {
-                AccessControlModel model = new AccessControlModel();
+                AccessControlModel model = (AccessControlModel)value;
                 using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
                 {
                     string userName = DropDownModel.GetUserName();
