@@ -778,6 +778,7 @@ namespace LANNOTRO.Models
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -1132,10 +1133,9 @@ namespace LANNOTRO.Models
                                         }
                                     }
                                     // A reference that already contains "CFS-" is used as it is;
-                                    // otherwise the space-split form built above is used. A null
-                                    // LANNOTRO_Ref_No throws here, even though the block above checks
-                                    // for null.
-                                    financeDocumentHeader.HeaderText = ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
+                                    // otherwise (or with no reference) the space-split form built
+                                    // above is used.
+                                    financeDocumentHeader.HeaderText = ioccDetail.LANNOTRO_Ref_No != null && ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
                                     financeDocumentHeader.LegalEntity = counter == 0 ? Convert.ToString(8912) : Convert.ToString(1345);
                                     var postingDateId = sourcetype == "OptOpp" ? Convert.ToDateTime(ioccDetail.TransactionDate) : Convert.ToDateTime(maturityDetails.Fixing_Date);
                                     financeDocumentHeader.PostingDate = Convert.ToDateTime(AddTimeZoneToDate(postingDateId));
@@ -1147,7 +1147,7 @@ namespace LANNOTRO.Models
                                     // reports "Posting failed".
                                     financeDocumentHeader.DocumentCurrency = (DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderDocumentCurrency)Enum.Parse(typeof(DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderDocumentCurrency), str);
                                     financeDocumentHeader.FrontOfficeUser = DropDownModel.GetUserName();
-                                    financeDocumentHeader.ReferenceDocumentNumber = ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
+                                    financeDocumentHeader.ReferenceDocumentNumber = ioccDetail.LANNOTRO_Ref_No != null && ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
                                     // Reversal type 1 marks a reversal and 0 a normal posting,
                                     // cast directly onto the service enum.
                                     financeDocumentHeader.ReversalType = (DT_FinancePostingsSDMFinanceDocumentFinanceDocumentHeaderReversalType)(isReverse == true ? 1 : 0);
@@ -1181,7 +1181,7 @@ namespace LANNOTRO.Models
                                             amount.CurrencyUnit = (DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit)Enum.Parse(typeof(DT_FinancePostingsSDMFinanceDocumentFinanceDocumentSubLedgerItemAmountInDocumentCurrencyCurrencyUnit), obj.CurrencyCode);
                                             amount.Precision = "1";
                                             subLedger.AmountInDocumentCurrency = amount;
-                                            subLedger.Assignment = ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
+                                            subLedger.Assignment = ioccDetail.LANNOTRO_Ref_No != null && ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
                                             var docIssueDate = Convert.ToDateTime(ioccDetail.TradeDate);
                                             subLedger.BaselineDate = Convert.ToDateTime(AddTimeZoneToDate(docIssueDate));
                                             subLedger.BaselineDateSpecified = true;
@@ -1209,7 +1209,7 @@ namespace LANNOTRO.Models
                                             amount.CurrencyUnit = (DT_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItemAmountInDocumentCurrencyCurrencyUnit)Enum.Parse(typeof(DT_FinancePostingsSDMFinanceDocumentFinanceDocumentGLItemAmountInLocalCurrencyCurrencyUnit), obj.CurrencyCode);
                                             amount.Precision = "1";
                                             glItem.AmountInDocumentCurrency = amount;
-                                            glItem.Assignment = ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
+                                            glItem.Assignment = ioccDetail.LANNOTRO_Ref_No != null && ioccDetail.LANNOTRO_Ref_No.Contains("CFS-") ? ioccDetail.LANNOTRO_Ref_No : uniqueTitleRef; ;
                                             glLedgerList.Add(glItem);
                                             slnum = slnum + 1;
                                         }
@@ -1375,7 +1375,9 @@ namespace LANNOTRO.Models
                 using (LANNOTRO_DB_Entities context = new LANNOTRO_DB_Entities())
                 {
                     LANNOTRO_tbl_SAP_Posting_Records obj = new LANNOTRO_tbl_SAP_Posting_Records();
-                    obj.LANNOTRO_Ref_No = lannotroRefNo;
+                    // A trade without a reference is logged with an empty one, as the file upload
+                    // stores it.
+                    obj.LANNOTRO_Ref_No = lannotroRefNo ?? "";
                     obj.SAP_Request = request;
                     obj.Business_Doc_Id = businessDocCode;
                     obj.Status = "Pending";
@@ -1461,7 +1463,7 @@ namespace LANNOTRO.Models
                     string[] arrayOfBId= bloombergTradeNo.Split(',');
 
                     LANNOTRO_tbl_SAP_Posting_Records obj = new LANNOTRO_tbl_SAP_Posting_Records();
-                    obj.LANNOTRO_Ref_No = lannotroRefNo;
+                    obj.LANNOTRO_Ref_No = lannotroRefNo ?? "";
                     obj.SAP_Request = request;
                     obj.Business_Doc_Id = businessDocCode;
                     obj.Status = "Pending";
