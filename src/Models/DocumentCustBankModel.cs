@@ -130,7 +130,7 @@ namespace LANNOTRO.Models
                     {
                         context.LANNOTRO_tbl_Customer_Bank_Documentation_T.DeleteObject(model);
                         context.SaveChanges();
-                        if (documentPath != null)
+                        if (!string.IsNullOrEmpty(documentPath))
                             File.Delete(documentPath);
                     }
 
@@ -160,7 +160,7 @@ namespace LANNOTRO.Models
                     model.Updated_MAC_Address = NetworkRepository.GetIPAddress();
                     context.SaveChanges();
                     // A document uploaded for the first time has no earlier file to remove.
-                    if (path != null)
+                    if (!string.IsNullOrEmpty(path))
                         File.Delete(path);
 
                     AuditLog.LogActivity(RouteUtility.GetFormIdByController("DocumentCustBank"), (int)Models.Common.Log_Operation.EDIT, string.Format(Message.EDIT_AUDIT, Message.TRADE_DOCUMENT, model.Document_Name + "-> Path: " + model.Document_Path));
