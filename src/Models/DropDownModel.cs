@@ -1002,9 +1002,8 @@ namespace LANNOTRO.Models
         }
 
         /// <summary>
-        /// Entity resolution works as in GetJournalTypes. When companyID is given, both branches
-        /// call the SUN-style lookup, so the SAP lookup is reached only through the derived-entity
-        /// and full-access paths.
+        /// Entity resolution works as in GetJournalTypes. When companyID is given, the entity's
+        /// accounting system decides which lookup is called.
         /// </summary>
         public static IEnumerable<PNLSAPModel> GetPNLAccountForAccounting(string accountType, string companyID = "")
         {
@@ -1046,7 +1045,7 @@ namespace LANNOTRO.Models
                 {
                     if (IsSap(companyID))
                     {
-                        return PNLSAPModel.GetPNLAccountByBookingEntity(accountType, companyID);
+                        return PNLSAPModel.GetPNLAccountByBookingEntityForSAP(accountType, companyID);
                     }
                     else
                     {
@@ -1298,9 +1297,9 @@ namespace LANNOTRO.Models
                     {
                         string interCompanyId = _objEntity.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.Accounting_Id == accountingId).Select(x => x.InterComp_Entity_Id).FirstOrDefault();
 
-                        // FirstOrDefault().Value throws when the booking entity has no
-                        // inter-company counterparty match or its IsSap flag is null.
-                        bool isSAP = _objEntity.LANNOTRO_tbl_Company_M.Join(_objEntity.LANNOTRO_tbl_Counter_Party_M, com => com.InterCompany_Code, cp => cp.CP_Code, (com, cp) => new { com, cp }).Where(h => h.cp.IsDeleted == false && h.com.Company_Id == BE_Id).Select(h => h.com.IsSap).FirstOrDefault().Value;
+                        // A booking entity with no inter-company counterparty match or a null
+                        // IsSap flag is treated as SUN.
+                        bool isSAP = _objEntity.LANNOTRO_tbl_Company_M.Join(_objEntity.LANNOTRO_tbl_Counter_Party_M, com => com.InterCompany_Code, cp => cp.CP_Code, (com, cp) => new { com, cp }).Where(h => h.cp.IsDeleted == false && h.com.Company_Id == BE_Id).Select(h => h.com.IsSap).FirstOrDefault() ?? false;
 
                         return _objEntity.LANNOTRO_tbl_Counter_Party_M.Where(cp => cp.IsDeleted == false && interCompanyId == cp.CP_Id).Select(cp => new LegalEntityModel { Company_Id = cp.CP_Id, Company_Name = cp.CP_Short_Name, Company_Code = isSAP ? cp.SAP_PartnerId : cp.CP_Code }).ToList();
                     }
@@ -1311,7 +1310,7 @@ namespace LANNOTRO.Models
                         // only removes entries whose ids are equal strings.
                         List<string> interCompanies = interCompanyIds.Where(w => w != BE_Id).ToList();
 
-                        bool isSAP = _objEntity.LANNOTRO_tbl_Company_M.Join(_objEntity.LANNOTRO_tbl_Counter_Party_M, com => com.InterCompany_Code, cp => cp.CP_Code, (com, cp) => new { com, cp }).Where(h => h.cp.IsDeleted == false && h.com.Company_Id == BE_Id).Select(h => h.com.IsSap).FirstOrDefault().Value;
+                        bool isSAP = _objEntity.LANNOTRO_tbl_Company_M.Join(_objEntity.LANNOTRO_tbl_Counter_Party_M, com => com.InterCompany_Code, cp => cp.CP_Code, (com, cp) => new { com, cp }).Where(h => h.cp.IsDeleted == false && h.com.Company_Id == BE_Id).Select(h => h.com.IsSap).FirstOrDefault() ?? false;
 
                         // interCompanies is a local list, so Contains becomes an SQL IN clause.
                         return _objEntity.LANNOTRO_tbl_Counter_Party_M.Where(cp => cp.IsDeleted == false && interCompanies.Contains(cp.CP_Id)).Select(cp => new LegalEntityModel { Company_Id = cp.CP_Id, Company_Name = cp.CP_Short_Name, Company_Code = isSAP ? cp.SAP_PartnerId : cp.CP_Code }).ToList();
