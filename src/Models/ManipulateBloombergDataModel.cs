@@ -329,9 +329,12 @@ namespace LANNOTRO.Models
                         //Delete
                         case 3:
                             // Delete removes the main-table row matched by trade number and the
-                            // temp row matched by Trade_Id; if either lookup found nothing,
-                            // DeleteObject is given null.
-                            db.LANNOTRO_tbl_Bloomberg_Trade_T.DeleteObject(t_trade);
+                            // temp row matched by Trade_Id; a missing main-table row is skipped,
+                            // and if the temp lookup found nothing, DeleteObject is given null.
+                            if (t_trade != null)
+                            {
+                                db.LANNOTRO_tbl_Bloomberg_Trade_T.DeleteObject(t_trade);
+                            }
                             db.LANNOTRO_tbl_Bloomberg_Trade_Temp.DeleteObject(t_temp);
                             db.SaveChanges();
                             break;
