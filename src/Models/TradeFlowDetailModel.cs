@@ -179,9 +179,9 @@ namespace LANNOTRO.Models
                         var GdsId = objUpDetail.Goods_Id;
                         var TflowNo = objUpDetail.Trade_Flow_No;
                         // The decoding cannot be turned into SQL, so the whole table is loaded and
-                        // filtered in memory. Matching by decoded quantity, trade flow and goods
-                        // picks up the internal and external rows together.
-                        context.LANNOTRO_tbl_Trade_Flow_D.AsEnumerable().Where(m => Utility.Encryption.Base64Decode(m.EncodedQuantity) == targetEncodedQuantity && m.Trade_Flow_No == TflowNo && m.Goods_Id == GdsId).ToList().ForEach(objPC =>
+                        // filtered in memory. Matching by decoded quantity, trade flow, goods, ports
+                        // and BL date picks up the line's internal and external rows together.
+                        context.LANNOTRO_tbl_Trade_Flow_D.AsEnumerable().Where(m => Utility.Encryption.Base64Decode(m.EncodedQuantity) == targetEncodedQuantity && m.Trade_Flow_No == TflowNo && m.Goods_Id == GdsId && m.Loading_Port_Id == objUpDetail.Loading_Port_Id && m.Discharge_Port_Id == objUpDetail.Discharge_Port_Id && m.BL_Date == objUpDetail.BL_Date).ToList().ForEach(objPC =>
                         {
                             objPC.Trade_Flow_No = Trade_Flow_No;
                             objPC.Loading_Port_Id = Loading_Port_Id;
