@@ -413,7 +413,7 @@ namespace LANNOTRO.Models
 
                                 // The split quantity is taken off the remaining balance. For
                                 // example, a balance of 500 and a split of 120 stores 380.
-                                decimal tradeBalQty = Convert.ToDecimal(Encryption.Base64Decode(trdFlowDtl.EncodedBalanceQuantity));
+                                decimal tradeBalQty = trdFlowDtl == null ? 0 : Convert.ToDecimal(Encryption.Base64Decode(trdFlowDtl.EncodedBalanceQuantity));
                                 decimal quantity = Convert.ToDecimal(ship.Quantity.ToString());
                                 string balanceQty = Convert.ToString(tradeBalQty - quantity);
 
@@ -455,6 +455,11 @@ namespace LANNOTRO.Models
                     else if (ship.Opp == 2)
                     {
                         var data = dbo.LANNOTRO_tbl_Trades_Shipment_T.Where(m => m.Shipment_Id == ship.ShipmentId).FirstOrDefault();
+                        if (data == null)
+                        {
+                            count++;
+                            return;
+                        }
 
                         // The stored quantity is read before the row is overwritten below, because
                         // the balance has to be restored from the old figure.
@@ -505,7 +510,7 @@ namespace LANNOTRO.Models
                                         }
                                     }
                                     decimal qty = Convert.ToDecimal(ship.Quantity.ToString());
-                                    decimal bqty = Convert.ToDecimal(Encryption.Base64Decode(trdFlowDtl.EncodedBalanceQuantity));
+                                    decimal bqty = trdFlowDtl == null ? 0 : Convert.ToDecimal(Encryption.Base64Decode(trdFlowDtl.EncodedBalanceQuantity));
                                     string result1 = "";
                                     result1 = Convert.ToString(bqty - qty);
                                     if (trdFlowDtl != null)
@@ -695,7 +700,7 @@ namespace LANNOTRO.Models
                     // example, a balance of 350 and a shipment of 150 gives 500. The balance is
                     // saved before the deletes, so a failure later keeps the restored balance.
                     decimal prevqty = Convert.ToDecimal(Encryption.Base64Decode(data.EncodedQuantity));
-                    decimal dbqty = Convert.ToDecimal(Encryption.Base64Decode(trdFlowDtl.EncodedBalanceQuantity));
+                    decimal dbqty = trdFlowDtl == null ? 0 : Convert.ToDecimal(Encryption.Base64Decode(trdFlowDtl.EncodedBalanceQuantity));
                     string result1 = Convert.ToString(prevqty + dbqty);
 
                     if (trdFlowDtl != null)
@@ -2186,7 +2191,7 @@ namespace LANNOTRO.Models
                     }
                     else
                     {
-                        if (response.PostingStatus == "SUCCESS")
+                        if (response.PostingStatus == "SUCCESS" && accounting.Count > 0)
                         {
                             foreach (var acct in accounting)
                             {
@@ -2196,7 +2201,7 @@ namespace LANNOTRO.Models
                             }
                             // Only the first matching entry gets a posting-detail row, even when
                             // the business document covers several entries. With no matching
-                            // entries, acc is null and this throws.
+                            // entries (a Bloomberg document) no posting-detail row is written.
                             LANNOTRO_tbl_Trades_Accounting_T acc = accounting.FirstOrDefault();
                             date = acc.Invoice_Date;
                             LANNOTRO_tbl_Trades_Posting_D tpd = new LANNOTRO_tbl_Trades_Posting_D();
@@ -2222,7 +2227,7 @@ namespace LANNOTRO.Models
                             abcBS.Publish_Status_Id = response.PostingStatus == "SUCCESS" ? (abcBS.IsReversed == true ? 4 : 2) : 1;
                         }
 
-                        if (response.PostingStatus == "SUCCESS")
+                        if (response.PostingStatus == "SUCCESS" && accountingBS.Count > 0)
                         {
                             foreach (var abc1 in accountingBS)
                             {
@@ -2231,8 +2236,7 @@ namespace LANNOTRO.Models
                                 abc1.Updated_DateTime = DateTime.Now;
                             }
                             // accountingBS can be empty for a document that only touched income or
-                            // cost entries. acc1 is then null and this throws after the earlier
-                            // saves have already committed.
+                            // cost entries. No balance-sheet posting row is written then.
                             LANNOTRO_tbl_Trades_Accounting_BS_T acc1 = accountingBS.FirstOrDefault();
                             date = acc1.Invoice_Date;
                             LANNOTRO_tbl_Trades_Posting_D tpd1 = new LANNOTRO_tbl_Trades_Posting_D();
