@@ -115,9 +115,12 @@ namespace LANNOTRO.Models
                         // wrote; only the newest row still at Status 1 for that key and
                         // Source_Type is updated.
                         var sun_Posting_Records = db.LANNOTRO_tbl_Sun_Posting_Records.Where(p => p.Entry_Id == sunPostingModel.Entry_Id && p.Source_Type == sunPostingModel.Source_Type && p.Status == 1).OrderByDescending(x => x.Id).FirstOrDefault();
-                        sun_Posting_Records.Status = sunPostingModel.Status;
-                        sun_Posting_Records.Sun_Response = sunPostingModel.Sun_Response;
-                        sun_Posting_Records.Journal_Id = sunPostingModel.Journal_Id;
+                        if (sun_Posting_Records != null)
+                        {
+                            sun_Posting_Records.Status = sunPostingModel.Status;
+                            sun_Posting_Records.Sun_Response = sunPostingModel.Sun_Response;
+                            sun_Posting_Records.Journal_Id = sunPostingModel.Journal_Id;
+                        }
 
                         if (!isBalance)
                         {
@@ -155,7 +158,7 @@ namespace LANNOTRO.Models
                                 {
                                     LANNOTRORefNo = record.Assignment_No,
                                     Acc_BS_Id = Convert.ToInt32(record.Id),
-                                    EntityType = (record.IsBalance == false ? "A" : "B"),
+                                    EntityType = (isBalance == false ? "A" : "B"),
                                     Posting_Date = DateTime.Now,
                                     Posting_Type = sunPostingModel.Posting_Type,
                                     JV_No = sunPostingModel.Journal_Id,
@@ -220,8 +223,11 @@ namespace LANNOTRO.Models
                             {
                                 lannotroTable = db.LANNOTRO_tbl_Bloomberg_Trade_Temp.Where(p => p.Bloomberg_Tkt_No == sunPostingModel.Entry_Id && p.Parent_JV_No != null && (p.IsPosted == null)).FirstOrDefault();
                             }
+                            if (lannotroTable != null)
+                            {
                                 lannotroTable.JV_No = sunPostingModel.Journal_Id;
                                 lannotroTable.IsPosted = true;
+                            }
                             
                             db.SaveChanges();
                         }
@@ -467,6 +473,10 @@ namespace LANNOTRO.Models
                         {
                             // Finalize Trade in origination table
                             LANNOTRO_tbl_Trades_Origination_T origination_table = db.LANNOTRO_tbl_Trades_Origination_T.Where(a => a.LANNOTRO_Ref_No == CFS_Ref_No && a.IsVoid == false).FirstOrDefault();
+                            if (origination_table == null)
+                            {
+                                continue;
+                            }
                             // Status 4 marks the trade as finalized, which removes it from
                             // GetCFSNoList.
                             origination_table.Trade_Status_Id = 4;
@@ -476,8 +486,11 @@ namespace LANNOTRO.Models
 
                             // Finalize Trade in audit table
                             LANNOTRO_tbl_Trade_Audit_T audit_table = db.LANNOTRO_tbl_Trade_Audit_T.Where(a => a.LANNOTRO_Ref_No == CFS_Ref_No).FirstOrDefault();
-                            audit_table.Finalized_By = DropDownModel.GetUserName();
-                            audit_table.Finalized_Date = DateTime.Now;
+                            if (audit_table != null)
+                            {
+                                audit_table.Finalized_By = DropDownModel.GetUserName();
+                                audit_table.Finalized_Date = DateTime.Now;
+                            }
 
                             // Each trade is saved on its own, so a failure on one reference leaves
                             // the earlier ones finalized.
