@@ -760,6 +760,7 @@ namespace LANNOTRO.Controllers
                     else
                     {
                         var cp = MenuModel.GetUserCPEntity(UserModel.GetLoggedInUserName()).ToList();
+                        if (cp.Count > 0)
                         filtered = CustomizableTransactionReportModel.GetData(frmDate, toDate, string.Join(",", cp.ToArray()).TrimEnd(','), strat, subStrat);
                     }
                     var currency = CustomizableTransactionReportModel.GetCurrencyWiseData(filtered);

@@ -21,6 +21,7 @@ namespace LANNOTRO.ReportLayout
         public string _strategySubID;
         public string _totalBaseAmount;
         public string _totalProitLoss;
+        private bool _noCompanyAccess;
 
         public Models.CustomizableTransactionReportModel model;
 
@@ -50,6 +51,7 @@ namespace LANNOTRO.ReportLayout
                 // TrimEnd drops a trailing comma so the list passed to the query has no empty last
                 // item.
                 _company = string.Join(",", UserEntityNames).TrimEnd(',');
+                _noCompanyAccess = _company == "";
             }
         }
 
@@ -180,6 +182,7 @@ namespace LANNOTRO.ReportLayout
 
             // Empty filter strings are passed as null rather than "". The adapter clears the table
             // before filling, so repeated demands do not duplicate rows.
+            if (!_noCompanyAccess)
             rptCustomizable_AccountTransactionTableAdapter.Fill(dsCustomizedTrasactionReport1.rptCustomizable_AccountTransaction
                                                                 , _fromDate, _toDate, _company == "" ? null : _company
                                                                 , _strategyType == "" ? null : _strategyType

@@ -46,7 +46,7 @@ namespace LANNOTRO.ReportLayout
             string strategySubID = string.Join(",", model.StrategySubID ?? new int[] { });
             if (LegacyHttpContext.Current.Session["HasFullAccess"] is bool fullAccess && !fullAccess)
                 company = string.Join(",", MenuModel.GetUserCPEntity("")).TrimEnd(',');
-            var rows = CustomizableTransactionReportModel.GetData(model.FromDate, model.ToDate, company == "" ? null : company,
+            var rows = company == "" && LegacyHttpContext.Current.Session["HasFullAccess"] is false ? new List<rptCustomizable_AccountTransaction_Result>() : CustomizableTransactionReportModel.GetData(model.FromDate, model.ToDate, company == "" ? null : company,
                 strategyType == "" ? null : strategyType, strategySubID == "" ? null : strategySubID);
             DataSource = CustomizableTransactionReportModel.GetCurrencyWiseData(rows);
         }
