@@ -92,7 +92,7 @@ namespace LANNOTRO.ReportLayout
                 xrLabelTransaction_Date.Visible = false;
                 xrLabelTransaction_Date_Data.Visible = false;
 
-                ShiftPostingDateColumnRight(xrLabelTransaction_Date.LocationF);
+                ShiftJVNoColumnRight(xrLabelTransaction_Date.LocationF);
             }
 
             if (model.JVno == false)
@@ -124,7 +124,7 @@ namespace LANNOTRO.ReportLayout
                 xrLabelPNL_Code.Visible = false;
                 xrLabelPNL_Code_Data.Visible = false;
 
-                ShiftBaseAmountColumnRight(xrLabelPNL_Code.LocationF);
+                ShiftL2ColumnRight(xrLabelPNL_Code.LocationF);
             }
 
             // Amount columns also carry a group subtotal and a report total label. These are
