@@ -135,8 +135,10 @@ namespace LANNOTRO.Utility
                     {
                         foreach (string s in Usergroups)
                         {
-                            firstRole = Convert.ToString(db.SEC_tbl_Role_M.Where(r => r.Role_Name.Contains(s) && r.IsActive == true && r.IsDeleted == false).Select(s1 => s1.Role_Id).FirstOrDefault());
-                            rolesList.Add(s, firstRole);
+                            var roleId = Convert.ToString(db.SEC_tbl_Role_M.Where(r => r.Role_Name.Contains(s) && r.IsActive == true && r.IsDeleted == false).Select(s1 => s1.Role_Id).FirstOrDefault());
+                            rolesList.Add(s, roleId);
+                            if (string.IsNullOrEmpty(firstRole) || firstRole == "0")
+                                firstRole = roleId;
 
                         }
 
