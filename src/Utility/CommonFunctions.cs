@@ -31,6 +31,7 @@ namespace LANNOTRO.Utility
                 {
                     ms.Position = 0;
                     ms.Write(bytes, 0, bytes.Length);
+                    ms.Position = 0;
                     System.Drawing.Image.FromStream(ms, true).Save(path);
                     ms.Close();
                     isImageSaved = true;
