@@ -284,6 +284,8 @@ namespace LANNOTRO.Tests
             var wrong = new MultipartFormDataContent { { new StringContent(company), "CompanyId" }, { new ByteArrayContent(new byte[] { 1, 2 }), "BankLogo[0]", "logo.gif" } };
             await client.PostAsync("/LogoUpload/Index", wrong);
             Assert.Contains("Invalid file type. Only PNG and JPG images are allowed", await client.GetStringAsync("/LogoUpload"));
+            // The refused file is not put where the site serves it.
+            Assert.NotEqual("image/gif", (await client.GetAsync($"/UploadedDocuments/LogoUpload/BankLogo/{company}-logo.gif")).Content.Headers.ContentType?.MediaType);
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Id = @id", ("@id", company));
         }
 
