@@ -307,6 +307,10 @@ namespace LANNOTRO.Tests
             await Post(client, $"/UserRole/FormRoleUpdate?roleId={full}&menuId=3", new() { ["Update[0].SectionId"] = "147", ["Update[0].ReadFlag"] = "true", ["Update[0].InsertFlag"] = "true", ["Update[0].DeleteFlag"] = "true" });
             await Post(client, $"/UserRole/ModuleRoleUpdate?roleId={full}&formId=147", new() { ["Update[0].SectionId"] = module, ["Update[0].ReadFlag"] = "true", ["Update[0].DeleteFlag"] = "true" });
             Assert.Contains("Update[0].SectionId\" value=\"" + module, await client.GetStringAsync($"/UserRole/ModuleRoleMappingPartial?roleId={full}&formId=147"));
+            // The insert right includes the update right, so saving the form keeps the module's update right.
+            await Post(client, $"/UserRole/ModuleRoleUpdate?roleId={full}&formId=147", new() { ["Update[0].SectionId"] = module, ["Update[0].ReadFlag"] = "true", ["Update[0].UpdateFlag"] = "true", ["Update[0].DeleteFlag"] = "true" });
+            await Post(client, $"/UserRole/FormRoleUpdate?roleId={full}&menuId=3", new() { ["Update[0].SectionId"] = "147", ["Update[0].ReadFlag"] = "true", ["Update[0].InsertFlag"] = "true", ["Update[0].DeleteFlag"] = "true" });
+            Assert.Equal("1", Id("SELECT UpdateFlag + 0 FROM LANNOTRO_tbl_Form_Module_Role_Mapping WHERE Role_Id = @r AND Section_Id = @m AND Section_Type = 'module'", ("@r", full), ("@m", module)));
             await Post(client, $"/UserRole/FormRoleUpdate?roleId={full}&menuId=3", new() { ["Update[0].SectionId"] = "147", ["Update[0].ReadFlag"] = "true", ["Update[0].DeleteFlag"] = "false" });
             Assert.Equal("1|0", Id("SELECT CONCAT(ReadFlag, '|', DeleteFlag) FROM LANNOTRO_tbl_Form_Module_Role_Mapping WHERE Role_Id = @r AND Section_Id = @m AND Section_Type = 'module'", ("@r", full), ("@m", module)));
 
@@ -322,6 +326,11 @@ namespace LANNOTRO.Tests
             var home = await limitedUser.GetAsync("/CounterParty/Index");
             Assert.Equal(HttpStatusCode.Redirect, home.StatusCode);
             Assert.Contains("/Home", home.Headers.Location.ToString());
+            // Nor may that user add a user or change a role's rights.
+            await limitedUser.PostAsync("/User/CreateUser", new FormUrlEncodedContent(User("pty_r3", full, "1")));
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM SEC_tbl_User_M WHERE User_Id = 'pty_r3'"));
+            await limitedUser.PostAsync($"/UserRole/FormRoleUpdate?roleId={limited}&menuId=2", new FormUrlEncodedContent(new Dictionary<string, string> { ["Update[0].SectionId"] = "208", ["Update[0].ReadFlag"] = "true" }));
+            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_Form_Module_Role_Mapping WHERE Role_Id = @r", ("@r", limited)));
 
             // A role in use can't be deleted; one without users can.
             Assert.Contains("in use", await Post(client, "/UserRole/DeleteRole", new() { ["Role_Id"] = full }));
