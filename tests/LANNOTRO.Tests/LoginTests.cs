@@ -83,6 +83,17 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
+        public async Task GuessingTheOldPasswordLocksTheAccount()
+        {
+            AppFactory.CreateUser("t_guess", "Old!Pass#word1", wrongPasswordCounter: null);
+            var client = _factory.NewClient();
+            for (int i = 0; i < 3; i++)
+                Assert.Equal("false", await client.GetStringAsync("/Login/ValidateOldPassword?uid=t_guess&oldPwd=wrong"));
+            Assert.Equal("false", await client.GetStringAsync("/Login/ValidateOldPassword?uid=t_guess&oldPwd=Old!Pass%23word1"));
+            Assert.Contains("Your account is locked.", await (await AppFactory.SignIn(client, "t_guess", "Old!Pass#word1")).Content.ReadAsStringAsync());
+        }
+
+        [Fact]
         public async Task SessionCheckExtendAndRebuild()
         {
             var anonymous = JsonDocument.Parse(await _factory.NewClient().GetStringAsync("/api/session/check")).RootElement;
