@@ -206,6 +206,23 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
+        public async Task DeletesAListedTradeThatHasNoTradeTableRow()
+        {
+            Setup();
+            var client = await SignedIn("t_bbg_del");
+            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Bloomberg_Trade_Temp (PC, Strategy, Bloomberg_Tkt_No, LANNOTRO_Ref_No, Security_Type, FxMT, Full_Name, Counter_Party,
+                       Trade_Date, Settle_Date, Fixing_Date, Buy_Sell, TradeCurrency, Amount1, Amount2, Security_Type_Id)
+                VALUES ('BBGPC', 'BBG OPP', '770040', 'BBG-0040', 'FORWARD', 'Y', 'USD/INR', 'CITI', '2026-05-04', '2026-06-30', '2026-06-26', 'B', 'INR', 1000, 83000, 'DF');");
+            int id = TradeId("770040");
+            Assert.Contains("value=\"770040\"", await client.GetStringAsync("/ManipulateBloombergData/EditBloombergDataPartial?BloombergTradeNo=770040"));
+
+            var deleted = await client.PostAsync("/ManipulateBloombergData/Command", new FormUrlEncodedContent(new Dictionary<string, string>
+                { ["Bloomberg_Trade_No"] = "770040", ["Trade_Id"] = id.ToString(), ["operations"] = "3" }));
+            Assert.Contains("Data deleted successfully", await deleted.Content.ReadAsStringAsync());
+            Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Bloomberg_Trade_Temp WHERE Bloomberg_Tkt_No = '770040'"));
+        }
+
+        [Fact]
         public async Task PostsFxOpportunityToSapAndTakesSapsAnswer()
         {
             Setup();
@@ -303,6 +320,56 @@ namespace LANNOTRO.Tests
             Assert.Contains("JV Number 1 has been updated successfully", byHand.GetProperty("message").GetString());
             Assert.Equal("JV-2", TradeValue(manual, "Jv_No1"));
             Assert.True(Convert.ToBoolean(TradeValue(manual, "IsPosted")));
+        }
+
+        [Fact]
+        public async Task PostsAHandEnteredOptionWithoutReference()
+        {
+            Setup();
+            var client = await SignedIn("t_bbg_noref");
+            var entered = await client.PostAsync("/ManipulateBloombergData/Command", new FormUrlEncodedContent(new Dictionary<string, string>
+            {
+                ["PC_Id"] = "BBGPC", ["Strategy_Id"] = "BBG OPT", ["Bloomberg_Trade_No"] = "770030", ["Security_Type"] = "VANILLA", ["FxMT"] = "Y",
+                ["Full_Name"] = "USD/INR", ["CP_Id"] = "CITI", ["Trade_Date"] = "2026-05-08", ["Settle_Date"] = "2026-07-02", ["Fixing_Date"] = "2026-06-30",
+                ["Buy_Sell"] = "B", ["Trade_Currency"] = "INR", ["Amount1"] = "1670000", ["Amount2"] = "20000", ["Start_Rate"] = "83.5",
+                ["Premium_Currency"] = "USD", ["Premium"] = "1200", ["Trade_Id"] = "0", ["operations"] = "1"
+            }));
+            Assert.Contains("Data save successfully", await entered.Content.ReadAsStringAsync());
+            int option = TradeId("770030");
+            Assert.Equal(DBNull.Value, TradeValue(option, "LANNOTRO_Ref_No"));
+
+            using (ListenAsSap())
+            {
+                var posted = await GetJson(client, $"/BloombergPosting/SAPPostAccount?bloombergtradeNos={option}&sourcetype=FXO&postingType=S&Strategy=BBG+OPT&Currency=INR&MaturityDate=30/06/2026&Entity=BBGCO");
+                Assert.Contains("Posting to SAP", posted.GetProperty("message").GetString());
+            }
+            var doc = (string)AppFactory.Scalar("SELECT Bussiness_Doc_No2 FROM LANNOTRO_tbl_Bloomberg_Trade_Temp WHERE Trade_Id = @id", ("@id", option));
+            await AnswerAsSap(client, doc, "SUCCESS", "5100007301");
+            await Until(() => "5100007301".Equals(TradeValue(option, "Jv_No1")));
+        }
+
+        [Fact]
+        public async Task PostsADirectionalTradeWithAGroupCompanyWithTheVendorsBaselineDate()
+        {
+            Setup();
+            var client = await SignedIn("t_bbg_group");
+            AppFactory.Execute(@"DELETE FROM LANNOTRO_tbl_OldPC_NewPGU_Mapping WHERE Old_PC = 'BBGGRP';
+                INSERT INTO LANNOTRO_tbl_OldPC_NewPGU_Mapping (Company_Id, Old_PC, PGU, Added_By, IsDeleted) VALUES ('BBGCO', 'BBGGRP', 1, 'bloombergtest', 0);
+                INSERT INTO LANNOTRO_tbl_Bloomberg_Trade_Temp (PC, Strategy, Bloomberg_Tkt_No, LANNOTRO_Ref_No, Security_Type, FxMT, Full_Name, Counter_Party, Trade_Date,
+                       Settle_Date, Fixing_Date, Buy_Sell, TradeCurrency, Amount1, Amount2, Security_Type_Id)
+                VALUES ('BBGPC', 'BBG DIR', '770031', 'BBG-0031', 'FORWARD', 'N', 'USD/INR', 'BBGGRP', '2026-05-07', '2026-07-31', '2026-07-29', 'B', 'INR',
+                       25000, 2090000, 'NDF');");
+            int ndf = TradeId("770031");
+
+            using (ListenAsSap())
+            {
+                var posted = await GetJson(client, $"/BloombergPosting/SAPPostAccount?bloombergtradeNos={ndf}&sourcetype=FXD&postingType=S&Strategy=BBG+DIR&Currency=INR&MaturityDate=31/07/2026&Entity=BBGCO");
+                Assert.Contains("Posting to SAP", posted.GetProperty("message").GetString());
+            }
+            // The one document carries lines 3 and 4; line 3 is the group company's vendor item.
+            var request = (string)AppFactory.Scalar("SELECT SAP_Request FROM LANNOTRO_tbl_SAP_Posting_Records WHERE LANNOTRO_Ref_No = 'BBG-0031'");
+            Assert.Contains(">Vendor<", request);
+            Assert.Contains("BaselineDate>2026-05-07<", request);
         }
 
         [Fact]
