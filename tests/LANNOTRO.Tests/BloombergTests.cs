@@ -323,7 +323,7 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
-        public async Task PostsAHandEnteredOptionWithoutReference()
+        public async Task PostsAHandEnteredOptionAndAnOpportunityWithoutReference()
         {
             Setup();
             var client = await SignedIn("t_bbg_noref");
@@ -346,6 +346,18 @@ namespace LANNOTRO.Tests
             var doc = (string)AppFactory.Scalar("SELECT Bussiness_Doc_No2 FROM LANNOTRO_tbl_Bloomberg_Trade_Temp WHERE Trade_Id = @id", ("@id", option));
             await AnswerAsSap(client, doc, "SUCCESS", "5100007301");
             await Until(() => "5100007301".Equals(TradeValue(option, "Jv_No1")));
+
+            // An opportunity trade without reference is posted too: its two documents are sent.
+            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Bloomberg_Trade_Temp (PC, Strategy, Bloomberg_Tkt_No, Security_Type, FxMT, Full_Name, Counter_Party,
+                       Trade_Date, Settle_Date, Fixing_Date, Buy_Sell, TradeCurrency, Amount1, Amount2, Security_Type_Id)
+                VALUES ('BBGPC', 'BBG OPP', '770032', 'FORWARD', 'Y', 'USD/INR', 'CITI', '2026-05-04', '2026-06-30', '2026-06-26', 'B', 'INR', 1000, 83000, 'DF');");
+            int opportunity = TradeId("770032");
+            using (ListenAsSap())
+            {
+                var posted = await GetJson(client, $"/BloombergPosting/SAPPostAccount?bloombergtradeNos={opportunity}&sourcetype=FXOPP&postingType=S&Strategy=BBG+OPP&Currency=INR&MaturityDate=30/06/2026&Entity=BBGCO");
+                Assert.DoesNotContain("failed", posted.GetProperty("message").GetString());
+            }
+            Assert.Equal(2L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_SAP_Posting_Records WHERE Business_Doc_Id LIKE CONCAT(@id, '\\_%')", ("@id", opportunity)));
         }
 
         [Fact]
