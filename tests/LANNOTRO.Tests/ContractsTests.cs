@@ -198,6 +198,8 @@ namespace LANNOTRO.Tests
             Assert.Contains("Contract%20String%20Updated", updated.Headers.Location.OriginalString);
             data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
             Assert.Equal(2100m, data.GetProperty("Result")[1].GetProperty("TotalAmount").GetDecimal());
+            // The page's encrypted reference counts the same goods lines as the plain one.
+            Assert.Equal(2, (await Json(client, "/ContractString/GetData?lannotroRefNo=" + Uri.EscapeDataString(LANNOTRO.Utility.Encryption.Encrypt(Ref)))).GetProperty("GoodsCount").GetInt32());
 
             // A page older than the last shipment change is refused.
             var stale = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(StringForm("2000-01-01 00:00:00.000", ("CSCP1", 99m), ("CSCP2", 99m), ("CSCP3", 99m))));
@@ -210,6 +212,17 @@ namespace LANNOTRO.Tests
             AppFactory.Execute("UPDATE LANNOTRO_tbl_Invoice SET Finalized = 1 WHERE LANNOTRO_Ref_No = 'CS-0001'");
             check = await Json(client, "/ContractString/CheckIfFinalized?lannotroRefNo=CS-0001&sequence=1&cpId=CSCP1");
             Assert.Equal("Invoice for this counter party is finalized!", check.GetProperty("message").GetString());
+        }
+
+        [Fact]
+        public async Task SaveContractStringErrorIsShownOnThePage()
+        {
+            ResetTrade();
+            var client = await Client("t_cs_saveerror");
+            var form = StringForm(Time(), ("CSCP1", 11m), ("CSCP2", 12m));
+            form["Shipment1"] = "2026-03-15";                                  // not dd/mm/yyyy
+            var saved = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(form));
+            Assert.Contains("un-representable DateTime", await client.GetStringAsync(saved.Headers.Location));
         }
 
         [Fact]
@@ -366,6 +379,13 @@ namespace LANNOTRO.Tests
                     ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
                 }));
                 Assert.Contains("value=\"12.5", await edit.Content.ReadAsStringAsync());
+                // A name typed with a trailing space still belongs to the same counterparty's header.
+                await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "4", ["EntityName"] = "CS Beta ", ["Currency"] = "CSD", ["Goods_count"] = "1",
+                    ["Goods"] = "CS Corn", ["Vessel"] = "MV CS One", ["Quantity"] = "50", ["UnitPrice"] = "12", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
+                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
+                }));
                 var save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
                 Assert.Contains("/ContractString/Show", save.Headers.Location.OriginalString);
                 var data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
