@@ -128,6 +128,11 @@ INSERT INTO LANNOTRO_tbl_Bloomberg_Accounting_T (Status_Id, Booking_Entity_Id, P
             Assert.Contains(rows, r => r.Contains("RPT-0001|AAA RPT Seller Entity|AAB RPT Buyer Entity|RPT-INV-1|RPT-CON-1|15-May-2026"));
             Assert.Contains(rows, r => r.Contains("|Purchases|"));
             Assert.Contains(rows, r => r.Contains("CurrencyBasedSubTotal"));
+            // Base amount without transaction amount: the totals go below the rows, not over them.
+            rows = await Sheet(await client.PostAsync("/Reports/TransactionReport", Form(filters + AllTransactionColumns.Replace("TransactionAmount=true", "TransactionAmount=false") + "&button=Download")));
+            Assert.Equal(4, rows.Count(r => r.Contains("|RPX|")));
+            Assert.Contains(rows, r => r.StartsWith("CurrencyBasedSubTotal|11,000.00"));
+            Assert.Contains(rows, r => r.StartsWith("Grand Total|11,000.00"));
 
             var view = await client.PostAsync("/Reports/TransactionReport", Form(filters + AllTransactionColumns + "&button=ViewReport"));
             Assert.Contains("Reports/ExportCustomizedTransactionViewReport", await view.Content.ReadAsStringAsync());
@@ -192,6 +197,12 @@ INSERT INTO LANNOTRO_tbl_Bloomberg_Accounting_T (Status_Id, Booking_Entity_Id, P
             Assert.Contains(rows, r => r.StartsWith("May-2026"));
             Assert.Contains(rows, r => r.StartsWith("Jun-2026"));
             Assert.Equal(2, rows.Count(r => r.StartsWith("Total as per Month")));
+            Assert.Contains(rows, r => r.StartsWith("Grand Total|6,000.00 |3,000.00"));   // the trade income of both months
+
+            // Hidden Transaction Date and PNL Code: the columns after them move left in order.
+            await client.PostAsync("/Reports/PNLDetailsReport", Form(form.Replace("TransactionDate=true", "TransactionDate=false").Replace("SUNPNLCode=true", "SUNPNLCode=false") + "&button=ViewReport"));
+            rows = await Sheet(await client.GetAsync("/Reports/ExportPNLDetailsViewReport?format=xlsx"));
+            Assert.Contains(rows, r => r.StartsWith("CFS NO|Booking Entity|Doc Currency|JV No|Posted On|") && r.Contains("|L2|Inter Co. Code|Trade Income(USD)|Trade Cost(USD)|"));
         }
 
         [Fact]
