@@ -146,6 +146,29 @@ INSERT INTO LANNOTRO_tbl_Bloomberg_Accounting_T (Status_Id, Booking_Entity_Id, P
         }
 
         [Fact]
+        public async Task TransactionReportOfAUserWithoutEntitiesIsEmpty()
+        {
+            _ = data.Value;
+            // A role of a country without full access; the user also sees a full-access country that has no entities.
+            AppFactory.Execute(@"
+                DELETE FROM SEC_tbl_Role_M WHERE Role_Id = 9811;
+                DELETE FROM LANNOTRO_tbl_Country_M WHERE Country_Id IN (9811, 9812);
+                INSERT INTO LANNOTRO_tbl_Country_M (Country_Id, Continent_Id, Country_Name, SunISOCode, SAP_ISO_Code, HasFullAccess, Added_By, Added_DateTime, IsActive, IsDeleted) VALUES
+                 (9811, 3, 'RPT Local', 'RL', 'RL', 0, 'test', NOW(), 1, 0), (9812, 3, 'RPT Wide', 'RW', 'RW', 1, 'test', NOW(), 1, 0);
+                INSERT INTO SEC_tbl_Role_M (Role_Id, Role_Name, Country_Id, Added_By, Added_DateTime, IsActive, IsDeleted) VALUES (9811, 'RPT Local', 9811, 'test', NOW(), 1, 0);");
+            AppFactory.CreateUser("t_reports_local", Password);
+            AppFactory.Execute(@"UPDATE SEC_tbl_User_M SET Role_Id = 9811 WHERE User_Id = 't_reports_local'; UPDATE SEC_tbl_User_Role_Mapping SET Role_Id = 9811 WHERE User_Id = 't_reports_local';
+                DELETE FROM LANNOTRO_tbl_Country_User_Mapping WHERE User_Id = 't_reports_local'; INSERT INTO LANNOTRO_tbl_Country_User_Mapping (User_Id, Country_Id) VALUES ('t_reports_local', 9812);");
+            var client = await AppFactory.SignedIn(_factory, "t_reports_local", Password);
+            const string filters = "FromDate=2026-05-01&ToDate=2026-05-31&StrategyType=9811&StrategyType=9812&";
+            var rows = await Sheet(await client.PostAsync("/Reports/TransactionReport", Form(filters + AllTransactionColumns + "&button=Download")));
+            Assert.DoesNotContain(rows, r => r.Contains("RPT-INV-"));
+            await client.PostAsync("/Reports/TransactionReport", Form(filters + AllTransactionColumns + "&button=ViewReport"));
+            rows = await Sheet(await client.GetAsync("/Reports/ExportCustomizedTransactionViewReport?format=xlsx"));
+            Assert.DoesNotContain(rows, r => r.Contains("RPT-INV-") || r.StartsWith("RPX|"));
+        }
+
+        [Fact]
         public async Task TransactionReportLayoutHidesTheColumnsNotChosen()
         {
             var client = await Client();
