@@ -109,6 +109,9 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
         private static async Task<JsonElement> GetJson(HttpClient client, string url) =>
             JsonDocument.Parse(await client.GetStringAsync(url)).RootElement;
 
+        private static async Task<JsonElement> PostJson(HttpClient client, string url) =>
+            JsonDocument.Parse(await (await client.PostAsync(url, null)).Content.ReadAsStringAsync()).RootElement;
+
         [Fact]
         public async Task AddsEditsAndDeletesTheLinesOfATrade()
         {
@@ -172,8 +175,8 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             Assert.Contains("ACT sales", lines);
 
             var post = $"/Trade/PostData?AccountingIds={Ids("ACT-JV")}&BalanceSheetIds={BsIds("ACT-JV")}&Posting_Type=M&JV_No=";
-            Assert.Equal("Data posted manually", (await GetJson(client, post + "ACTJV1")).GetString());
-            Assert.Equal("JV Number already Exist!", (await GetJson(client, post + "ACTJV1")).GetString());
+            Assert.Equal("Data posted manually", (await PostJson(client, post + "ACTJV1")).GetString());
+            Assert.Equal("JV Number already Exist!", (await PostJson(client, post + "ACTJV1")).GetString());
             Assert.Equal(2L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Accounting_T WHERE JV_No = 'ACTJV1' AND Publish_Status_Id = 2"));
             Assert.DoesNotContain("postJournal", await client.GetStringAsync($"/Trade/AccountPostGridPartial?_lannotroRefNo={Enc("ACT-JV")}"));
             Assert.Contains("ACTJV1", await client.GetStringAsync($"/Trade/GetPostedTradeGridPartial?_lannotroRefNo={Enc("ACT-JV")}"));
@@ -185,8 +188,8 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             Assert.Equal(posted, Ids("ACT-JV", "Income_Or_Cost = 'C'"));
 
             Assert.Contains("ACTJV1", await client.GetStringAsync($"/Trade/ReversePostGridPartial?_lannotroRefNo={Enc("ACT-JV")}"));
-            Assert.Equal("Reverse posting done manually", (await GetJson(client, "/Trade/ReversePostData?JV_No=ACTJV1")).GetString());
-            Assert.Equal("Error while manual posting", (await GetJson(client, "/Trade/ReversePostData?JV_No=ACTJV1")).GetString());
+            Assert.Equal("Reverse posting done manually", (await PostJson(client, "/Trade/ReversePostData?JV_No=ACTJV1")).GetString());
+            Assert.Equal("Error while manual posting", (await PostJson(client, "/Trade/ReversePostData?JV_No=ACTJV1")).GetString());
             Assert.Equal(2L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Accounting_T WHERE Assignment_No = 'ACT-JV' AND Publish_Status_Id = 1 AND JV_No IS NULL"));
         }
 
@@ -333,7 +336,7 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             }
             // A SUN journal is no manual one: not offered for a manual reversal, nor reversed by hand.
             Assert.DoesNotContain("77101", await client.GetStringAsync($"/Trade/ReversePostGridPartial?_lannotroRefNo={Enc("ACT-SUNR")}"));
-            Assert.Equal("Error while manual posting", (await GetJson(client, "/Trade/ReversePostData?JV_No=77101")).GetString());
+            Assert.Equal("Error while manual posting", (await PostJson(client, "/Trade/ReversePostData?JV_No=77101")).GetString());
 
             using (ListenAs("sun", "77102"))
             {
@@ -375,7 +378,7 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             var client = await SignedIn("t_acc_view");
             await AddLine(client, "ACT-VIEW", "I", "ACTE1", 500m, "view sale", "ACTS1");
             await AddLine(client, "ACT-VIEW", "C", "ACTE1", 120m, "view cost");
-            await GetJson(client, $"/Trade/PostData?AccountingIds={Ids("ACT-VIEW")}&BalanceSheetIds={BsIds("ACT-VIEW")}&Posting_Type=M&JV_No=ACTJV2");
+            await PostJson(client, $"/Trade/PostData?AccountingIds={Ids("ACT-VIEW")}&BalanceSheetIds={BsIds("ACT-VIEW")}&Posting_Type=M&JV_No=ACTJV2");
 
             var income = (await GetJson(client, "/ViewTrade/GetAccountIncomeJson?lannotroRefNo=ACT-VIEW"))[0];
             Assert.Equal("view sale", income.GetProperty("Text").GetString());
