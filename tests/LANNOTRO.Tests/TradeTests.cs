@@ -98,11 +98,16 @@ namespace LANNOTRO.Tests
             Assert.Equal("50.0000,100.0000", AppFactory.Scalar("SELECT GROUP_CONCAT(fnDecodeQty(EncodedQuantity) ORDER BY fnDecodeQty(EncodedQuantity)) FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
             int line = Convert.ToInt32(AppFactory.Scalar("SELECT Trade_Flow_Detail_Id " + shipments, ("@r", refNo)));
             Assert.Equal(0m, Balance(line));
+            // Two more lines of the same goods and quantity: to another port, and on another BL date.
+            await Post(client, detail, new() { ["values"] = Line(flow, 1, 100) });
+            await Post(client, detail, new() { ["values"] = Line(flow, 9972, 100).Replace("2026-12-01", "2026-12-15") });
 
-            // A quantity edited on the screen moves the balance by as much; a deleted shipment gives its quantity back.
+            // A quantity edited on the screen moves the balance by as much (and leaves the other lines); a deleted shipment gives its quantity back.
             var edit = await client.PutAsync("/TradeFlow/UpdateTradeFlowDetail", new FormUrlEncodedContent(new Dictionary<string, string> { ["key"] = line.ToString(), ["values"] = Line(flow, 9972, 120) }));
             Assert.Contains("\"Status\":true", await edit.Content.ReadAsStringAsync());
             Assert.Equal(20m, Balance(line));
+            Assert.Equal(2L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = @f AND fnDecodeQty(EncodedQuantity) = 120", ("@f", flow)));
+            Assert.Equal(4L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trade_Flow_D WHERE Trade_Flow_No = @f AND fnDecodeQty(EncodedQuantity) = 100", ("@f", flow)));
             object shipment = AppFactory.Scalar("SELECT Shipment_Id " + shipments, ("@r", refNo));
             await Post(client, "/Trade/ShipmentBatchUpdate?_lannotroRefNo=" + refNo, new() { ["DeleteKeys"] = shipment.ToString() });
             Assert.Equal(120m, Balance(line));
