@@ -111,6 +111,13 @@ namespace LANNOTRO.Tests
             object shipment = AppFactory.Scalar("SELECT Shipment_Id " + shipments, ("@r", refNo));
             await Post(client, "/Trade/ShipmentBatchUpdate?_lannotroRefNo=" + refNo, new() { ["DeleteKeys"] = shipment.ToString() });
             Assert.Equal(120m, Balance(line));
+
+            // The other shipment can still be deleted once its line has been moved to another port.
+            object other = AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo));
+            object otherLine = AppFactory.Scalar("SELECT Trade_Flow_Detail_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE Shipment_Id = @s", ("@s", other));
+            await client.PutAsync("/TradeFlow/UpdateTradeFlowDetail", new FormUrlEncodedContent(new Dictionary<string, string> { ["key"] = otherLine.ToString(), ["values"] = Line(flow, 1, 50) }));
+            await Post(client, "/Trade/ShipmentBatchUpdate?_lannotroRefNo=" + refNo, new() { ["DeleteKeys"] = other.ToString() });
+            Assert.Null(AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = @r", ("@r", refNo)));
         }
 
         [Fact]
