@@ -71,7 +71,7 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
 
         /// <summary>Adds a line as the grid's add row posts it (income or cost batch action).</summary>
         private static async Task<string> AddLine(HttpClient client, string refNo, string incomeOrCost, string entity, decimal amount, string text,
-            string interCompany = "", string date = "2026-11-02")
+            string interCompany = "", string date = "2026-11-02", string currency = "USD")
         {
             var fields = new Dictionary<string, string>
             {
@@ -81,7 +81,7 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
                 ["Insert[0].PNL_Account_code"] = "ACT-4100",
                 ["Insert[0].Invoice_Date"] = date,
                 ["Insert[0].Due_Date"] = "2026-12-31",
-                ["Insert[0].Currency_Id"] = AppFactory.Scalar("SELECT MIN(Currency_Id) FROM LANNOTRO_tbl_Currency_M WHERE Currency_Name = 'USD'").ToString(),
+                ["Insert[0].Currency_Id"] = AppFactory.Scalar("SELECT MIN(Currency_Id) FROM LANNOTRO_tbl_Currency_M WHERE Currency_Name = @c", ("@c", currency)).ToString(),
                 ["Insert[0].PC_Id"] = AppFactory.Scalar("SELECT PC_Id FROM LANNOTRO_tbl_Profit_Center_M WHERE PC_Name = 'ACTPC'").ToString(),
                 ["Insert[0].Journal_Type"] = "1",
                 ["Insert[0].InterComp_Entity_Id"] = interCompany,
@@ -257,7 +257,7 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             Setup();
             var client = await SignedIn("t_acc_sap");
             await AddLine(client, "ACT-SAP", "I", "ACTS1", 500m, "sap sale", "ACTE1");
-            await AddLine(client, "ACT-SAP", "I", "ACTS1", 700m, "sap sale two", "ACTE1");
+            await AddLine(client, "ACT-SAP", "I", "ACTS1", 700m, "sap sale two", "ACTE1", currency: "EUR");
             await AddLine(client, "ACT-SAP", "I", "ACTE1", 50m, "sun line", "ACTS1");
             var sap = Ids("ACT-SAP", "Booking_Entity_Id = 'ACTS1'");
 
@@ -279,6 +279,7 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             var docs = ids.Select(id => AppFactory.Scalar("SELECT Business_Doc_No FROM LANNOTRO_tbl_Trades_Accounting_T WHERE Accounting_Id = @id", ("@id", id)) as string).ToList();
             Assert.All(docs, d => Assert.Equal("Pending", AppFactory.Scalar("SELECT Status FROM LANNOTRO_tbl_SAP_Posting_Records WHERE Business_Doc_Id = @d", ("@d", d))));
             Assert.Contains("ACT-4100", AppFactory.Scalar("SELECT SAP_Request FROM LANNOTRO_tbl_SAP_Posting_Records WHERE Business_Doc_Id = @d", ("@d", docs[0])) as string);
+            Assert.Contains("<DocumentCurrency>EUR</DocumentCurrency>", AppFactory.Scalar("SELECT SAP_Request FROM LANNOTRO_tbl_SAP_Posting_Records WHERE Business_Doc_Id = @d", ("@d", docs[1])) as string);
             Assert.Equal(3, Convert.ToInt32(Status(ids[0])));                       // sent, waiting for SAP
 
             await AnswerAsSap(client, docs[0], "SUCCESS", "5100009001");
