@@ -147,7 +147,7 @@ INSERT INTO SEC_tbl_Field_Level_Access_Mapping (Role_ID, ManipulateOrigination, 
        CanSettle, CanActivate, CanPost, Dr_Cr_Note, CanInvoice, CanContract, CanInvoiceFinalize, Added_By, Added_DateTime)
 VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 'admin', NOW());
 
--- core screens (issue 4): the goods, ports and desks that the trade flow screen's dropdowns list
+-- core screens: the goods, ports and desks that the trade flow screen's dropdowns list
 -- (Lookup/GetGoods, GetPorts, GetDesks).
 INSERT INTO LANNOTRO_tbl_Goods_M (Goods_Id, Goods_Name, Goods_Desc, Sun_Code, IsActive, Added_By, Added_DateTime, IsDeleted, SAP_Code) VALUES
 (1, 'Sugar', 'Raw sugar', 'SUG', 1, 'admin', NOW(), 0, 'SUG'),
@@ -161,13 +161,13 @@ INSERT INTO LANNOTRO_tbl_Desk_M (Desk_Id, Desk_Name, Country_Id, Goods_Id, IsAct
 (1, 'Sugar Desk', 1, 1, 1, 'admin', NOW(), 0),
 (2, 'Vegoil Desk', 1, 2, 1, 'admin', NOW(), 0);
 
--- masters2 (issue 5): the global BUs that the regional BU screen lists, and the months of the TDS
+-- masters: the global BUs that the regional BU screen lists, and the months of the TDS
 -- rate screen (also seeded by the treasury section; each row once).
 INSERT INTO LANNOTRO_tbl_Global_BU_M (Global_BU_Id, Global_BU_Name, Added_By, Added_DateTime)
 SELECT v.Id, v.Name, 'admin', NOW() FROM (SELECT 1 AS Id, 'Asia' AS Name UNION ALL SELECT 2, 'Europe' UNION ALL SELECT 3, 'Americas') v
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Global_BU_M g WHERE g.Global_BU_Id = v.Id);
 
--- treasury (issue 10): the interest modes the deposit screen lists, the currencies that the
+-- treasury: the interest modes the deposit screen lists, the currencies that the
 -- treasury screens and the fx rate template list (USD is the fx rates' document currency), and
 -- the option security types the option data screen lists. Added only when not there already.
 INSERT INTO LANNOTRO_tbl_Mode_Of_Interest_H (Mode_Interest_Name, IsActive)
@@ -192,13 +192,13 @@ SELECT v.Id, v.Name FROM (SELECT 1 AS Id, 'January' AS Name UNION ALL SELECT 2, 
        UNION ALL SELECT 11, 'November' UNION ALL SELECT 12, 'December') v
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Month_H m WHERE m.Month_Id = v.Id);
 
--- Bloomberg (issue 11): the months and years that the Bloomberg screen's filters list.
+-- Bloomberg: the months and years that the Bloomberg screen's filters list.
 INSERT IGNORE INTO LANNOTRO_tbl_Month_H (Month_Id, Month_Name) VALUES
 (1, 'January'), (2, 'February'), (3, 'March'), (4, 'April'), (5, 'May'), (6, 'June'),
 (7, 'July'), (8, 'August'), (9, 'September'), (10, 'October'), (11, 'November'), (12, 'December');
 INSERT IGNORE INTO LANNOTRO_tbl_Year_H (Year_Id, Year_Name) VALUES (1, 2024), (2, 2025), (3, 2026), (4, 2027), (5, 2028);
 
--- parties (issue 6): counterparty roles (2, 3 and 4 are the bank roles that DropDownModel.GetBanks
+-- parties: counterparty roles (2, 3 and 4 are the bank roles that DropDownModel.GetBanks
 -- lists), bank types, and the counters that number new banks (CFSBANK...), counterparties and legal entities.
 INSERT INTO LANNOTRO_tbl_Counter_Party_Role_H (CP_Role_Id, CP_Role_Name, Transaction_Type_Id, Added_By, Added_DateTime, IsActive) VALUES
 (1, 'Customer', 1, 'admin', NOW(), 1),
@@ -215,7 +215,7 @@ INSERT INTO LANNOTRO_tbl_Company_Counterparty_Counter (Entity, Counter) VALUES
 ('Counterparty', 1),
 ('Company', 1);
 
--- contracts (issue 9): the document types that the trade, customer/bank and guarantee document
+-- contracts: the document types that the trade, customer/bank and guarantee document
 -- screens list.
 INSERT INTO LANNOTRO_tbl_Trades_Document_Type_H (Document_Type_Id, Document_Type_Name, DocumentSource, Added_By, Added_DateTime, IsActive) VALUES
 (1, 'Bill of Lading', NULL, 'admin', NOW(), 1),
@@ -228,7 +228,7 @@ INSERT INTO LANNOTRO_tbl_Trades_Document_Type_H (Document_Type_Id, Document_Type
 INSERT INTO LANNOTRO_tbl_Country_M (Country_Id, Continent_Id, Country_Name, IsActive, IsDeleted, SunISOCode, HasFullAccess, OperationEmail, AccountingEmail, SAP_ISO_Code, Added_By, Added_DateTime) VALUES
 (1023, 3, 'Head Office', 1, 0, 'SG', 1, 'operations@lannotro.local', 'accounting@lannotro.local', 'SG', 'admin', NOW());
 
--- trade (issue 7): the trade statuses the trade procedures set (1 open, 2 signed off, 3 settled,
+-- trade: the trade statuses the trade procedures set (1 open, 2 signed off, 3 settled,
 -- 4 finalized), the transaction types and investor bank roles the trade form lists, and the days a
 -- trade date may lie back (Message.TradeDateValidation). Added only when not there already.
 INSERT IGNORE INTO LANNOTRO_tbl_Trade_Status_H (Trade_Status_Id, Trade_Status_Name) VALUES
@@ -241,7 +241,7 @@ INSERT INTO LANNOTRO_tbl_Number_Days_H (Description, Days)
 SELECT 'TradeDateValidation', 30 FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM LANNOTRO_tbl_Number_Days_H n WHERE n.Description = 'TradeDateValidation');
 
--- accounting (issue 8): the statuses of an accounting line (publish status 1 not posted, 2 posted,
+-- accounting: the statuses of an accounting line (publish status 1 not posted, 2 posted,
 -- 4 posted reversal, as TradeModel.IsPosted and UpdateSAPResponse read them), the SUN journal types
 -- and the SAP document types that the accounting grids offer and SAPPost sends.
 INSERT IGNORE INTO LANNOTRO_tbl_Account_Status_H (Account_Status_Id, Account_Status_Name, Added_By, Added_DateTime, IsActive) VALUES

@@ -1,4 +1,4 @@
--- Trade accounting and posting (issue 8): the income and cost lines of a trade with their
+-- Trade accounting and posting: the income and cost lines of a trade with their
 -- balance-sheet lines, the P&L and consolidated balance sheet by booking entity, manual journal
 -- posting and its reversal, and the data the SAP and SUN postings read. Parameter order is that of
 -- the LANNOTRO_DB_Entities function imports (the EF4 stand-in binds by position); result columns are

@@ -1,4 +1,4 @@
--- Bloomberg trades and their SAP posting (issue 11).
+-- Bloomberg trades and their SAP posting.
 -- Parameter names are those of the LANNOTRO_DB_Entities function imports; result columns are
 -- those of their *_Result / Bloomberg classes. Columns are always qualified.
 --

@@ -1,4 +1,4 @@
--- Parties procedures: counterparties and legal entities (issue 6).
+-- Parties procedures: counterparties and legal entities.
 -- Parameter names and order are those of the LANNOTRO_DB_Entities function imports and of
 -- CounterPartyRepository's EXEC; result columns are those of the *_Result classes.
 

@@ -1,4 +1,4 @@
--- Reports (issue 12): the procedures of the data-backed reports. Parameter names are those of the
+-- Reports: the procedures of the data-backed reports. Parameter names are those of the
 -- LANNOTRO_DB_Entities function imports and the report data sets' TableAdapters; result columns are
 -- those of the *_Result classes and the data set tables. A list filter is a comma-separated list of
 -- ids (as the controllers join them); NULL or '' means no filter. Trades are those the user may see

@@ -1,4 +1,4 @@
--- Trade screen (issue 7): origination, trade operations, lookups, distribution, shipments,
+-- Trade screen: origination, trade operations, lookups, distribution, shipments,
 -- shipment strings and the view-trade origination. Parameter order is that of the
 -- LANNOTRO_DB_Entities function imports (the EF4 stand-in binds by position); result columns are
 -- those of the *_Result classes. Columns are always qualified, since a parameter of the same name

@@ -1782,7 +1782,7 @@ namespace LANNOTRO.Models
 
         #endregion Deal
 
-        #region Trade (issue 7)
+        #region Trade
         /// <summary>
         /// Risk issuers are the active counterparties of the trade form's risk-issuer combo.
         /// </summary>
@@ -1868,7 +1868,7 @@ namespace LANNOTRO.Models
             }
         }
         #endregion 
-        #region Contract string, invoice and debit/credit note lookups (issue 9)
+        #region Contract string, invoice and debit/credit note lookups
         /// <summary>
         /// The active payment instructions (banks) of the selling entity, the default first.
         /// </summary>
