@@ -7,7 +7,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// Issue 8: a trade's accounting lines (income, cost, their balance-sheet lines, P&amp;L), manual
+    /// A trade's accounting lines (income, cost, their balance-sheet lines, P&amp;L), manual
     /// journal posting and its reversal, posting to SAP (with SAP's answer) and to SUN, the trade
     /// accounting page, the View Trade page's accounts and the bulk posting pages, each run as their
     /// pages run them. Trades ACT-*, legal entities ACTE1 (SUN) and ACTS1 (SAP), the accounts ACT-* and

@@ -6,7 +6,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// Issue 11: the Bloomberg trade file, correcting its trades, posting them to SAP and reversing,
+    /// The Bloomberg trade file, correcting its trades, posting them to SAP and reversing,
     /// and SAP's answer, each run through the program as its page runs it. Tickets 77xxxx, the legal
     /// entity BBGCO and the profit centre BBGPC belong to these tests.
     /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// Issue 9: contract strings and what is made from them (contracts, invoices, debit/credit
+    /// Contract strings and what is made from them (contracts, invoices, debit/credit
     /// notes, certificate, report, mailed invoice PDFs, Excel upload) and the document screens, each
     /// run through the program as its page runs it. Every row these tests make carries "CS".
     /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The ASP.NET Core screens of issue 4: open trades on the home page, trade flows, the country
+    /// The ASP.NET Core screens: open trades on the home page, trade flows, the country
     /// master and the lookups, each run through the program as its page runs it.
     /// </summary>
     // The trade flow screen numbers flows from the highest number so far: one class makes flows at a time.

@@ -4,7 +4,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The master screens of issue 5, jobs 7-15 (regional BU, PGU and its strategies, PNL account,
+    /// The master screens (regional BU, PGU and its strategies, PNL account,
     /// strategy code, trade strategy and sub-strategy, TDS rate, old PC / new PGU mapping, Bloomberg
     /// strategy), each run as its page runs it: the grid partial is fetched, and its forms post to
     /// the add, edit and delete actions, whose answer is the grid again with the controller's message.

@@ -7,8 +7,8 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The master screens of issue 5 (currency, desk, port, goods, attribute, entity attribute and
-    /// contract, logo upload, user manual, page not found) and issue 3's instrument master, each run
+    /// The master screens (currency, desk, port, goods, attribute, entity attribute and
+    /// contract, logo upload, user manual, page not found) and the instrument master, each run
     /// through the program as its page runs it.
     /// </summary>
     public class MastersTests : IClassFixture<AppFactory>

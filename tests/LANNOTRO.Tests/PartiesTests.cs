@@ -6,7 +6,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The screens of issue 6: counterparties, legal entities, contracts, bank payment and payment
+    /// The party screens: counterparties, legal entities, contracts, bank payment and payment
     /// instructions, users, roles and access control, each run through the program as its page runs it.
     /// </summary>
     public class PartiesTests : IClassFixture<AppFactory>

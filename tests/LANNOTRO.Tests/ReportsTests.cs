@@ -6,7 +6,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The reports of issue 12, run through the program as their pages run them, over trades, invoices and
+    /// The reports, run through the program as their pages run them, over trades, invoices and
     /// accounting rows of their own (names prefixed RPT).
     /// </summary>
     public class ReportsTests : IClassFixture<AppFactory>

@@ -5,7 +5,7 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The trade screen of issue 7 (TradeController), run through the program as Trade/Index and its
+    /// The trade screen (TradeController), run through the program as Trade/Index and its
     /// partials call it: open a trade, save an origination, trade operations, lookups, distribution
     /// and shipments. Each test makes its own trade flow on the Trade Flow screen, and its trades.
     /// </summary>

@@ -6,8 +6,8 @@ using Xunit;
 namespace LANNOTRO.Tests
 {
     /// <summary>
-    /// The treasury screens of issue 10 (deposits, discounts, hedging, data submitted to accounting,
-    /// INTRAS, MTM, MTM data, options and their editing) and the fx rate maintenance of issue 4, each
+    /// The treasury screens (deposits, discounts, hedging, data submitted to accounting,
+    /// INTRAS, MTM, MTM data, options and their editing) and the fx rate maintenance, each
     /// run through the program as its page calls it. The files are those of Samples/.
     /// </summary>
     public class TreasuryTests : IClassFixture<AppFactory>
