@@ -49,7 +49,7 @@ namespace LANNOTRO.Controllers
                 var result = BloombergModel.CheckThirdPartyCP(TicketNo);
                 var list = BloombergModel.GetBloombergPostingData(Convert.ToString(TicketNo), Entity);
                 // These currency updates run before the override record is read below. The record
-                // fetched at step 62 therefore reflects any update made here.
+                // fetched below therefore reflects any update made here.
                 if (result == "Y" &&
                        list.SecurityTypeId == "DF" && Entity == "CAT")
                 {
