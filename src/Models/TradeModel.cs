@@ -1165,10 +1165,10 @@ namespace LANNOTRO.Models
         {
             using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
             {
-                var abc = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(a => a.Accounting_Id == AccountingId).FirstOrDefault();
-                if (abc.IsAdditionalCost != true && abc.Booking_Entity_Id != "L2" && abc.Booking_Entity_Id != "L1")
+                var accounting = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(a => a.Accounting_Id == AccountingId).FirstOrDefault();
+                if (accounting.IsAdditionalCost != true && accounting.Booking_Entity_Id != "L2" && accounting.Booking_Entity_Id != "L1")
                 {
-                    if ((abc.Income_Or_Cost == "I" && abc.Journal_Type == 19) || (abc.Income_Or_Cost == "C" && abc.Journal_Type == 17))
+                    if ((accounting.Income_Or_Cost == "I" && accounting.Journal_Type == 19) || (accounting.Income_Or_Cost == "C" && accounting.Journal_Type == 17))
                     {
                         return true;
                     }
@@ -1548,11 +1548,11 @@ namespace LANNOTRO.Models
         {
             using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
             {
-                var abc = (from pnl in dbo.LANNOTRO_tbl_Company_PNL_Mapping
+                var pnlAccount = (from pnl in dbo.LANNOTRO_tbl_Company_PNL_Mapping
                            join pnlacc in dbo.LANNOTRO_tbl_PNL_Account_M
                            on pnl.PNL_Account_Id equals pnlacc.PNL_Account_Id
                            select pnlacc).FirstOrDefault();
-                return abc.PNL_Account_Id;
+                return pnlAccount.PNL_Account_Id;
             }
         }
 
@@ -1560,11 +1560,11 @@ namespace LANNOTRO.Models
         {
             using (LANNOTRO_DB_Entities dbo = new LANNOTRO_DB_Entities())
             {
-                var abc = (from pnl in dbo.LANNOTRO_tbl_Company_PNL_Mapping
+                var pnlAccount = (from pnl in dbo.LANNOTRO_tbl_Company_PNL_Mapping
                            join pnlacc in dbo.LANNOTRO_tbl_PNL_Account_M
                            on pnl.PNL_Account_Id equals pnlacc.PNL_Account_Id
                            select pnlacc).FirstOrDefault();
-                return abc.PNL_Account_No;
+                return pnlAccount.PNL_Account_No;
             }
         }
 
@@ -2044,12 +2044,12 @@ namespace LANNOTRO.Models
                     var accountings = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.SourceId == id && w.Assignment_No == lannotroRefNo && w.Journal_Type == documentTypeCode && (w.Publish_Status_Id == 1) && w.Booking_Entity_Id == entityId).ToList();
                     if (accountings.Count() != 0 && !isReverse)
                     {
-                        foreach (var abc in accountings)
+                        foreach (var accounting in accountings)
                         {
-                            abc.Business_Doc_No = businessDocCode;
-                            abc.Publish_Status_Id = 3;
-                            abc.Updated_By = DropDownModel.GetUserName();
-                            abc.Updated_DateTime = DateTime.Now;
+                            accounting.Business_Doc_No = businessDocCode;
+                            accounting.Publish_Status_Id = 3;
+                            accounting.Updated_By = DropDownModel.GetUserName();
+                            accounting.Updated_DateTime = DateTime.Now;
                         }
 
                         foreach (var accId in accountings.Select(w => w.Accounting_Id).Distinct().ToList())
@@ -2066,7 +2066,7 @@ namespace LANNOTRO.Models
                     }
                     else
                     {
-                        LANNOTRO_tbl_Trades_Accounting_T abc = new LANNOTRO_tbl_Trades_Accounting_T();
+                        LANNOTRO_tbl_Trades_Accounting_T accounting = new LANNOTRO_tbl_Trades_Accounting_T();
                         LANNOTRO_tbl_Trades_Accounting_BS_T acc1 = new LANNOTRO_tbl_Trades_Accounting_BS_T();
 
                         // For a reversal, the entry is found through the JV number of the given
@@ -2075,21 +2075,21 @@ namespace LANNOTRO.Models
                         if (isReverse)
                         {
                             var jvNo = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.Accounting_Id == id && w.Assignment_No == lannotroRefNo).Select(w => w.JV_No).FirstOrDefault();
-                            abc = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.JV_No == jvNo && w.Assignment_No == lannotroRefNo).FirstOrDefault();
+                            accounting = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.JV_No == jvNo && w.Assignment_No == lannotroRefNo).FirstOrDefault();
                             acc1 = dbo.LANNOTRO_tbl_Trades_Accounting_BS_T.Where(w => w.JV_No == jvNo && w.Assignment_No == lannotroRefNo).FirstOrDefault();
                         }
                         else
                         {
-                            abc = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.Accounting_Id == id && w.Assignment_No == lannotroRefNo).FirstOrDefault();
+                            accounting = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.Accounting_Id == id && w.Assignment_No == lannotroRefNo).FirstOrDefault();
                             acc1 = dbo.LANNOTRO_tbl_Trades_Accounting_BS_T.Where(w => w.Accounting_Id == id && w.Assignment_No == lannotroRefNo).FirstOrDefault();
                         }
 
-                        if (abc != null)
+                        if (accounting != null)
                         {
-                            abc.Business_Doc_No = businessDocCode;
-                            abc.Publish_Status_Id = 3;
-                            abc.Updated_By = DropDownModel.GetUserName();
-                            abc.Updated_DateTime = DateTime.Now;
+                            accounting.Business_Doc_No = businessDocCode;
+                            accounting.Publish_Status_Id = 3;
+                            accounting.Updated_By = DropDownModel.GetUserName();
+                            accounting.Updated_DateTime = DateTime.Now;
                         }
 
                         if (acc1 != null)
@@ -2286,8 +2286,8 @@ namespace LANNOTRO.Models
                     // selected entry gets the manual journal number, so entries that were not
                     // selected can be included too.
                     List<DateTime> tradeDates = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => AccountIds.Contains(w.Accounting_Id)).Select(w => w.Invoice_Date).ToList();
-                    var abc = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.Assignment_No == lannotroRefNo && w.Booking_Entity_Id == entityId && tradeDates.Contains(w.Invoice_Date)).ToList();
-                    foreach (var a in abc)
+                    var accountings = dbo.LANNOTRO_tbl_Trades_Accounting_T.Where(w => w.Assignment_No == lannotroRefNo && w.Booking_Entity_Id == entityId && tradeDates.Contains(w.Invoice_Date)).ToList();
+                    foreach (var a in accountings)
                     {
                         // A manual journal is marked posted (status 2) right away, with no ERP
                         // round trip. Reversed balance-sheet rows are still logged as not
