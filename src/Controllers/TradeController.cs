@@ -27,7 +27,7 @@ namespace LANNOTRO.Controllers
             Session["SFMNO"] = LANNOTRORefNo;
             ViewData["CurrentRef"] = LANNOTRORefNo;
 
-            int tradeFormId = 7;
+            int tradeFormId = (int)MenuModel.Form.Trade;
             SetOriginationModuleAccess(tradeFormId);
 
             #region Bloomberg Rule LANNOTRO CR 2
