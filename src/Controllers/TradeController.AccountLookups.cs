@@ -442,7 +442,7 @@ namespace LANNOTRO.Controllers
 
             // The third argument is always zero in every intercompany list, and goodsId is read
             // but not used, so results vary only by reference and company.
-            IEnumerable<LegalEntityModel> objResult = DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0));
+            IEnumerable<LegalEntityModel> objResult = DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0);
             return PartialView(objResult);
         }
         #endregion
@@ -458,7 +458,7 @@ namespace LANNOTRO.Controllers
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
                 Request.Params["CompanyID"] : null;
 
-            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0)));
+            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0));
         }
         #endregion
 
@@ -473,7 +473,7 @@ namespace LANNOTRO.Controllers
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
                 Request.Params["CompanyID"] : null;
 
-            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0)));
+            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0));
         }
         #endregion
 
@@ -482,7 +482,7 @@ namespace LANNOTRO.Controllers
         {
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
                 Request.Params["CompanyID"] : null;
-            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0)));
+            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0));
         }
 
         #endregion
@@ -498,7 +498,7 @@ namespace LANNOTRO.Controllers
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
              Request.Params["CompanyID"] : null;
 
-            IEnumerable<LegalEntityModel> objResult = DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0));
+            IEnumerable<LegalEntityModel> objResult = DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0);
             return PartialView(objResult);
         }
         #endregion
@@ -514,7 +514,7 @@ namespace LANNOTRO.Controllers
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
                 Request.Params["CompanyID"] : null;
 
-            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0)));
+            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0));
         }
         #endregion
 
@@ -524,7 +524,7 @@ namespace LANNOTRO.Controllers
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
                 Request.Params["CompanyID"] : null;
 
-            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0)));
+            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0));
         }
 
         #endregion
@@ -535,7 +535,7 @@ namespace LANNOTRO.Controllers
             string CompanyID = Request.Params["CompanyID"] != null && Request.Params["CompanyID"] != "" ?
                  Request.Params["CompanyID"] : null;
 
-            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, Convert.ToInt32(0)));
+            return PartialView(DropDownModel.GetInterCompanyEntity(lannotroRefNo, CompanyID, 0));
         }
 
         #endregion
