@@ -218,7 +218,8 @@ namespace LANNOTRO.Tests
         [Fact]
         public async Task PaymentInstructionsKeepOneDefaultPerCompanyAndCurrency()
         {
-            string company = Id("SELECT MIN(Company_Id) FROM LANNOTRO_tbl_Company_M WHERE IsActive = 1 AND IsDeleted = 0");
+            string company = "PTYPI";
+            AppFactory.Execute("INSERT IGNORE INTO LANNOTRO_tbl_Company_M (Company_Id, Company_Name, Country_Id, IsActive, IsDeleted) VALUES (@c, 'Payment instruction entity', 1, 1, 0)", ("@c", company));
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Payment_Instructions WHERE Company_Id = @c AND Currency_Id = 1", ("@c", company));
             var client = await Admin("t_pty_pi");
             Assert.Contains("GetPaymentInstructions", await client.GetStringAsync("/PaymentInstruction/Index"));
