@@ -33,6 +33,17 @@ namespace LANNOTRO.Controllers
         }
 
         /// <summary>
+        /// Whether the signed-in user has full access, read once a session into
+        /// Session["HasFullAccess"], the key the screens' Index actions fill and read.
+        /// </summary>
+        protected bool UserHasFullAccess()
+        {
+            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
+                Session[SessionUtilities.HAS_FULL_ACCESS] = Models.MenuModel.HasFullAccess();
+            return (bool)Session[SessionUtilities.HAS_FULL_ACCESS];
+        }
+
+        /// <summary>
         /// The MVC 5 code takes the controller name as RouteData.Values.First(); put "controller"
         /// first so that it still is.
         /// </summary>

@@ -10,11 +10,7 @@ namespace LANNOTRO.Controllers
     {
         public ActionResult FxJVSGVegoilPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -61,11 +57,7 @@ namespace LANNOTRO.Controllers
          }
         public ActionResult FxOptionPosting(string Strategy, string Currency, string maturityDate, string Entity, FormCollection frm)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -77,11 +69,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -121,11 +109,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityPosting(string Strategy, string Currency, string maturityDate, string Entity, FormCollection frm)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -137,11 +121,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }

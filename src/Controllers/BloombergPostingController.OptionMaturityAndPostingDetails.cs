@@ -56,11 +56,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityMaturityPosting(string Strategy, string Currency, string maturityDate, string Entity, FormCollection frm)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -83,11 +79,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOptionOpportunityMaturityPostingPartial(string Strategy, string Currency, string maturityDate, string Entity)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }

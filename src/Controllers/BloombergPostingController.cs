@@ -48,11 +48,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxOpportunityPostingPartial(string Strategy, string Currency, string maturityDate,string Entity)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -94,11 +90,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxDirectionalPosting(string Strategy, string Currency, string maturityDate,string Entity, FormCollection frm)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -110,11 +102,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxDirectionalPostingPartial(string Strategy, string Currency, string maturityDate,string Entity)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -157,11 +145,7 @@ namespace LANNOTRO.Controllers
         }
         public ActionResult FxJVSGVegoilPosting(string Strategy, string Currency, string maturityDate,string Entity, FormCollection frm)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }

@@ -123,12 +123,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteGoods([ModelBinder(typeof(DevExpressEditorsBinder))] GoodsModel model)
         {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess();
-            }
-
-            if (!(bool)Session["HasFullAccess"])
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }

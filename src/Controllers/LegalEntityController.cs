@@ -105,15 +105,6 @@ namespace LANNOTRO.Controllers
             return PartialView("LegalEntityPartial", LegalEntityModel.GetLegalEntity());
         }
 
-        private bool UserHasFullAccess()
-        {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess(string.Empty);
-            }
-            return (bool)Session["HasFullAccess"];
-        }
-
         #region Update Legal Entity
 
         /// <summary>

@@ -36,19 +36,10 @@ namespace LANNOTRO.Controllers
             return PartialView("PNLAccounts", PNLAccountModel.GetPNLAccounts());
         }
 
-        private bool HasFullAccess()
-        {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess(string.Empty);
-            }
-            return (bool)Session["HasFullAccess"];
-        }
-
         [HttpPost]
         public ActionResult CreatePNLAccount([ModelBinder(typeof(DevExpressEditorsBinder))] PNLAccountModel model)
         {
-            if (!HasFullAccess())
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -85,7 +76,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdatePNLAccount([ModelBinder(typeof(DevExpressEditorsBinder))] PNLAccountModel model)
         {
-            if (!HasFullAccess())
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }
@@ -126,7 +117,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeletePNLAccount([ModelBinder(typeof(DevExpressEditorsBinder))] PNLAccountModel model)
         {
-            if (!HasFullAccess())
+            if (!UserHasFullAccess())
             {
                 return RedirectToAction("Index", "Home");
             }

@@ -36,9 +36,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreatePaymentInstructions([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] LANNOTRO.Models.LANNOTRO_tbl_Payment_Instructions model)
         {
-            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
-                Session[SessionUtilities.HAS_FULL_ACCESS] = MenuModel.HasFullAccess(SessionUtilities.INSTANCE.BreadCrumbInfo);
-            if (!(bool)Session[SessionUtilities.HAS_FULL_ACCESS])
+            if (!UserHasFullAccess())
                 return RedirectToAction("Index", "Home");
             try
             {
@@ -72,9 +70,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdatePaymentInstructions([ModelBinder(typeof(DevExpress.Web.Mvc.DevExpressEditorsBinder))] LANNOTRO.Models.LANNOTRO_tbl_Payment_Instructions model)
         {
-            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
-                Session[SessionUtilities.HAS_FULL_ACCESS] = MenuModel.HasFullAccess(SessionUtilities.INSTANCE.BreadCrumbInfo);
-            if (!(bool)Session[SessionUtilities.HAS_FULL_ACCESS])
+            if (!UserHasFullAccess())
                 return RedirectToAction("Index", "Home");
             try
             {

@@ -160,15 +160,6 @@ namespace LANNOTRO.Controllers
             }
             return PartialView("GetPorts", PortModel.GetPorts());
         }
-        private bool UserHasFullAccess()
-        {
-            if (Session["HasFullAccess"] == null)
-            {
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            }
-            return (bool)Session["HasFullAccess"];
-        }
-
         public void BindComboBox()
         {
             ViewData["DisplayCountries"] = DropDownModel.GetDisplayCountries();

@@ -141,12 +141,5 @@ namespace LANNOTRO.Controllers
         {
             ViewData["DisplayGlobalBU"] = DropDownModel.GetGlobalBU();
         }
-
-        private bool UserHasFullAccess()
-        {
-            if (Session[SessionUtilities.HAS_FULL_ACCESS] == null)
-                Session[SessionUtilities.HAS_FULL_ACCESS] = MenuModel.HasFullAccess(SessionUtilities.INSTANCE.BreadCrumbInfo);
-            return (bool)Session[SessionUtilities.HAS_FULL_ACCESS];
-        }
     }
 }

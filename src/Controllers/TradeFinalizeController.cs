@@ -78,11 +78,8 @@ namespace LANNOTRO.Controllers
         {
             try
             {
-                if (Session["HasFullAccess"] == null)
-                    Session["HasFullAccess"] = MenuModel.HasFullAccess();
-
                 LANNOTRO_tbl_Form_Module_Role_Mapping objFormModule = MenuModel.GetFormModuleUserAccess(187, "Form");
-                if (!((bool)Session["HasFullAccess"]) || objFormModule == null || objFormModule.ReadFlag != true)
+                if (!UserHasFullAccess() || objFormModule == null || objFormModule.ReadFlag != true)
                     return RedirectToAction("Index", "Home");
 
                 if (TradeFinalizeModel.FinalizeTradeData(CFS_Ref_No) == 0)

@@ -47,7 +47,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreateStrategy([ModelBinder(typeof(DevExpressEditorsBinder))] TradeStrategyModel model)
         {
-            if (!CheckFullAccess()) { return RedirectToAction("Index", "Home"); }
+            if (!UserHasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 if (ModelState.IsValid)
@@ -87,7 +87,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateStrategy([ModelBinder(typeof(DevExpressEditorsBinder))] TradeStrategyModel model)
         {
-            if (!CheckFullAccess()) { return RedirectToAction("Index", "Home"); }
+            if (!UserHasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 if (ModelState.IsValid)
@@ -127,7 +127,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteStrategy([ModelBinder(typeof(DevExpressEditorsBinder))] TradeStrategyModel model)
         {
-            if (!CheckFullAccess()) { return RedirectToAction("Index", "Home"); }
+            if (!UserHasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 string StrategyName = string.Empty;
@@ -160,12 +160,6 @@ namespace LANNOTRO.Controllers
         {
             ViewData["DisplayStrategyCode"] = DropDownModel.GetDisplayStrategyCode();
             ViewData["EditStrategyCode"] = DropDownModel.GetStrategyCode();
-        }
-
-        private bool CheckFullAccess()
-        {
-            if (Session["HasFullAccess"] == null) { Session["HasFullAccess"] = MenuModel.HasFullAccess(""); }
-            return Convert.ToBoolean(Session["HasFullAccess"]);
         }
         #endregion
     }

@@ -46,7 +46,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult CreateStrategySubType([ModelBinder(typeof(DevExpressEditorsBinder))] TradeSubStrategyModel model)
         {
-            if (!HasFullAccess()) { return RedirectToAction("Index", "Home"); }
+            if (!UserHasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 if (ModelState.IsValid)
@@ -86,7 +86,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateStrategySubType([ModelBinder(typeof(DevExpressEditorsBinder))] TradeSubStrategyModel model)
         {
-            if (!HasFullAccess()) { return RedirectToAction("Index", "Home"); }
+            if (!UserHasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 if (ModelState.IsValid)
@@ -126,7 +126,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult DeleteStrategySubType([ModelBinder(typeof(DevExpressEditorsBinder))] TradeSubStrategyModel model)
         {
-            if (!HasFullAccess()) { return RedirectToAction("Index", "Home"); }
+            if (!UserHasFullAccess()) { return RedirectToAction("Index", "Home"); }
             try
             {
                 string StrategySubTypeName = string.Empty;
@@ -159,12 +159,6 @@ namespace LANNOTRO.Controllers
         {
             ViewData["EditStrategies"] = DropDownModel.GetStrategyTypes();
             ViewData["DisplayStrategies"] = DropDownModel.GetAllStrategyTypes();
-        }
-
-        private bool HasFullAccess()
-        {
-            if (Session["HasFullAccess"] == null) { Session["HasFullAccess"] = MenuModel.HasFullAccess(""); }
-            return Convert.ToBoolean(Session["HasFullAccess"]);
         }
         #endregion
     }

@@ -61,7 +61,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult MapUserToRole([ModelBinder(typeof(DevExpressEditorsBinder))] UserRoleMapModel model, string userId, string hdnRoleIds)
         {
-            if (!HasFullAccess())
+            if (!UserHasFullAccess())
                 return RedirectToAction("Index", "Home");
             try
             {
@@ -136,7 +136,7 @@ namespace LANNOTRO.Controllers
         [AcceptVerbs("POST")]
         public ActionResult CreateUser([ModelBinder(typeof(DevExpressEditorsBinder))] UserModel model, string countries,int CountryId)
         {
-            if (!HasFullAccess())
+            if (!UserHasFullAccess())
                 return RedirectToAction("Index", "Home");
             try
             {
@@ -193,7 +193,7 @@ namespace LANNOTRO.Controllers
         [HttpPost]
         public ActionResult UpdateUser([ModelBinder(typeof(DevExpressEditorsBinder))] UserModel model, string countries, string userId,int CountryId)
         {
-            if (!HasFullAccess())
+            if (!UserHasFullAccess())
                 return RedirectToAction("Index", "Home");
             try
             {
@@ -273,13 +273,6 @@ namespace LANNOTRO.Controllers
             return PartialView("Users", UserModel.GetUsers());
         }
         #endregion
-        private bool HasFullAccess()
-        {
-            if (Session["HasFullAccess"] == null)
-                Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-            return (bool)Session["HasFullAccess"];
-        }
-
         public void BindCombo()
         {
             ViewData["RoleName"] = DropDownModel.GetRoles();

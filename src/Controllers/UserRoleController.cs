@@ -346,11 +346,7 @@ namespace LANNOTRO.Controllers
             try
             {
                 Session["form_Id"] = null;
-                if (Session["HasFullAccess"] == null)
-                {
-                    Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-                }
-                if (updateValues != null && (bool)Session["HasFullAccess"])
+                if (updateValues != null && UserHasFullAccess())
                 {
                     foreach (var model in updateValues.Update)
                     {
@@ -372,11 +368,7 @@ namespace LANNOTRO.Controllers
             {
                 AccessLevel accessLevel = AccessLevel.Form;
                 Session["form_Id"] = null;
-                if (Session["HasFullAccess"] == null)
-                {
-                    Session["HasFullAccess"] = MenuModel.HasFullAccess("");
-                }
-                if (updateValues != null && (bool)Session["HasFullAccess"])
+                if (updateValues != null && UserHasFullAccess())
                 {
                     foreach (var model in updateValues.Update)
                     {
