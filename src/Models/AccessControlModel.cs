@@ -96,7 +96,6 @@ namespace LANNOTRO.Models
 
                     // Runs after SaveChanges in its own context, so the new row is already stored
                     // when module rights are trimmed.
-                    value.UpdateFlag = value.InsertFlag || value.UpdateFlag;
                     TickUntickCheck(value, roleId);
 
                     return Convert.ToBoolean(true);
@@ -135,7 +134,6 @@ namespace LANNOTRO.Models
                         mapper.Modified_By = userName;
                         mapper.Modified_DateTime = DateTime.Now;
                         dbo.SaveChanges();
-                        model.UpdateFlag = model.InsertFlag || model.UpdateFlag;
                         TickUntickCheck(model, roleId);
                     }
                     else
@@ -175,7 +173,8 @@ namespace LANNOTRO.Models
                             }
                         }
 
-                        if (!model.UpdateFlag)
+                        // The form's insert right carries its update right, as the form row stores it.
+                        if (!model.UpdateFlag && !model.InsertFlag)
                         {
                             if (map.UpdateFlag == true)
                             {
