@@ -98,11 +98,6 @@ namespace LANNOTRO.Controllers
                         this.TempData[Message.VIEWDATA_SUCCESS] = string.Format(Message.UPDATE_CRUD, Message.DrOrCr);
                         AuditLog.LogActivity(RouteUtility.GetFormIdByController(Convert.ToString(this.RouteData.Values.First().Value)), 2, string.Format(Message.EDIT_AUDIT, Message.DrOrCr, model.Debit_Credit_No));
                     }
-                    else
-                    {
-                        ViewData[Message.VIEWDATA_ERROR] = Message.ERROR;
-                        ViewData["EditableItem"] = model;
-                    }
                 }
                 else
                 {
