@@ -10,7 +10,7 @@
             fetch(d.getAttribute('data-url'), { credentials: 'same-origin' }).then(function (r) { return r.text(); }).then(function (h) { d.innerHTML = h; });
         });
     }
-    function get(action, params, method) {
+    function request(action, params, method) {
         return fetch(base + action + '?' + new URLSearchParams(params), { method: method || 'GET', credentials: 'same-origin' }).then(function (r) { return r.json(); });
     }
     // Posts the ticked income/cost lines to SAP or SUN (as the entity is set up) after the checks.
@@ -21,19 +21,19 @@
         fetch(base + 'ValidateSelectedRecords', { method: 'POST', body: body, credentials: 'same-origin' }).then(function (r) { return r.json(); }).then(function (v) {
             var messages = { 1: 'The lines are not of one booking entity.', 2: 'Some lines lack an account.', 3: 'Some lines lack a journal type.', 4: 'Some lines lack an account and a journal type.', 5: 'The amounts do not balance.', 6: 'Some lines have no amount.', 7: 'Some lines have no USD amount.' };
             if (v.success != 0) { say(messages[v.success] || 'The lines cannot be posted.'); return; }
-            get('PostAccount', { accountingIds: ids, lannotroRefNo: plainRef(), postingType: journalNo ? 'M' : 'S', journalNo: journalNo || '', isSAP: v.IsSapData ? 'true' : 'false' })
+            request('PostAccount', { accountingIds: ids, lannotroRefNo: plainRef(), postingType: journalNo ? 'M' : 'S', journalNo: journalNo || '', isSAP: v.IsSapData ? 'true' : 'false' })
                 .then(function (res) { say(res.Message); reloadAll(); });
         });
     };
     window.reversePosting = function (id) {
-        get('AccountReversePosting', { accountingId: id, lannotroNo: plainRef() }).then(function (m) { say(m); reloadAll(); });
+        request('AccountReversePosting', { accountingId: id, lannotroNo: plainRef() }).then(function (m) { say(m); reloadAll(); });
     };
     window.postJournal = function (accIds, bsIds) {
         var jv = document.getElementById('jv_' + accIds.split(',')[0]).value;
         if (!jv) { say('Enter the JV number.'); return; }
-        get('ValidatePosting', { lannotroNo: ref() }).then(function (ok) {
+        request('ValidatePosting', { lannotroNo: ref() }).then(function (ok) {
             if (!ok) { say('The lines of this trade do not balance and cannot be posted.'); return; }
-            get('PostData', { AccountingIds: accIds, BalanceSheetIds: bsIds, JV_No: jv, Posting_Type: 'M' }, 'POST').then(function (m) { say(m); reloadAll(); });
+            request('PostData', { AccountingIds: accIds, BalanceSheetIds: bsIds, JV_No: jv, Posting_Type: 'M' }, 'POST').then(function (m) { say(m); reloadAll(); });
         });
     };
     window.showPostLines = function (accIds, bsIds) {
@@ -50,6 +50,6 @@
         if (document.getElementById('hdnAccRef') && !section.dataset.loaded) { section.dataset.loaded = '1'; reloadAll(); }
     }).observe(section, { childList: true });
     window.reverseJournal = function (jv) {
-        get('ReversePostData', { JV_No: jv }, 'POST').then(function (m) { say(m); reloadAll(); });
+        request('ReversePostData', { JV_No: jv }, 'POST').then(function (m) { say(m); reloadAll(); });
     };
 })();
