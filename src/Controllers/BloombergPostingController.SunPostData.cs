@@ -85,7 +85,7 @@ namespace LANNOTRO.Controllers
                         {
                             if (i == 1)
                             {
-                                source3 = bTicket != null ? (bTicket.Account_No1 != null ? bTicket.Account_No1 : list.BalanceSheetCode) : list.BalanceSheetCode;
+                                source3 = bTicket != null ? (bTicket.Account_No2 != null ? bTicket.Account_No2 : list.BalanceSheetCode) : list.BalanceSheetCode;
                             }
                             else if (i == 2)
                             {
