@@ -78,11 +78,15 @@ namespace LANNOTRO.Controllers
             ViewBag.MaturityDate = maturityDate;
             ViewBag.Entity = Entity;
             TempData["Entity"]=Entity;
-            string[] split = maturityDate.Contains('/') ? maturityDate.ToString().Split('/') : maturityDate.ToString().Split('-');
+            DateTime dt = new DateTime();
+            if (maturityDate != null)
+            {
+                string[] split = maturityDate.Contains('/') ? maturityDate.ToString().Split('/') : maturityDate.ToString().Split('-');
                 string day = split[0];
                 string month = split[1];
                 string year = split[2].Substring(0, 4);
-                DateTime dt = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+                dt = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+            }
             return PartialView("FxOptionPostingPartial", BloombergModel.GetBloombergDataForOption(Strategy, Currency, dt, Entity));
         }
         public ActionResult FxOptionOpportunity()
@@ -130,11 +134,15 @@ namespace LANNOTRO.Controllers
             ViewBag.MaturityDate = maturityDate;
             ViewBag.Entity = Entity;
             TempData["Entity"]=Entity;
-            string[] split = maturityDate.Contains('/') ? maturityDate.ToString().Split('/') : maturityDate.ToString().Split('-');
+            DateTime dt = new DateTime();
+            if (maturityDate != null)
+            {
+                string[] split = maturityDate.Contains('/') ? maturityDate.ToString().Split('/') : maturityDate.ToString().Split('-');
                 string day = split[0];
                 string month = split[1];
                 string year = split[2].Substring(0, 4);
-                DateTime dt = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+                dt = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+            }
                 return PartialView("FxOptionOpportunityPostingPartial", BloombergModel.GetBloombergDataForOptionOpportunity(Strategy, Currency, dt, Entity));
         }
         public ActionResult FxOptionOpportunityDetails(string key)

@@ -61,11 +61,15 @@ namespace LANNOTRO.Controllers
             TempData["Currency"] = Currency;
             TempData["MaturityDate"] = maturityDate;
             BloombergModel.IntraConfigFxOpportunity(maturityDate,Entity, Strategy,Currency);
-            string[] splittedMaturityDate = maturityDate.Contains('/') ? maturityDate.ToString().Split('/') : maturityDate.ToString().Split('-');
-            string date = splittedMaturityDate[0];
-            string month = splittedMaturityDate[1];
-            string year = splittedMaturityDate[2].Substring(0, 4);
-            DateTime myDate = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(date));
+            DateTime myDate = new DateTime();
+            if (maturityDate != null)
+            {
+                string[] splittedMaturityDate = maturityDate.Contains('/') ? maturityDate.ToString().Split('/') : maturityDate.ToString().Split('-');
+                string date = splittedMaturityDate[0];
+                string month = splittedMaturityDate[1];
+                string year = splittedMaturityDate[2].Substring(0, 4);
+                myDate = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(date));
+            }
             return PartialView("FxOpportunityPostingPartial", BloombergModel.GetBloombergDataForOpprotunity(Strategy, Currency, myDate,Entity));
         }
         public ActionResult FxDirectional()
