@@ -239,6 +239,8 @@ namespace LANNOTRO.Tests
             Assert.Contains($"value=\"{first}\"", list);
             Assert.Contains($"value=\"{second}\"", list);
             Assert.DoesNotContain($"value=\"{TradeId("770003")}\"", list);          // another strategy
+            // Without a maturity date the list answers too, with the trades of every date.
+            Assert.Contains($"value=\"{first}\"", await client.GetStringAsync("/BloombergPosting/FxOpportunityPostingPartial?Strategy=BBG+OPP&Currency=INR&Entity=BBGCO"));
 
             Assert.True((await GetJson(client, $"/BloombergPosting/CheckBaseRate?bloombergtradeNos={first},{second}&Entity=BBGCO")).GetBoolean());
 
@@ -283,6 +285,21 @@ namespace LANNOTRO.Tests
             await Until(() => "FAILED".Equals(AppFactory.Scalar("SELECT Status FROM LANNOTRO_tbl_SAP_Posting_Records WHERE Business_Doc_Id = @d", ("@d", secondDocs[0]))));
             Assert.False(Convert.ToBoolean(TradeValue(second, "IsPosted")));
             Assert.Contains("Posted", await client.GetStringAsync("/BloombergPosting/FxOpportunityPostingPartial?" + Filters));
+
+            // An intra ticket (counterparty FXS, numbered when the list is shown) with edited accounts: its second line takes
+            // the second line's account, not the first line's.
+            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Bloomberg_Trade_Temp (PC, Strategy, Bloomberg_Tkt_No, LANNOTRO_Ref_No, Security_Type, FxMT, Full_Name, Counter_Party,
+                       Trade_Date, Settle_Date, Fixing_Date, Buy_Sell, TradeCurrency, Amount1, Amount2, Security_Type_Id)
+                VALUES ('BBGPC', 'BBG OPP', '770051', 'BBG-0051', 'FORWARD', 'Y', 'USD/INR', 'FXS', '2026-05-05', '2026-06-30', '2026-06-26', 'B', 'INR', 1000, 83000, 'DF');");
+            await client.GetStringAsync("/BloombergPosting/FxOpportunityPostingPartial?" + Filters);
+            int intra = TradeId("770051");
+            Assert.NotNull(TradeValue(intra, "IntraCount"));
+            var intraEdit = System.Text.RegularExpressions.Regex.Matches(await client.GetStringAsync($"/BloombergPosting/SunPostGridPopUp?bloombergtradeNos={intra}&sourceType=FXOPP"),
+                "name=\"(Update\\[\\d+\\]\\.\\w+)\" value=\"([^\"]*)\"").ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
+            intraEdit["Update[0].AccountCode"] = "5116000099";
+            intraEdit["Update[1].AccountCode"] = "1172000077";
+            var intraEdited = await (await client.PostAsync("/BloombergPosting/BloombergRecordBatchUpdate", new FormUrlEncodedContent(intraEdit))).Content.ReadAsStringAsync();
+            Assert.Contains("name=\"Update[1].AccountCode\" value=\"1172000077\"", intraEdited);
 
             // Without a base rate for the day the check stops the posting.
             AppFactory.Execute("DELETE FROM LANNOTRO_tbl_FxRateMaintenance_M WHERE Added_By = 'bloombergtest'");
