@@ -267,9 +267,6 @@ namespace LANNOTRO.Models
                 {
                     LANNOTRO_tbl_PGU_Strategy_Mapping pgu = dbEntities.LANNOTRO_tbl_PGU_Strategy_Mapping.Where(p => p.Id == this.Id).FirstOrDefault();
                     strategyName = pgu.Strategy_Id;
-                    // The row is marked for deletion before the audit fields are set, so
-                    // SaveChanges removes it.
-                    dbEntities.DeleteObject(pgu);
                     pgu.Removed_By = DropDownModel.GetUserName();
                     pgu.Removed_DateTime = DateTime.Now;
                     pgu.IsDeleted = true;

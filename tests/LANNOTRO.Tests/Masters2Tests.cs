@@ -118,7 +118,7 @@ namespace LANNOTRO.Tests
         }
 
         [Fact]
-        public async Task PGUStrategyDeleteRemovesTheRowAndAFaultyPostKeepsTheStrategyList()
+        public async Task PGUStrategyDeleteFlagsTheRowDeletedWithItsRemoverAndAFaultyPostKeepsTheStrategyList()
         {
             AppFactory.Execute(@"DELETE m FROM LANNOTRO_tbl_PGU_Strategy_Mapping m JOIN LANNOTRO_tbl_Profit_Center_M p ON p.PC_Id = m.PC_Id WHERE p.PC_Name = 'M2TPCS';
                 DELETE FROM LANNOTRO_tbl_Profit_Center_M WHERE PC_Name = 'M2TPCS';
@@ -139,7 +139,7 @@ namespace LANNOTRO.Tests
             await Post(client, "/PGU/CreatePGUStrategy", ("PC_Id", pc), ("Strategy_Id", strategy), ("IsActive", "true"));
             var map = Id("SELECT Id FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE PC_Id = @pc", ("@pc", pc));
             await Post(client, "/PGU/DeletePGUStrategy", ("Id", map), ("PC_Id", pc));
-            Assert.Equal("0", Id("SELECT COUNT(*) FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE Id = @id", ("@id", map)));
+            Assert.Equal("1 " + User, Id("SELECT CONCAT(IsDeleted + 0, ' ', Removed_By) FROM LANNOTRO_tbl_PGU_Strategy_Mapping WHERE Id = @id", ("@id", map)));
             Assert.DoesNotContain("id=\"pgus" + map + "\"", await Get(client, "/PGU/GetPGUStrategy?pc_Id=" + pc));
         }
 
