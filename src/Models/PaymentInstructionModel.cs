@@ -89,7 +89,10 @@ namespace LANNOTRO.Models
                         data.Modified_By = DropDownModel.GetUserName();
                         data.Modified_DateTime = DateTime.Now;
                     }
-                    entities.LANNOTRO_tbl_Payment_Instructions.Where(w => w.Company_Id == model.Company_Id && w.Currency_Id == model.Currency_Id && w.Is_Active == true).ToList().ForEach(w => w.IsDefault = w.Swift_Code == model.Swift_Code ? true : false);
+                    if (model.Is_Active == true)
+                        entities.LANNOTRO_tbl_Payment_Instructions.Where(w => w.Company_Id == model.Company_Id && w.Currency_Id == model.Currency_Id && w.Is_Active == true).ToList().ForEach(w => w.IsDefault = w.Swift_Code == model.Swift_Code ? true : false);
+                    else if (data != null)
+                        data.IsDefault = false;
 
                     entities.SaveChanges();
                     return Result.Success;

@@ -237,6 +237,13 @@ namespace LANNOTRO.Tests
             Assert.Contains("modified", await Post(client, "/PaymentInstruction/UpdatePaymentInstructions", Instruction("PTYTSW2", "333")));
             Assert.Equal("PTYTSW2", Defaults());
             Assert.Contains("333", await client.GetStringAsync("/PaymentInstruction/GetPaymentInstructions"));
+
+            // Setting an instruction that is not the default inactive leaves the default where it is.
+            var inactive = Instruction("PTYTSW1", "111");
+            inactive["Is_Active"] = "false";
+            Assert.Contains("modified", await Post(client, "/PaymentInstruction/UpdatePaymentInstructions", inactive));
+            Assert.Equal("PTYTSW2", Defaults());
+            Assert.Equal("0", Id("SELECT Is_Active + 0 FROM LANNOTRO_tbl_Payment_Instructions WHERE Company_Id = @c AND Currency_Id = 1 AND Swift_Code = 'PTYTSW1'", ("@c", company)));
         }
 
         [Fact]
