@@ -25,6 +25,7 @@ namespace LANNOTRO.Controllers
         }
 
           [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Index(LogoUploadModel model)
         {
             try

@@ -268,10 +268,17 @@ namespace LANNOTRO.Tests
             var client = await Admin("m1_logo");
             var company = Unique("L").ToUpper()[..7];
             AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Company_M (Company_Id, Company_Name, Country_Id, IsActive, IsDeleted) VALUES (@id, @id, 1, 1, 0)", ("@id", company));
-            Assert.Contains($"<option value=\"{company}\"", await client.GetStringAsync("/LogoUpload"));
+            var uploadPage = await client.GetStringAsync("/LogoUpload");
+            Assert.Contains($"<option value=\"{company}\"", uploadPage);
+            var token = AppFactory.Token(uploadPage);
 
             var png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC");
-            var form = new MultipartFormDataContent { { new StringContent(company), "CompanyId" } };
+            // A post without the page's antiforgery token is refused, and no file is written.
+            var noToken = new MultipartFormDataContent { { new StringContent(company), "CompanyId" }, { new ByteArrayContent(png), "BankLogo[0]", "NoToken.png" } };
+            Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("/LogoUpload/Index", noToken)).StatusCode);
+            Assert.NotEqual("image/png", (await client.GetAsync($"/UploadedDocuments/LogoUpload/BankLogo/{company}-NoToken.png")).Content.Headers.ContentType?.MediaType);
+
+            var form = new MultipartFormDataContent { { new StringContent(token), "__RequestVerificationToken" }, { new StringContent(company), "CompanyId" } };
             foreach (var kind in new[] { "HeaderLogo", "FooterLogo", "BankLogo", "InvoicePGHeaderLogo", "InvoicePGFooterLogo" })
                 form.Add(new ByteArrayContent(png), kind + "[0]", kind + ".png");
             var posted = await client.PostAsync("/LogoUpload/Index", form);
@@ -281,7 +288,7 @@ namespace LANNOTRO.Tests
             Assert.Contains($"/UploadedDocuments/LogoUpload/BankLogo/{company}-BankLogo.png", page);
             Assert.Equal(5L * png.Length, Convert.ToInt64(AppFactory.Scalar("SELECT LENGTH(Internal_Image) + LENGTH(Footer_Image) + LENGTH(Bank_Image) + LENGTH(InvoicePGHeaderLogo) + LENGTH(InvoicePGFooterLogo) FROM LANNOTRO_tbl_Company_M WHERE Company_Id = @id", ("@id", company))));
 
-            var wrong = new MultipartFormDataContent { { new StringContent(company), "CompanyId" }, { new ByteArrayContent(new byte[] { 1, 2 }), "BankLogo[0]", "logo.gif" } };
+            var wrong = new MultipartFormDataContent { { new StringContent(token), "__RequestVerificationToken" }, { new StringContent(company), "CompanyId" }, { new ByteArrayContent(new byte[] { 1, 2 }), "BankLogo[0]", "logo.gif" } };
             await client.PostAsync("/LogoUpload/Index", wrong);
             Assert.Contains("Invalid file type. Only PNG and JPG images are allowed", await client.GetStringAsync("/LogoUpload"));
             // The refused file is not put where the site serves it.
