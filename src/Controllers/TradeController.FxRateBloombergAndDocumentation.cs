@@ -248,6 +248,9 @@ namespace LANNOTRO.Controllers
                 Document_Path = HttpUtility.UrlDecode(Document_Path);
                 DocumentationFieldValue(lannotro_Ref_No);
                 Session["selectedLANNOTRO_Ref_No"] = ViewData["selectedLANNOTRO_Ref_No"] = lannotro_Ref_No;
+                // Only a file recorded for a document of this trade is served.
+                if (!DocumentTradeModel.GetDocumentDetails(lannotro_Ref_No).Any(d => d.Document_Path == Document_Path))
+                    return Json("File Not Found!", JsonRequestBehavior.AllowGet);
                 AuditLog.LogActivity(RouteUtility.GetFormIdByController(RouteUtility.GetControllerName(this)), 19, string.Format(Message.DOWNLOAD_AUDIT, Message.TRADE_DOCUMENT, Document_Path));
 
                 return File(Document_Path, "application/pdf", Path.GetFileName(Document_Path));

@@ -393,6 +393,12 @@ namespace LANNOTRO.Tests
             string path = (string)AppFactory.Scalar("SELECT Document_Path FROM LANNOTRO_tbl_Trades_Documentation_T WHERE Document_Id = @i", ("@i", id));
             var download = await client.GetAsync("/Trade/Download?Document_Path=" + Uri.EscapeDataString(path) + "&lannotro_Ref_No=" + refNo);
             Assert.Equal("%PDF-1.4 trade test", await download.Content.ReadAsStringAsync());
+            // A file not recorded for a document of this trade is not served.
+            string notRecorded = Path.Combine(Path.GetDirectoryName(path), "not-recorded.pdf");
+            File.WriteAllText(notRecorded, "%PDF-1.4 not recorded");
+            download = await client.GetAsync("/Trade/Download?Document_Path=" + Uri.EscapeDataString(notRecorded) + "&lannotro_Ref_No=" + refNo);
+            Assert.Equal("\"File Not Found!\"", await download.Content.ReadAsStringAsync());
+            File.Delete(notRecorded);
 
             grid = await Post(client, "/Trade/UpdateDoc?_lannotroRefNo=" + refNo, new()
             {
