@@ -82,6 +82,7 @@ namespace LANNOTRO.Controllers
             }
             return PartialView();
         }
+        [HttpPost]
         public JsonResult PostData(string AccountingIds, string BalanceSheetIds, string JV_No, string Posting_Type)
         {
             string msg = "";

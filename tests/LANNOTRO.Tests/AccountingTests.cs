@@ -174,6 +174,9 @@ VALUES (9801, 'ACT-GRID', 2026, 1023, NOW(), 1, 0, 'test'), (9802, 'ACT-JV', 202
             Assert.Contains("Credit", lines);
             Assert.Contains("ACT sales", lines);
 
+            // PostTrade/PostData posts only on a POST: a GET posts nothing.
+            await client.GetAsync($"/PostTrade/PostData?AccountingIds={Ids("ACT-JV")}&BalanceSheetIds={BsIds("ACT-JV")}&Posting_Type=M&JV_No=ACTJV0");
+            Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Trades_Accounting_T WHERE Assignment_No = 'ACT-JV' AND Publish_Status_Id = 2"));
             var post = $"/Trade/PostData?AccountingIds={Ids("ACT-JV")}&BalanceSheetIds={BsIds("ACT-JV")}&Posting_Type=M&JV_No=";
             Assert.Equal("Data posted manually", (await PostJson(client, post + "ACTJV1")).GetString());
             Assert.Equal("JV Number already Exist!", (await PostJson(client, post + "ACTJV1")).GetString());
