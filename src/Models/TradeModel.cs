@@ -1541,8 +1541,7 @@ namespace LANNOTRO.Models
         }
 
         /// <summary>
-        /// LegalEntityId is not used in the query, so the result is the first mapped account,
-        /// whatever the entity. An empty mapping throws.
+        /// The first account mapped to the legal entity. An entity with no mapping throws.
         /// </summary>
         public static int GetBSAccountNoByEntity(int LegalEntityId)
         {
@@ -1551,6 +1550,7 @@ namespace LANNOTRO.Models
                 var pnlAccount = (from pnl in dbo.LANNOTRO_tbl_Company_PNL_Mapping
                            join pnlacc in dbo.LANNOTRO_tbl_PNL_Account_M
                            on pnl.PNL_Account_Id equals pnlacc.PNL_Account_Id
+                           where pnl.Company_Id == LegalEntityId.ToString()
                            select pnlacc).FirstOrDefault();
                 return pnlAccount.PNL_Account_Id;
             }
@@ -1563,6 +1563,7 @@ namespace LANNOTRO.Models
                 var pnlAccount = (from pnl in dbo.LANNOTRO_tbl_Company_PNL_Mapping
                            join pnlacc in dbo.LANNOTRO_tbl_PNL_Account_M
                            on pnl.PNL_Account_Id equals pnlacc.PNL_Account_Id
+                           where pnl.Company_Id == LegalEntityId.ToString()
                            select pnlacc).FirstOrDefault();
                 return pnlAccount.PNL_Account_No;
             }
