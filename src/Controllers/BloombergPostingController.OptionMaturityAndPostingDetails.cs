@@ -90,21 +90,24 @@ namespace LANNOTRO.Controllers
             ViewBag.Entity = Entity;
             TempData["Entity"] = Entity;
             string[] listitem;
-
-            if (maturityDate.ToString().Contains('/'))
+            DateTime dtmaturityDate = new DateTime();
+            if (maturityDate != null)
             {
-                listitem = maturityDate.ToString().Split('/');
-            }
-            else
-            {
-                listitem = maturityDate.ToString().Split('-');
-            }
+                if (maturityDate.ToString().Contains('/'))
+                {
+                    listitem = maturityDate.ToString().Split('/');
+                }
+                else
+                {
+                    listitem = maturityDate.ToString().Split('-');
+                }
 
-            var day = listitem[0];
-            var month = listitem[1];
-            var year = listitem[2].Substring(0, 4);
+                var day = listitem[0];
+                var month = listitem[1];
+                var year = listitem[2].Substring(0, 4);
 
-            DateTime dtmaturityDate = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+                dtmaturityDate = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+            }
 
             return PartialView("FxOptionOpportunityMaturityPostingPartial", BloombergModel.GetBloombergDataForOptionOpportunityMaturity(Strategy, Currency, dtmaturityDate, Entity));
         }

@@ -445,6 +445,8 @@ namespace LANNOTRO.Tests
                 Assert.True(Convert.ToBoolean(TradeValue(id, "IsOptionOpportunityPosted")));
             }
             Assert.Contains($"value=\"{key}\"", await client.GetStringAsync("/BloombergPosting/FxOptionOpportunityMaturityPostingPartial?" + opp));
+            // Without a maturity date the maturity list answers too.
+            await client.GetStringAsync("/BloombergPosting/FxOptionOpportunityMaturityPostingPartial?Strategy=BBG+OPT+OPP&Currency=INR&Entity=BBGCO");
         }
 
         [Fact]
