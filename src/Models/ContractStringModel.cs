@@ -46,17 +46,9 @@ namespace LANNOTRO.Models
                     _context.SaveChanges();
                 }
 
-                using (LANNOTRO_DB_Entities _context = new LANNOTRO_DB_Entities())
-                {
-                    // Picks up the new header's Id as the highest Id in the table, read in a
-                    // second context after the save. If another insert commits between the two
-                    // steps, the details get attached to that row instead.
-                    stringId = _context.LANNOTRO_tbl_Contract_String
-                                    .OrderByDescending(u => u.Id)
-                                    .Select(u => u.Id)
-                                    .Take(1)
-                                    .SingleOrDefault();
-                }
+                // The save sets the new header's generated Id on the object itself, so the details
+                // go to this header even when another user saves one at the same time.
+                stringId = contractString.Id;
 
                 // Each detail row is saved in its own context, so a failure part-way leaves the
                 // header and the earlier details in place.
