@@ -260,9 +260,7 @@ namespace LANNOTRO.Models
             {
                 using (LANNOTRO_DB_Entities _context = new LANNOTRO_DB_Entities())
                 {
-                    // Deletes rows whose ref number is the empty string, not rows matching
-                    // lannotroRef.
-                    var string_Data = _context.LANNOTRO_tbl_Contract_String_T.Where(x => x.LANNOTRO_Ref_No == "").ToList();
+                    var string_Data = _context.LANNOTRO_tbl_Contract_String_T.Where(x => x.LANNOTRO_Ref_No == lannotroRef).ToList();
 
                     foreach (var item in string_Data)
                     {

@@ -34,6 +34,7 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_LANNOTROString_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo LIKE 'CS-%';
+                DELETE FROM LANNOTRO_tbl_Contract_String_T WHERE LANNOTRO_Ref_No LIKE 'CS-%' OR Delivery = 'CS test row';
                 DELETE FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trade_TradeFlow_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
@@ -219,10 +220,16 @@ namespace LANNOTRO.Tests
         {
             ResetTrade();
             var client = await Client("t_cs_saveerror");
+            // Staged string rows (made by SQL; no screen makes them): the failed submit removes those
+            // of its reference and leaves those of another (here an empty) reference.
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Contract_String_T (LANNOTRO_Ref_No, EntityID, Sequence, Delivery) VALUES ('CS-0001', 'CSCP1', 1, 'CS test row'), ('', 'CSCP1', 1, 'CS test row')");
             var form = StringForm(Time(), ("CSCP1", 11m), ("CSCP2", 12m));
             form["Shipment1"] = "2026-03-15";                                  // not dd/mm/yyyy
             var saved = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(form));
             Assert.Contains("un-representable DateTime", await client.GetStringAsync(saved.Headers.Location));
+            Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Contract_String_T WHERE LANNOTRO_Ref_No = 'CS-0001'"));
+            Assert.Equal(1L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Contract_String_T WHERE LANNOTRO_Ref_No = '' AND Delivery = 'CS test row'"));
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Contract_String_T WHERE Delivery = 'CS test row'");
         }
 
         [Fact]
