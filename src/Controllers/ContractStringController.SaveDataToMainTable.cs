@@ -64,19 +64,23 @@ namespace LANNOTRO.Controllers
 
                 var sequence = 1;
 
-                // First pass, over every staged row: a single unknown counterparty or port
-                // redirects back before anything is written. This keeps a header from being saved
-                // when one of its lines would have failed.
+                // First pass, over every staged row: a single unknown counterparty, port, currency
+                // or payment condition redirects back before anything is written. This keeps a
+                // header from being saved when one of its lines would have failed.
                 foreach (var midData in midDataList)
                 {
                     // Each name is looked up in the master lists by exact, case-sensitive match
-                    // after trimming. A miss yields null for the counterparty and 0 for a port.
+                    // after trimming. A miss yields null for the counterparty and 0 for a port,
+                    // currency or payment condition.
                     var cpEntityName = (from m in entityList where m.CP_Short_Name == midData.EntityName.Trim() select m.CP_Id).FirstOrDefault();
                     int goddItem = (from m in portLists where m.Port_Name == midData.Loading.Trim() select m.Port_Id).FirstOrDefault();
                     int loadingPort = (from m in portLists where m.Port_Name == midData.Destination.Trim() select m.Port_Id).FirstOrDefault();
-                    // An unknown counterparty, loading port or discharge port stops the whole
-                    // upload, and the user is sent back to the staged data with the offending
-                    // value.
+                    int currencyItem = (from m in currencyList where m.Currency_Name == midData.Currency.Trim() select m.Currency_Id).FirstOrDefault();
+                    int paymentConditionItem = (from m in paymentConditionList where m.Payment_Condition_Name == midData.PaymentCondition.Trim() select m.Payment_Condition_Id).FirstOrDefault();
+                    // An unknown counterparty, loading port, discharge port, currency or payment
+                    // condition stops the whole upload, and the user is sent back to the staged
+                    // data with the offending value. A blank payment condition is not refused, as
+                    // the contract string page lets it be empty.
                     if (String.IsNullOrEmpty(cpEntityName))
                     {
                         TempData["errorShow"] = "The counterparty " + midData.EntityName + " is not a correct entity in the database.";
@@ -92,6 +96,16 @@ namespace LANNOTRO.Controllers
                     if (loadingPort == 0)
                     {
                         TempData["errorShow"] = "The discharge port " + midData.Destination + " is not a correct discharge port in the database.";
+                        return RedirectToAction("ShowExcelData", "ContractString", new { lannotroRefNo = lannotroRefNo });
+                    }
+                    if (currencyItem == 0)
+                    {
+                        TempData["errorShow"] = "The currency " + midData.Currency + " is not a correct currency in the database.";
+                        return RedirectToAction("ShowExcelData", "ContractString", new { lannotroRefNo = lannotroRefNo });
+                    }
+                    if (paymentConditionItem == 0 && !String.IsNullOrWhiteSpace(midData.PaymentCondition))
+                    {
+                        TempData["errorShow"] = "The payment condition " + midData.PaymentCondition + " is not a correct payment condition in the database.";
                         return RedirectToAction("ShowExcelData", "ContractString", new { lannotroRefNo = lannotroRefNo });
                     }
                     // A port must exist in master data and must also belong to the trade flow's
@@ -124,8 +138,9 @@ namespace LANNOTRO.Controllers
                             var entityName = (from m in entityList where m.CP_Short_Name == midData.EntityName.Trim() select m.CP_Id).FirstOrDefault();
                             int cuurencyItem = (from m in currencyList where m.Currency_Name == midData.Currency.Trim() select m.Currency_Id).FirstOrDefault();
                             int paymentConditionItem = (from m in paymentConditionList where m.Payment_Condition_Name == midData.PaymentCondition.Trim() select m.Payment_Condition_Id).FirstOrDefault();
-                            // Currency, payment condition and goods are not validated above, so an
-                            // unmatched name is stored as id 0.
+                            // Currency and payment condition names were checked in the first pass,
+                            // goods against the reference's shipment goods; a blank payment
+                            // condition is stored as id 0.
                             int goddItem = (from m in goodsList where m.Goods_Name == midData.Goods.Trim() select m.Goods_Id).FirstOrDefault();
                             int loadingPort = (from m in portLists where m.Port_Name == midData.Loading.Trim() select m.Port_Id).FirstOrDefault();
                             int dischargingPort = (from m in portLists where m.Port_Name == midData.Destination.Trim() select m.Port_Id).FirstOrDefault();

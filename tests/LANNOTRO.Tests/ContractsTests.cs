@@ -49,9 +49,11 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Id LIKE 'LCS%';
                 DELETE FROM LANNOTRO_tbl_Counter_Party_M WHERE CP_Id LIKE 'CSCP%';
                 DELETE FROM LANNOTRO_tbl_Currency_M WHERE Currency_Id = 9951;
+                DELETE FROM LANNOTRO_tbl_Payment_Conditions WHERE Payment_Condition_Id = 9951;
                 DELETE FROM LANNOTRO_tbl_Goods_M WHERE Goods_Id IN (9951, 9952);
                 DELETE FROM LANNOTRO_tbl_Port_M WHERE Port_Id IN (9951, 9952);
                 INSERT INTO LANNOTRO_tbl_Currency_M (Currency_Id, Currency_Name, Currency_FullName, IsActive, IsDeleted, Added_DateTime) VALUES (9951, 'CSD', 'Contract dollar', 1, 0, NOW());
+                INSERT INTO LANNOTRO_tbl_Payment_Conditions (Payment_Condition_Id, Payment_Condition_Name, Added_By, IsActive, IsDeleted) VALUES (9951, 'CS Net 30', 'test', 1, 0);
                 INSERT INTO LANNOTRO_tbl_Goods_M (Goods_Id, Goods_Name, Goods_Desc, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES (9951, 'CS Wheat', 'w', 1, 'test', NOW(), 0), (9952, 'CS Corn', 'c', 1, 'test', NOW(), 0);
                 INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES (9951, 'CS Port A', 1, 1, 'test', NOW(), 0), (9952, 'CS Port B', 1, 1, 'test', NOW(), 0);
                 INSERT INTO LANNOTRO_tbl_Counter_Party_M (CP_Id, CP_Code, CP_Short_Name, CP_Full_Name, CP_Address, CP_City, CP_Country, IsActive, IsDeleted, InvoiceNo_Prefix) VALUES
@@ -338,7 +340,7 @@ namespace LANNOTRO.Tests
             for (int r = 0; r < rows.Length; r++)
             {
                 var (party, goods, vessel, qty, price) = rows[r];
-                object[] values = { reference, party, "CSD", 1d, goods, vessel, qty, price, qty * price, "CS Port A", "CS Port B", new DateTime(2026, 4, 30), qty * price, new DateTime(2026, 3, 15), "CIF", "Net 30" };
+                object[] values = { reference, party, "CSD", 1d, goods, vessel, qty, price, qty * price, "CS Port A", "CS Port B", new DateTime(2026, 4, 30), qty * price, new DateTime(2026, 3, 15), "CIF", "CS Net 30" };
                 for (int c = 0; c < values.Length; c++)
                 {
                     sheet.Cells[r + 2, c + 1].Value = values[c];
@@ -383,7 +385,7 @@ namespace LANNOTRO.Tests
                 {
                     ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "3", ["EntityName"] = "CS Beta", ["Currency"] = "CSD", ["Goods_count"] = "1",
                     ["Goods"] = "CS Wheat", ["Vessel"] = "MV CS One", ["Quantity"] = "100", ["UnitPrice"] = "12.5", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
-                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
+                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "CS Net 30",
                 }));
                 Assert.Contains("value=\"12.5", await edit.Content.ReadAsStringAsync());
                 // A name typed with a trailing space still belongs to the same counterparty's header.
@@ -391,8 +393,28 @@ namespace LANNOTRO.Tests
                 {
                     ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "4", ["EntityName"] = "CS Beta ", ["Currency"] = "CSD", ["Goods_count"] = "1",
                     ["Goods"] = "CS Corn", ["Vessel"] = "MV CS One", ["Quantity"] = "50", ["UnitPrice"] = "12", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
-                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
+                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "CS Net 30",
                 }));
+
+                // A misspelled currency or payment condition is refused, naming the value, and nothing is saved.
+                foreach (var (field, wrong, message) in new[] { ("Currency", "CSX", "The currency CSX is not a correct currency"), ("PaymentCondition", "CS Net 3O", "The payment condition CS Net 3O is not a correct payment condition") })
+                {
+                    var row = new Dictionary<string, string>
+                    {
+                        ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "2", ["EntityName"] = "CS Alpha", ["Currency"] = "CSD", ["Goods_count"] = "1",
+                        ["Goods"] = "CS Corn", ["Vessel"] = "MV CS One", ["Quantity"] = "50", ["UnitPrice"] = "11", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
+                        ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "CS Net 30",
+                    };
+                    row[field] = wrong;
+                    await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(row));
+                    var refused = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
+                    Assert.Contains("/ContractString/ShowExcelData", refused.Headers.Location.OriginalString);
+                    Assert.Contains(message, await client.GetStringAsync(refused.Headers.Location));
+                    Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = 'CS-0001'"));
+                    row[field] = field == "Currency" ? "CSD" : "CS Net 30";
+                    await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(row));
+                }
+
                 var save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
                 Assert.Contains("/ContractString/Show", save.Headers.Location.OriginalString);
                 var data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
