@@ -170,13 +170,19 @@ namespace LANNOTRO.Models
                     objContractString.Updated_MAC_Address = NetworkRepository.GetIPAddress();
 
                     int i = 0;
-                    // Detail rows are matched to the incoming list by position in the query
-                    // result, with no ordering. The input list must hold no more rows than are
-                    // stored, or indexing throws. Stored rows beyond the input length are left
-                    // unchanged.
-                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).ToArray();
+                    // Detail rows are matched to the incoming list by position, in Id order: the
+                    // order InsertContractString saved them in and the page lists them in. A line
+                    // beyond the stored ones (a goods line added since) is saved as a new detail
+                    // row of this header. Stored rows beyond the input length are left unchanged.
+                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).OrderBy(d => d.Id).ToArray();
                     foreach (var item in contractStringDetail)
                     {
+                        if (i >= contractStringDetailArray.Length)
+                        {
+                            item.ContractStringId = contractStringId;
+                            _context.LANNOTRO_tbl_Contract_String_D.AddObject(item);
+                            continue;
+                        }
                         contractStringDetailArray[i].GoodsID = item.GoodsID;
                         contractStringDetailArray[i].EncodedQuantity = item.EncodedQuantity;
                         contractStringDetailArray[i].Tenor = item.Tenor;
@@ -225,11 +231,17 @@ namespace LANNOTRO.Models
                     objContractString.Updated_MAC_Address = NetworkRepository.GetIPAddress();
 
                     int i = 0;
-                    // Same positional matching as UpdateContractString. The input must not exceed
-                    // the stored detail count.
-                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).ToArray();
+                    // Same positional matching as UpdateContractString, in Id order. A staged line
+                    // beyond the stored ones is saved as a new detail row of this header.
+                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).OrderBy(d => d.Id).ToArray();
                     foreach (var item in contractStringDetail)
                     {
+                        if (i >= contractStringDetailArray.Length)
+                        {
+                            item.ContractStringId = contractStringId;
+                            _context.LANNOTRO_tbl_Contract_String_D.AddObject(item);
+                            continue;
+                        }
                         contractStringDetailArray[i].GoodsID = item.GoodsID;
                         contractStringDetailArray[i].EncodedQuantity = item.EncodedQuantity;
                         contractStringDetailArray[i].Tenor = item.Tenor;

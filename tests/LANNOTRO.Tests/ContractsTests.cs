@@ -215,6 +215,24 @@ namespace LANNOTRO.Tests
             AppFactory.Execute("UPDATE LANNOTRO_tbl_Invoice SET Finalized = 1 WHERE LANNOTRO_Ref_No = 'CS-0001'");
             check = await Json(client, "/ContractString/CheckIfFinalized?lannotroRefNo=CS-0001&sequence=1&cpId=CSCP1");
             Assert.Equal("Invoice for this counter party is finalized!", check.GetProperty("message").GetString());
+
+            // A shipment added to the trade since the string was saved gives the page a third goods
+            // line; saving adds it to each party's stored lines.
+            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (Shipment_Id, LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity)
+                VALUES (99503, 'CS-0001', 'TF-9001', 9951, 9952, 'MV CS Three', 9951, '2026-03-05', 'test', NOW(), @q)", ("@q", Encode(20)));
+            var threeLines = StringForm(Time(), ("CSCP1", 11m), ("CSCP2", 14m), ("CSCP3", 13m));
+            for (int j = 1; j <= 6; j++)
+            {
+                threeLines[$"GoodsId{j}_3"] = "9951"; threeLines[$"TradeFlow{j}_3"] = "TF-9001"; threeLines[$"ShipmentId{j}_3"] = "99503";
+                threeLines[$"Quantity{j}_3"] = "20"; threeLines[$"UnitPrice{j}_3"] = "15"; threeLines[$"Loading{j}_3_VI"] = "9951"; threeLines[$"Destination{j}_3_VI"] = "9952"; threeLines[$"Tenor{j}_3"] = "";
+            }
+            updated = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(threeLines));
+            Assert.Contains("Contract%20String%20Updated", updated.Headers.Location.OriginalString);
+            var lines = (await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001")).GetProperty("Result")[1].GetProperty("ContractStringDetail");
+            Assert.Equal(3, lines.GetArrayLength());
+            Assert.Equal(14m, lines[1].GetProperty("UnitPrice").GetDecimal());
+            Assert.Equal(20m, lines[2].GetProperty("Quantity").GetDecimal());
+            Assert.Equal(15m, lines[2].GetProperty("UnitPrice").GetDecimal());
         }
 
         [Fact]
@@ -420,6 +438,19 @@ namespace LANNOTRO.Tests
                 var data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
                 Assert.Equal(2, data.GetProperty("RecordCount").GetInt32());
                 Assert.Equal(12.5m, data.GetProperty("Result")[1].GetProperty("ContractStringDetail")[0].GetProperty("UnitPrice").GetDecimal());
+                Assert.Equal(9951, data.GetProperty("Result")[0].GetProperty("PaymentCondition").GetInt32());
+
+                // A later sheet with one more line for CS Alpha than is stored updates the two stored
+                // lines and adds the third to CS Alpha's string.
+                await Upload(client, Sheet(Ref, ("CS Alpha", "CS Wheat", "MV CS One", 100d, 21d), ("CS Alpha", "CS Corn", "MV CS One", 50d, 22d), ("CS Alpha", "CS Wheat", "MV CS One", 20d, 23d),
+                                               ("CS Beta", "CS Wheat", "MV CS One", 100d, 24d), ("CS Beta", "CS Corn", "MV CS One", 50d, 25d)));
+                save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
+                Assert.Contains("Contract%20String%20Updated", save.Headers.Location.OriginalString);
+                var alpha = (await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001")).GetProperty("Result")[0].GetProperty("ContractStringDetail");
+                Assert.Equal(3, alpha.GetArrayLength());
+                Assert.Equal(22m, alpha[1].GetProperty("UnitPrice").GetDecimal());
+                Assert.Equal(20m, alpha[2].GetProperty("Quantity").GetDecimal());
+                Assert.Equal(23m, alpha[2].GetProperty("UnitPrice").GetDecimal());
             }
             finally
             {
