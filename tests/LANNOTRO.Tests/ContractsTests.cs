@@ -218,12 +218,13 @@ namespace LANNOTRO.Tests
 
             // A shipment added to the trade since the string was saved gives the page a third goods
             // line; saving adds it to each party's stored lines.
-            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (Shipment_Id, LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity)
-                VALUES (99503, 'CS-0001', 'TF-9001', 9951, 9952, 'MV CS Three', 9951, '2026-03-05', 'test', NOW(), @q)", ("@q", Encode(20)));
+            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity)
+                VALUES ('CS-0001', 'TF-9001', 9951, 9952, 'MV CS Three', 9951, '2026-03-05', 'test', NOW(), @q)", ("@q", Encode(20)));
+            var shipment3 = Convert.ToString(AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = 'CS-0001' AND Vessel = 'MV CS Three'"));
             var threeLines = StringForm(Time(), ("CSCP1", 11m), ("CSCP2", 14m), ("CSCP3", 13m));
             for (int j = 1; j <= 6; j++)
             {
-                threeLines[$"GoodsId{j}_3"] = "9951"; threeLines[$"TradeFlow{j}_3"] = "TF-9001"; threeLines[$"ShipmentId{j}_3"] = "99503";
+                threeLines[$"GoodsId{j}_3"] = "9951"; threeLines[$"TradeFlow{j}_3"] = "TF-9001"; threeLines[$"ShipmentId{j}_3"] = shipment3;
                 threeLines[$"Quantity{j}_3"] = "20"; threeLines[$"UnitPrice{j}_3"] = "15"; threeLines[$"Loading{j}_3_VI"] = "9951"; threeLines[$"Destination{j}_3_VI"] = "9952"; threeLines[$"Tenor{j}_3"] = "";
             }
             updated = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(threeLines));
