@@ -46,17 +46,9 @@ namespace LANNOTRO.Models
                     _context.SaveChanges();
                 }
 
-                using (LANNOTRO_DB_Entities _context = new LANNOTRO_DB_Entities())
-                {
-                    // Picks up the new header's Id as the highest Id in the table, read in a
-                    // second context after the save. If another insert commits between the two
-                    // steps, the details get attached to that row instead.
-                    stringId = _context.LANNOTRO_tbl_Contract_String
-                                    .OrderByDescending(u => u.Id)
-                                    .Select(u => u.Id)
-                                    .Take(1)
-                                    .SingleOrDefault();
-                }
+                // The save sets the new header's generated Id on the object itself, so the details
+                // go to this header even when another user saves one at the same time.
+                stringId = contractString.Id;
 
                 // Each detail row is saved in its own context, so a failure part-way leaves the
                 // header and the earlier details in place.
@@ -178,13 +170,19 @@ namespace LANNOTRO.Models
                     objContractString.Updated_MAC_Address = NetworkRepository.GetIPAddress();
 
                     int i = 0;
-                    // Detail rows are matched to the incoming list by position in the query
-                    // result, with no ordering. The input list must hold no more rows than are
-                    // stored, or indexing throws. Stored rows beyond the input length are left
-                    // unchanged.
-                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).ToArray();
+                    // Detail rows are matched to the incoming list by position, in Id order: the
+                    // order InsertContractString saved them in and the page lists them in. A line
+                    // beyond the stored ones (a goods line added since) is saved as a new detail
+                    // row of this header. Stored rows beyond the input length are left unchanged.
+                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).OrderBy(d => d.Id).ToArray();
                     foreach (var item in contractStringDetail)
                     {
+                        if (i >= contractStringDetailArray.Length)
+                        {
+                            item.ContractStringId = contractStringId;
+                            _context.LANNOTRO_tbl_Contract_String_D.AddObject(item);
+                            continue;
+                        }
                         contractStringDetailArray[i].GoodsID = item.GoodsID;
                         contractStringDetailArray[i].EncodedQuantity = item.EncodedQuantity;
                         contractStringDetailArray[i].Tenor = item.Tenor;
@@ -233,11 +231,17 @@ namespace LANNOTRO.Models
                     objContractString.Updated_MAC_Address = NetworkRepository.GetIPAddress();
 
                     int i = 0;
-                    // Same positional matching as UpdateContractString. The input must not exceed
-                    // the stored detail count.
-                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).ToArray();
+                    // Same positional matching as UpdateContractString, in Id order. A staged line
+                    // beyond the stored ones is saved as a new detail row of this header.
+                    var contractStringDetailArray = _context.LANNOTRO_tbl_Contract_String_D.Where(d => d.ContractStringId == contractStringId).OrderBy(d => d.Id).ToArray();
                     foreach (var item in contractStringDetail)
                     {
+                        if (i >= contractStringDetailArray.Length)
+                        {
+                            item.ContractStringId = contractStringId;
+                            _context.LANNOTRO_tbl_Contract_String_D.AddObject(item);
+                            continue;
+                        }
                         contractStringDetailArray[i].GoodsID = item.GoodsID;
                         contractStringDetailArray[i].EncodedQuantity = item.EncodedQuantity;
                         contractStringDetailArray[i].Tenor = item.Tenor;
@@ -268,9 +272,7 @@ namespace LANNOTRO.Models
             {
                 using (LANNOTRO_DB_Entities _context = new LANNOTRO_DB_Entities())
                 {
-                    // Deletes rows whose ref number is the empty string, not rows matching
-                    // lannotroRef.
-                    var string_Data = _context.LANNOTRO_tbl_Contract_String_T.Where(x => x.LANNOTRO_Ref_No == "").ToList();
+                    var string_Data = _context.LANNOTRO_tbl_Contract_String_T.Where(x => x.LANNOTRO_Ref_No == lannotroRef).ToList();
 
                     foreach (var item in string_Data)
                     {

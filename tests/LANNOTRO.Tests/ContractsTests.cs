@@ -34,6 +34,7 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_LANNOTROString_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Intermediate_Table WHERE LANNOTRORefNo LIKE 'CS-%';
+                DELETE FROM LANNOTRO_tbl_Contract_String_T WHERE LANNOTRO_Ref_No LIKE 'CS-%' OR Delivery = 'CS test row';
                 DELETE FROM LANNOTRO_tbl_Trades_Documentation_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
                 DELETE FROM LANNOTRO_tbl_Trade_TradeFlow_T WHERE LANNOTRO_Ref_No LIKE 'CS-%';
@@ -48,9 +49,11 @@ namespace LANNOTRO.Tests
                 DELETE FROM LANNOTRO_tbl_Company_M WHERE Company_Id LIKE 'LCS%';
                 DELETE FROM LANNOTRO_tbl_Counter_Party_M WHERE CP_Id LIKE 'CSCP%';
                 DELETE FROM LANNOTRO_tbl_Currency_M WHERE Currency_Id = 9951;
+                DELETE FROM LANNOTRO_tbl_Payment_Conditions WHERE Payment_Condition_Id = 9951;
                 DELETE FROM LANNOTRO_tbl_Goods_M WHERE Goods_Id IN (9951, 9952);
                 DELETE FROM LANNOTRO_tbl_Port_M WHERE Port_Id IN (9951, 9952);
                 INSERT INTO LANNOTRO_tbl_Currency_M (Currency_Id, Currency_Name, Currency_FullName, IsActive, IsDeleted, Added_DateTime) VALUES (9951, 'CSD', 'Contract dollar', 1, 0, NOW());
+                INSERT INTO LANNOTRO_tbl_Payment_Conditions (Payment_Condition_Id, Payment_Condition_Name, Added_By, IsActive, IsDeleted) VALUES (9951, 'CS Net 30', 'test', 1, 0);
                 INSERT INTO LANNOTRO_tbl_Goods_M (Goods_Id, Goods_Name, Goods_Desc, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES (9951, 'CS Wheat', 'w', 1, 'test', NOW(), 0), (9952, 'CS Corn', 'c', 1, 'test', NOW(), 0);
                 INSERT INTO LANNOTRO_tbl_Port_M (Port_Id, Port_Name, Country_Id, IsActive, Added_By, Added_DateTime, IsDeleted) VALUES (9951, 'CS Port A', 1, 1, 'test', NOW(), 0), (9952, 'CS Port B', 1, 1, 'test', NOW(), 0);
                 INSERT INTO LANNOTRO_tbl_Counter_Party_M (CP_Id, CP_Code, CP_Short_Name, CP_Full_Name, CP_Address, CP_City, CP_Country, IsActive, IsDeleted, InvoiceNo_Prefix) VALUES
@@ -212,6 +215,25 @@ namespace LANNOTRO.Tests
             AppFactory.Execute("UPDATE LANNOTRO_tbl_Invoice SET Finalized = 1 WHERE LANNOTRO_Ref_No = 'CS-0001'");
             check = await Json(client, "/ContractString/CheckIfFinalized?lannotroRefNo=CS-0001&sequence=1&cpId=CSCP1");
             Assert.Equal("Invoice for this counter party is finalized!", check.GetProperty("message").GetString());
+
+            // A shipment added to the trade since the string was saved gives the page a third goods
+            // line; saving adds it to each party's stored lines.
+            AppFactory.Execute(@"INSERT INTO LANNOTRO_tbl_Trades_Shipment_T (LANNOTRO_Ref_No, Trade_Flow_No, Origin_Id, Destination_Id, Vessel, Goods_Id, BLDate, Added_By, Added_DateTime, EncodedQuantity)
+                VALUES ('CS-0001', 'TF-9001', 9951, 9952, 'MV CS Three', 9951, '2026-03-05', 'test', NOW(), @q)", ("@q", Encode(20)));
+            var shipment3 = Convert.ToString(AppFactory.Scalar("SELECT Shipment_Id FROM LANNOTRO_tbl_Trades_Shipment_T WHERE LANNOTRO_Ref_No = 'CS-0001' AND Vessel = 'MV CS Three'"));
+            var threeLines = StringForm(Time(), ("CSCP1", 11m), ("CSCP2", 14m), ("CSCP3", 13m));
+            for (int j = 1; j <= 6; j++)
+            {
+                threeLines[$"GoodsId{j}_3"] = "9951"; threeLines[$"TradeFlow{j}_3"] = "TF-9001"; threeLines[$"ShipmentId{j}_3"] = shipment3;
+                threeLines[$"Quantity{j}_3"] = "20"; threeLines[$"UnitPrice{j}_3"] = "15"; threeLines[$"Loading{j}_3_VI"] = "9951"; threeLines[$"Destination{j}_3_VI"] = "9952"; threeLines[$"Tenor{j}_3"] = "";
+            }
+            updated = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(threeLines));
+            Assert.Contains("Contract%20String%20Updated", updated.Headers.Location.OriginalString);
+            var lines = (await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001")).GetProperty("Result")[1].GetProperty("ContractStringDetail");
+            Assert.Equal(3, lines.GetArrayLength());
+            Assert.Equal(14m, lines[1].GetProperty("UnitPrice").GetDecimal());
+            Assert.Equal(20m, lines[2].GetProperty("Quantity").GetDecimal());
+            Assert.Equal(15m, lines[2].GetProperty("UnitPrice").GetDecimal());
         }
 
         [Fact]
@@ -219,10 +241,16 @@ namespace LANNOTRO.Tests
         {
             ResetTrade();
             var client = await Client("t_cs_saveerror");
+            // Staged string rows (made by SQL; no screen makes them): the failed submit removes those
+            // of its reference and leaves those of another (here an empty) reference.
+            AppFactory.Execute("INSERT INTO LANNOTRO_tbl_Contract_String_T (LANNOTRO_Ref_No, EntityID, Sequence, Delivery) VALUES ('CS-0001', 'CSCP1', 1, 'CS test row'), ('', 'CSCP1', 1, 'CS test row')");
             var form = StringForm(Time(), ("CSCP1", 11m), ("CSCP2", 12m));
             form["Shipment1"] = "2026-03-15";                                  // not dd/mm/yyyy
             var saved = await client.PostAsync("/ContractString/SubmitContractString", new FormUrlEncodedContent(form));
             Assert.Contains("un-representable DateTime", await client.GetStringAsync(saved.Headers.Location));
+            Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Contract_String_T WHERE LANNOTRO_Ref_No = 'CS-0001'"));
+            Assert.Equal(1L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Contract_String_T WHERE LANNOTRO_Ref_No = '' AND Delivery = 'CS test row'"));
+            AppFactory.Execute("DELETE FROM LANNOTRO_tbl_Contract_String_T WHERE Delivery = 'CS test row'");
         }
 
         [Fact]
@@ -331,7 +359,7 @@ namespace LANNOTRO.Tests
             for (int r = 0; r < rows.Length; r++)
             {
                 var (party, goods, vessel, qty, price) = rows[r];
-                object[] values = { reference, party, "CSD", 1d, goods, vessel, qty, price, qty * price, "CS Port A", "CS Port B", new DateTime(2026, 4, 30), qty * price, new DateTime(2026, 3, 15), "CIF", "Net 30" };
+                object[] values = { reference, party, "CSD", 1d, goods, vessel, qty, price, qty * price, "CS Port A", "CS Port B", new DateTime(2026, 4, 30), qty * price, new DateTime(2026, 3, 15), "CIF", "CS Net 30" };
                 for (int c = 0; c < values.Length; c++)
                 {
                     sheet.Cells[r + 2, c + 1].Value = values[c];
@@ -376,7 +404,7 @@ namespace LANNOTRO.Tests
                 {
                     ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "3", ["EntityName"] = "CS Beta", ["Currency"] = "CSD", ["Goods_count"] = "1",
                     ["Goods"] = "CS Wheat", ["Vessel"] = "MV CS One", ["Quantity"] = "100", ["UnitPrice"] = "12.5", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
-                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
+                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "CS Net 30",
                 }));
                 Assert.Contains("value=\"12.5", await edit.Content.ReadAsStringAsync());
                 // A name typed with a trailing space still belongs to the same counterparty's header.
@@ -384,13 +412,46 @@ namespace LANNOTRO.Tests
                 {
                     ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "4", ["EntityName"] = "CS Beta ", ["Currency"] = "CSD", ["Goods_count"] = "1",
                     ["Goods"] = "CS Corn", ["Vessel"] = "MV CS One", ["Quantity"] = "50", ["UnitPrice"] = "12", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
-                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "Net 30",
+                    ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "CS Net 30",
                 }));
+
+                // A misspelled currency or payment condition is refused, naming the value, and nothing is saved.
+                foreach (var (field, wrong, message) in new[] { ("Currency", "CSX", "The currency CSX is not a correct currency"), ("PaymentCondition", "CS Net 3O", "The payment condition CS Net 3O is not a correct payment condition") })
+                {
+                    var row = new Dictionary<string, string>
+                    {
+                        ["LANNOTRORef_No"] = Ref, ["_lannotroRefNo"] = Ref, ["RowNumber"] = "2", ["EntityName"] = "CS Alpha", ["Currency"] = "CSD", ["Goods_count"] = "1",
+                        ["Goods"] = "CS Corn", ["Vessel"] = "MV CS One", ["Quantity"] = "50", ["UnitPrice"] = "11", ["Loading"] = "CS Port A", ["Destination"] = "CS Port B",
+                        ["DueDate"] = "2026-04-30", ["Shipment"] = "2026-03-15", ["Delivery"] = "CIF", ["PaymentCondition"] = "CS Net 30",
+                    };
+                    row[field] = wrong;
+                    await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(row));
+                    var refused = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
+                    Assert.Contains("/ContractString/ShowExcelData", refused.Headers.Location.OriginalString);
+                    Assert.Contains(message, await client.GetStringAsync(refused.Headers.Location));
+                    Assert.Equal(0L, AppFactory.Scalar("SELECT COUNT(*) FROM LANNOTRO_tbl_Contract_String WHERE LANNOTRO_Ref_No = 'CS-0001'"));
+                    row[field] = field == "Currency" ? "CSD" : "CS Net 30";
+                    await client.PostAsync("/ContractString/UpdateExcelData", new FormUrlEncodedContent(row));
+                }
+
                 var save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
                 Assert.Contains("/ContractString/Show", save.Headers.Location.OriginalString);
                 var data = await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001");
                 Assert.Equal(2, data.GetProperty("RecordCount").GetInt32());
                 Assert.Equal(12.5m, data.GetProperty("Result")[1].GetProperty("ContractStringDetail")[0].GetProperty("UnitPrice").GetDecimal());
+                Assert.Equal(9951, data.GetProperty("Result")[0].GetProperty("PaymentCondition").GetInt32());
+
+                // A later sheet with one more line for CS Alpha than is stored updates the two stored
+                // lines and adds the third to CS Alpha's string.
+                await Upload(client, Sheet(Ref, ("CS Alpha", "CS Wheat", "MV CS One", 100d, 21d), ("CS Alpha", "CS Corn", "MV CS One", 50d, 22d), ("CS Alpha", "CS Wheat", "MV CS One", 20d, 23d),
+                                               ("CS Beta", "CS Wheat", "MV CS One", 100d, 24d), ("CS Beta", "CS Corn", "MV CS One", 50d, 25d)));
+                save = await client.GetAsync("/ContractString/SaveDataToMainTable?lannotroRefNo=CS-0001");
+                Assert.Contains("Contract%20String%20Updated", save.Headers.Location.OriginalString);
+                var alpha = (await Json(client, "/ContractString/GetData?lannotroRefNo=CS-0001")).GetProperty("Result")[0].GetProperty("ContractStringDetail");
+                Assert.Equal(3, alpha.GetArrayLength());
+                Assert.Equal(22m, alpha[1].GetProperty("UnitPrice").GetDecimal());
+                Assert.Equal(20m, alpha[2].GetProperty("Quantity").GetDecimal());
+                Assert.Equal(23m, alpha[2].GetProperty("UnitPrice").GetDecimal());
             }
             finally
             {
